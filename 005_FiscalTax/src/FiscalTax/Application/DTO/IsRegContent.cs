@@ -1,0 +1,15 @@
+using FiscalTax.Application.Event.PubEvent.Service;
+using FiscalTax.Framework.Log4net;
+
+    
+namespace FiscalTax.Application.DTO
+{
+    /// <summary>
+    /// Asks whether the phone number in regphone is registered.
+    /// </summary>
+    public class IsRegContent : DataContent
+    {
+        public string regphone { get; set; }
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace LordeMex.Application.Repository
+{
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for APP_AREA rows; InsertOrUpdate also takes a separate type string.
+    /// </summary>
+    public class AppAreaRepository : DbContext<APP_AREA>
+    {
+        public void InsertOrUpdate(APP_AREA area, string type)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace LordeMex.Application.Repository
+{
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for APP_DOWNLOAD rows; AddLoadApp2DB takes an app and a path and returns a bool.
+    /// </summary>
+    public class AppDownLoadRepository : DbContext<APP_DOWNLOAD>
+    {
+        public bool AddLoadApp2DB(APP_BASEINFO app, string path)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using SqlSugar;
+using LordeMex.Application.Enties;
+
+namespace LordeMex.Application.Repository
+{
+    public class AppDownTableRepository
+    {
+        
+      /// <summary>
+      /// The caller must set Db before UpdateAppInfo; the constructor leaves it null.
+      /// </summary>
+      public SqlSugarClient Db;
+
+        public AppDownTableRepository()
+        {
+        }
+        public void UpdateAppInfo(string upsql)
+        {
+            this.Db.Ado.ExecuteCommand(upsql);
+        }
+    }
+}

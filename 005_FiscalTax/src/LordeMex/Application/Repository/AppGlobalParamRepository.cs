@@ -1,0 +1,24 @@
+namespace LordeMex.Application.Repository
+{
+    using LordeMex.Application.DTO;
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+
+    public class AppGlobalParamRepository : DbContext<APP_GLOBAL_PARAM>
+    {
+        /// <summary>
+        /// Callers read and write a global parameter by its key string, as repo[key].
+        /// </summary>
+        public string this[string key]
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace LordeMex.Application.Repository
+{
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for APP_USEGUIDEMAP rows, which hold the usage-guide state.
+    /// </summary>
+    public class AppUseGuideMapRepository : DbContext<APP_USEGUIDEMAP>
+    {
+        public bool IsUseGuideMap()
+        {
+            return true;
+        }
+
+        public void CancelGuideMap()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace LordeMex.Application
+{
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for User rows; it adds nothing to DbContext&lt;User&gt;.
+    /// </summary>
+    public class UserRepository : DbContext<User>
+    {
+    }
+}

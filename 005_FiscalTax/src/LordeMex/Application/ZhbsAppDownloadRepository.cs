@@ -1,0 +1,12 @@
+namespace LordeMex.Application
+{
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for ZHBS_APP_DOWNLOAD rows; it adds no members to its base.
+    /// </summary>
+    public class ZhbsAppDownloadRepository : DbContext<ZHBS_APP_DOWNLOAD>
+    {
+    }
+}

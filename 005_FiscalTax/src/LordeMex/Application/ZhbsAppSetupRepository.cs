@@ -1,0 +1,12 @@
+namespace LordeMex.Application
+{
+    using LordeMex.Application.Enties;
+    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+
+    /// <summary>
+    /// Repository for ZHBS_APP_SETUP rows; it adds no members to its base.
+    /// </summary>
+    public class ZhbsAppSetupRepository : DbContext<ZHBS_APP_SETUP>
+    {
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Windows.Forms;
+using FiscalTax.Application.Tools;
+using FiscalTax.Controls;
+using FiscalTax.Domain;
+using SunnyUI;
+using ElriVo.UrlEncoders;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Tools.Extensions;
+using WinFormTool;
+using FiscalTax.Domain.Tax;
+namespace FiscalTax.Controls.DownLoad
+{
+    public class AppDownload
+    {
+        public static string DownLoadApp(APP_BASEINFO app, bool down = false)
+        {
+            string result;
+            try
+            {
+                var obj = app.APP_TYPE;
+
+                // A null type, or any type other than "101", is handled as a plain program.
+                if (obj == null) result = DownLoadExe(app);
+                else if (obj.Equals("101")) result = DwonLoadDll(app, down);
+                else result = DownLoadExe(app);
+            }
+            catch (Exception ex)
+            {
+                // Any failure is logged and reported to callers as null.
+                WriteLog.Write(ex);
+                result = null;
+            }
+
+            return result;
+        }
+
+        private static string DownLoadExe(APP_BASEINFO app)
+        {
+            string result;
+            try
+            {
+                // A new GUID per call gives each download its own file name, so repeated downloads
+                // never share a target.
+                string text = SysDomain.AutoDownloadPath + Guid.NewGuid().ToString() + ".exe";
+                DownLoadFile.Download(SysDomain.ZipMotherName, app.APP_NAME, "", app.APP_PATH, text,
+                    delegate { }, null, null, true);
+
+                result = text;
+            }
+            catch (Exception ex)
+            {
+                WriteLog.Write(ex);
+                result = null;
+            }
+
+            return result;
+        }
+
+        private static string DwonLoadDll(APP_BASEINFO app, bool down)
+        {
+            string result;
+            try
+            {
+                // The returned path is always the ".dll" name, even when the file itself is
+                // written under a separate ".exe" name.
+                result = string.Format("{0}{1}{2}", SysDomain.DLLFilePath, Guid.NewGuid(), ".dll");
+                string executeFileName;
+                if (down)
+                {
+                    executeFileName = string.Format("{0}{1}{2}", SysDomain.DLLFilePath, Guid.NewGuid(), ".exe");
+                }
+                else
+                {
+                    executeFileName = result;
+                }
+                // MakeRelativeUri yields the upgrade root's path relative to APP_PATH, not the
+                // reverse; the result depends on how both URIs are laid out.
+                var customTarget = new Uri(app.APP_PATH).MakeRelativeUri(new Uri(SysDomain.UpgradeUri));
+                // The server path is "/", the upgrade directory name, the platform separator, then
+                // the relative URI with "%2f" turned back into "/". Only lowercase "%2f" is
+                // replaced.
+                DownLoadFile.Download(SysDomain.ZipMotherName, app.APP_NAME, "", string.Concat(new string[]
+                {
+                    "/",
+                    SysDomain.UpgradeDirectoryName, System.IO.Path.DirectorySeparatorChar.ToString(),
+                    customTarget.ToString().Replace("%2f", "/")
+                }), executeFileName,
+                    delegate { }, null, null, true);
+            }
+            catch (Exception ex)
+            {
+                WriteLog.Write(ex);
+                result = null;
+            }
+
+            return result;
+        }
+
+        public static string DwonLoadServiceEvaluatePlugin(APP_BASEINFO plugin)
+        {
+            string result;
+            try
+            {
+                // Builds the same server-relative path as the plugin download, but only returns it
+                // without fetching anything.
+                var customTarget = new Uri(plugin.APP_PATH).MakeRelativeUri(new Uri(SysDomain.UpgradeUri));
+                result = string.Concat(new string[]
+                        {
+                            "/",
+                            SysDomain.UpgradeDirectoryName, System.IO.Path.DirectorySeparatorChar.ToString(),
+                            customTarget.ToString().Replace("%2f", "/")
+                        });
+            }
+            catch (Exception ex)
+            {
+                WriteLog.Write(ex);
+                result = null;
+            }
+
+            return result;
+        }
+    }
+}

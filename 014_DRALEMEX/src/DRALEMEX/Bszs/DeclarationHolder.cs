@@ -1,0 +1,11 @@
+namespace DRALEMEX.Bszs
+{
+	public class DeclarationHolder
+	{
+		public TaxReturn Declaration
+		{
+			get;
+			set;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using ComLib.Attribute;
+using Newtonsoft.Json;
+using DRALEMEX.Set;
+
+namespace DRALEMEX.Bszs
+{
+    public class GetFpData : InterfaceBase
+    {
+        /// <summary>
+        /// 主要是要获取进项发票清单认证信息情况
+        /// </summary>
+        public void GetFpDataZzs()
+        {
+        }
+    }
+}

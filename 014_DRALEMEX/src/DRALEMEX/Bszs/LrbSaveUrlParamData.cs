@@ -1,0 +1,9 @@
+namespace DRALEMEX.Bszs
+{
+    class LrbSaveUrlParamData : BaseModel
+    {
+        public string activity { get; set; }
+        public string TaxPeriod { get; set; }
+        public string reportname { get; set; }
+    }
+}

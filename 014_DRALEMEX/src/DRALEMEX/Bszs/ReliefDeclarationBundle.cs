@@ -1,0 +1,7 @@
+namespace DRALEMEX.Bszs
+{
+    public class ReliefDeclarationBundle
+    {
+        public ReliefDetailForm ReliefDetail { get; set; }
+    }
+}

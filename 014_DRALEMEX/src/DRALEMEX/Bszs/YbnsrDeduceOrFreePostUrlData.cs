@@ -1,0 +1,21 @@
+using DRALEMEX.Bszs;
+using DRALEMEX.Bszs.Entities.DataMember;
+using DRALEMEX.Controls.Bszs.Modle;
+
+namespace DRALEMEX.Bszs
+{
+    public class YbnsrDeduceOrFreePostUrlData : BaseModel
+    {
+        public string activity { get; set; }
+        public string reportname { get; set; }
+        public string usrXml { get; set; }
+        /// <summary>
+        /// 类型
+        /// </summary>
+        public string RequestType { get; set; }
+
+        public YbnsrDeduceOrFreePostUrlData(DeclareNature declareNature)
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TaxDeclaration
+{
+  public class XgmGetQcDataSend
+  {
+    public TaxpayerInfo2 TaxpayerInfo { get; set; }
+  }
+}
