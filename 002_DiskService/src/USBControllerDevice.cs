@@ -1,8 +1,6 @@
 /*
  * A plain value type holding two public strings, with no behaviour of its own.
  */
-using System.Management;
-using System.Windows.Forms;
 
 namespace DiskService
 {
