@@ -5,15 +5,8 @@ using System.IO.Compression;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using FiscalTax.Application.Tools;
 using FiscalTax.Controls;
-using FiscalTax.Domain;
-using SunnyUI;
-using ElriVo.UrlEncoders;
 using FiscalTax.Application.Enties;
-using FiscalTax.Application.Tools.Extensions;
-using WinFormTool;
-using FiscalTax.Domain.Tax;
 namespace FiscalTax.Controls.DownLoad
 {
     public class AppDownload

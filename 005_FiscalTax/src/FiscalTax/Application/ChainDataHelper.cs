@@ -8,6 +8,7 @@ namespace FiscalTax.Application
 {
     public partial class ChainDataHelper
     {
+        private const string CfgFileName = INIHelper.CfgFileName;
 
         private static string _serviceChainUrl;
         /// <summary>

@@ -1,7 +1,7 @@
-using BroadGoal.Universal.Kits;
 using FiscalTax.Application.Repository;
 using FiscalTax.Application.WebInterface;
 using FiscalTax.Framework;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
@@ -11,31 +11,39 @@ namespace FiscalTax.Application
 {
     public class DataContent
     {
+        /// <summary> Set 加入的字段，与子类的属性一起序列化在报文内容的同一层 </summary>
+        [JsonExtensionData]
+        private IDictionary<string, object> _fields = new Dictionary<string, object>();
+
+        public void Set(string key, object value)
+        {
+            _fields[key] = value;
+        }
 
         public void DoSignature(DataHead head, string action,string secret)
         {
-            this.initHead(head);
+            string customerCode = this.initHead(head);
             string text = this.concatElse();
-            string str = action + "~" + head.customerCode.obj.ToString() + "~" + head.timeStamp.obj.ToString() + 
-                "~" + head.nonce.obj.ToString() + "~" + text;
+            string str = action + "~" + customerCode + "~" + head.timestamp + 
+                "~" + head.noncestr + "~" + text;
               
-            head.signatures.obj = this.sha256Encrypt(str, secret);
+            head.signature = this.sha256Encrypt(str, secret);
         }
 
 
-        private void initHead(DataHead head)
+        private string initHead(DataHead head)
         {
             string paramValue = new PlatformBaseConfigRepository().GetParamValue("KHGXDM");
-            head.customerCode.obj = paramValue;
 
             DateTime now = DateTime.Now;
             DateTime dateTime = new DateTime(1970, 1, 1);
             TimeSpan span = now - dateTime;
-            head.timeStamp.obj = Convert.ToInt64(span.TotalMilliseconds).ToString();
+            head.timestamp = Convert.ToInt64(span.TotalMilliseconds).ToString();
 
-            head.nonce.obj = ObjectEx.MakeRandomString(16, true);
+            head.noncestr = ObjectEx.MakeRandomString(16, true);
 
-            head.signatures.obj = "";
+            head.signature = "";
+            return paramValue;
 
         }
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using FiscalTax.Application.DTO;
 using FiscalTax.Framework;
 using Newtonsoft.Json.Linq;
-using XMLHelper = FiscalTax.Framework.XMLHelper;
 
 namespace FiscalTax.Application
 {

@@ -1,4 +1,3 @@
-using FiscalTax.Application.Sys;
 using FiscalTax.Framework;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -11,6 +11,7 @@ namespace FiscalTax.Application
 {
     public partial class StatisticHelper
     {
+        private const string CfgFileName = INIHelper.CfgFileName;
         private static readonly string _serviceUrl;
         private static readonly string _baseDir;
 

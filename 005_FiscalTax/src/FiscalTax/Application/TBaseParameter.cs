@@ -1,4 +1,3 @@
-using FiscalTax.Application.Config;
 using FiscalTax.Application.Enties;
 using FiscalTax.Framework;
 using FiscalTax.Infrastructure;
@@ -117,6 +116,18 @@ namespace FiscalTax.Application
         public TBaseParameter()
         {
         }
+
+        /// <summary> 登录用户及所属岗位、部门 </summary>
+        public string UserId { get; set; }
+        public string UserPostId { get; set; }
+        public string UserDeptId { get; set; }
+
+        /// <summary> 代理商登录密码与产品信息 </summary>
+        public string PassWord { get; set; }
+        public string ProductModel { get; set; }
+        public string ProductNO { get; set; }
+        public string ProductType { get; set; }
+        public string Yhxh { get; set; }
         /// <summary>
         /// 方法的时间戳(毫秒)[只读不用设置]
         /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace LordeMex.Application
+namespace FiscalTax.Application
 {
     /// <summary>
     /// Request parameters for the getCustomer lookup by company name and tax number.

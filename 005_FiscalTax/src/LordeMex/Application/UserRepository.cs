@@ -1,6 +1,6 @@
-namespace LordeMex.Application
+namespace FiscalTax.Application
 {
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for User rows; it adds nothing to DbContext&lt;User&gt;.

@@ -1,8 +1,8 @@
-namespace LordeMex.Application
+namespace FiscalTax.Application
 {
-    using LordeMex.Application.DTO;
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.DTO;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
     using System.Collections.Generic;
 
     /// <summary>

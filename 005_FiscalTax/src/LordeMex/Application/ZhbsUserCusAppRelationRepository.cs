@@ -1,7 +1,7 @@
-namespace LordeMex.Application
+namespace FiscalTax.Application
 {
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for ZHBS_USERCUSAPPRELATION rows, addressed here by app id alone.

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace LordeMex.MyIndex
+namespace FiscalTax.MyIndex
 {
     partial class InfoBox
     {
@@ -88,7 +88,7 @@ namespace LordeMex.MyIndex
             this.btnPolicyInfo.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnPolicyInfo.Font = new System.Drawing.Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.btnPolicyInfo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(6)))), ((int)(((byte)(118)))), ((int)(((byte)(252)))));
-            this.btnPolicyInfo.Image = global::LordeMex.MyIndex.Properties.Resources.修饰;
+            this.btnPolicyInfo.Image = global::FiscalTax.MyIndex.Properties.Resources.修饰;
             this.btnPolicyInfo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnPolicyInfo.Location = new System.Drawing.Point(16, 13);
             this.btnPolicyInfo.Name = "btnPolicyInfo";

@@ -1,9 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeMex.Controls;
+using FiscalTax.Controls;
 
-namespace LordeMex.MyIndex
+namespace FiscalTax.MyIndex
 {
     public partial class InfoBox : BaseForm
     {

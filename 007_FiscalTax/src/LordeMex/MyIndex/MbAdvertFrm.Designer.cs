@@ -1,6 +1,6 @@
-using LordeMex.Controls.Miniblink;
+using FiscalTax.Controls.Miniblink;
 
-namespace LordeMex.MyIndex
+namespace FiscalTax.MyIndex
 {
     partial class MbAdvertFrm
     {
@@ -30,7 +30,7 @@ namespace LordeMex.MyIndex
         /// </summary>
         private void InitializeComponent()
         {
-            this.miniBlinkBrowser1 = new LordeMex.Controls.Miniblink.MiniBlinkBrowser();
+            this.miniBlinkBrowser1 = new FiscalTax.Controls.Miniblink.MiniBlinkBrowser();
             this.SuspendLayout();
             // 
             // miniBlinkBrowser1

@@ -1,14 +1,14 @@
-using LordeMex.Application.DTO;
-using LordeMex.Controls;
-using LordeMex.Controls.Miniblink;
-using LordeMex.Framework;
-using LordeMex.Infrastructure.EventBus;
-using LordeMex.MyIndex.Properties;
+using FiscalTax.Application.DTO;
+using FiscalTax.Controls;
+using FiscalTax.Controls.Miniblink;
+using FiscalTax.Framework;
+using FiscalTax.Infrastructure.EventBus;
+using FiscalTax.MyIndex.Properties;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace LordeMex.MyIndex
+namespace FiscalTax.MyIndex
 {
     public partial class MbAdvertFrm : BaseForm
     {
@@ -100,7 +100,7 @@ namespace LordeMex.MyIndex
         [JSFunctin]
         public void OpenBrowser(string url)
         {
-            LordeMex.Framework.Browser.BrowserHelper.openDefaultBrowser(url);
+            FiscalTax.Framework.Browser.BrowserHelper.openDefaultBrowser(url);
         }
 
 

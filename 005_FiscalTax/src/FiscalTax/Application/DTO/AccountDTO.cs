@@ -1,8 +1,5 @@
 using FiscalTax.Application.DTO;
 using FiscalTax.Application.Enties;
-using FiscalTax.Application.Globals.ActionConstant;
-using FiscalTax.Application.Globals.ErrorCodes;
-using FiscalTax.Models;
 using System.Collections.Generic;
 
 namespace FiscalTax.Application.DTO

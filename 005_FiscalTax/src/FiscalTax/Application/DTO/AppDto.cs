@@ -1,5 +1,4 @@
 using FiscalTax.Infrastructure;
-using FiscalTax.Package.Domain;
 using System;
 using System.Runtime.CompilerServices;
 

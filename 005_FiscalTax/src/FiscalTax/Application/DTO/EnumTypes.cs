@@ -12,6 +12,7 @@ namespace FiscalTax.Application.DTO
         /// </summary>
         [Description("未知")]
         NONE = 0,
+        UNKOWN = NONE,
 
         /// <summary>
         /// 一般纳税人
@@ -71,7 +72,18 @@ namespace FiscalTax.Application.DTO
         /// 物流企业
         /// </summary>
         [Description("物流企业")]
-        UK = 4
+        UK = 4,
+
+        UNKNOW = NONE,
+        [Description("金税盘")]
+        金税盘 = HX,
+        JINSHUI = HX,
+        [Description("税控盘")]
+        税控盘 = BW,
+        JIN = BW,
+        [Description("无盘")]
+        WU = 5,
+        WBHXDZFP = 6
     }
 
     /// <summary>

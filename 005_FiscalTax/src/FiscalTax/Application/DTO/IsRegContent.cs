@@ -1,5 +1,3 @@
-using FiscalTax.Application.Event.PubEvent.Service;
-using FiscalTax.Framework.Log4net;
 
     
 namespace FiscalTax.Application.DTO

@@ -1,5 +1,3 @@
-using FiscalTax.Application.Api;
-using FiscalTax.Framework.Utilities;
 
 namespace FiscalTax.Application.DTO
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FiscalTax.Application.Common;
 using FiscalTax.Application.DTO;
 using FiscalTax.Framework;
 using FiscalTax.Infrastructure;

@@ -23,6 +23,20 @@ namespace FiscalTax.Application.DataBackup
         /// 备份成功
         /// </summary>
         [Description("备份成功")]
-        SUCCESS = 2
+        SUCCESS = 2,
+
+        空数据 = NODATA,
+        失败 = FAIL,
+        成功 = SUCCESS,
+        NoError = SUCCESS
+    }
+
+    /// <summary>
+    /// 数据备份类型（DATA_BACKUP.TYPE）
+    /// </summary>
+    public enum DataBackupType
+    {
+        客户编码备份 = 1,
+        商品编码备份 = 2
     }
 }

@@ -1,8 +1,5 @@
-using BriveLin.FiscalTax.Framework.Tools;
-using BriveLin.FiscalTax.Framework.View.Common;
+using FiscalTax.Framework;
 using FiscalTax.Infrastructure.Conns;
-using FiscalTax.Infrastructure.Intefaces;
-using FiscalTax.Infrastructure.Models;
 using SqlSugar;
 using System;
 using System.Data.SqlClient;

@@ -12,38 +12,31 @@ namespace FiscalTax.Application.Repository
         /// <summary> 查询客户端绑定客户记录 </summary>
         public override List<PLATFORM_CUSTOM> Get(Expression<Func<PLATFORM_CUSTOM, bool>> whereExpression)
         {
-            // Overrides the base query and returns null for any filter, so base results never
-            // reach callers.
-            return null;
+            return base.Get(whereExpression);
         }
 
         /// <summary> 查询客户端绑定客户记录 </summary>
         public override List<PLATFORM_CUSTOM> GetAll()
         {
-            // Returns null instead of the table contents; check before enumerating.
-            return null;
+            return base.GetAll();
         }
 
         /// <summary> 查询指定代理商的客户 </summary>
         public List<PLATFORM_CUSTOM> getCus(Expression<Func<PLATFORM_CUSTOM, bool>> whereExpression)
         {
-            // Returns null for any filter, including one that matches no rows.
-            return null;
+            return base.Get(whereExpression);
         }
 
         /// <summary> 删除客户 </summary>
         public override bool Delete(Expression<Func<PLATFORM_CUSTOM, bool>> whereExpression)
         {
-            // Overrides the base delete and reports true for any filter; this method removes no
-            // rows.
-            return true;
+            return base.Delete(whereExpression);
         }
 
-        /// <summary>
-        /// Takes no action for any list, whether empty or null.
-        /// </summary>
         public void DeleteByIds(List<int> ids)
         {
+            if (ids != null)
+                base.Delete(o => ids.Contains(o.ID));
         }
     }
 }

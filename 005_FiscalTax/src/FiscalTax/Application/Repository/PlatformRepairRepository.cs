@@ -1,3 +1,4 @@
+using System.Linq;
 using FiscalTax.Application.Enties;
 using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
@@ -9,8 +10,9 @@ namespace FiscalTax.Application.Repository
         /// <summary> 获取补丁升级时间 </summary>
         public string GetLastRepairDate()
         {
-            // Returns an empty string, never null, so callers can compare it without a null check.
-            return "";
+            // An empty string, never null, when no repair is recorded.
+            PLATFORM_REPAIR last = GetAll().OrderByDescending(o => o.CREATETIME).FirstOrDefault();
+            return last == null ? "" : last.CREATETIME.ToString("yyyy-MM-dd HH:mm:ss");
         }
     }
 }

@@ -2,15 +2,15 @@ using System;
 using System.Linq;
 using System.Diagnostics;
 using BroadGoal.Kits.SmartProxy;
-using LordeMex.Application.WebInterface;
-using LordeMex.Framework;
+using FiscalTax.Application.WebInterface;
+using FiscalTax.Framework;
 using Newtonsoft.Json;
 using BroadGoal.Universal.Kits.BasicConfig;
 using BroadGoal.Kits.BasicConfig;
-using LordeMex.Application.Entities;
-using LordeMex.Application.Repository;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
 
-namespace LordeMex.Application.Monitor
+namespace FiscalTax.Application.Monitor
 {
     /// <summary>
     /// Uninstall entry point: stops the client processes, then hands plug-in removal to XSDMonitor.
@@ -18,7 +18,7 @@ namespace LordeMex.Application.Monitor
     public class DzhtMonitor
     {
 		XSDMonitor xSDMonitor = new XSDMonitor();
-		LordeMex.Framework.RegisterHelper reg = new Framework.RegisterHelper();
+		FiscalTax.Framework.RegisterHelper reg = new Framework.RegisterHelper();
 		/// <summary>
 		/// Uninstall registry key. On 64-bit systems it is read with Wow64.YES.
 		/// </summary>
@@ -46,7 +46,7 @@ namespace LordeMex.Application.Monitor
             var exeFile = String.Empty;
             try
             {
-                exeFile = this.xSDMonitor.Is64System() ? reg.ReadKey(key, "InstallDir", LordeMex.Framework.RootKey.HKLM, Wow64.YES) : reg.ReadKey(key, "InstallDir");
+                exeFile = this.xSDMonitor.Is64System() ? reg.ReadKey(key, "InstallDir", FiscalTax.Framework.RootKey.HKLM, Wow64.YES) : reg.ReadKey(key, "InstallDir");
                 // Drops the last character of InstallDir, for example "C:\App\" becomes "C:\App",
                 // before the update folder is appended.
                 var exesize = exeFile.Length-1;
@@ -67,7 +67,7 @@ namespace LordeMex.Application.Monitor
             var unistallCmd = "";
             try
             {
-                unistallCmd = this.xSDMonitor.Is64System() ? reg.ReadKey(key, "UninstallString", LordeMex.Framework.RootKey.HKLM, Wow64.YES) : reg.ReadKey(key, "UninstallString");
+                unistallCmd = this.xSDMonitor.Is64System() ? reg.ReadKey(key, "UninstallString", FiscalTax.Framework.RootKey.HKLM, Wow64.YES) : reg.ReadKey(key, "UninstallString");
 
                 unistallCmd = unistallCmd.Replace("\"", "");
                 unistallCmd = unistallCmd.Replace("uninstall.exe", "");

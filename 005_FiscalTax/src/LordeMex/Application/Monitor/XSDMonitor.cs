@@ -1,7 +1,7 @@
-using LordeMex.Application.Entities;
-using LordeMex.Application.Repository;
-using LordeMex.Application.WebInterface;
-using LordeMex.Framework;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Application.WebInterface;
+using FiscalTax.Framework;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics;
@@ -9,7 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace LordeMex.Application.Monitor
+namespace FiscalTax.Application.Monitor
 {
 	/// <summary>
 	/// 税控主程序进程监控类

@@ -1,7 +1,7 @@
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for APP_CONFIG rows; the selected apps arrive as a single string.

@@ -1,7 +1,7 @@
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for APP_DOWNLOAD rows; AddLoadApp2DB takes an app and a path and returns a bool.

@@ -1,7 +1,7 @@
 using SqlSugar;
-using LordeMex.Application.Enties;
+using FiscalTax.Application.Enties;
 
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
     public class AppDownTableRepository
     {

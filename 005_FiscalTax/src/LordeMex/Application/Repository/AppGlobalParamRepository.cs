@@ -1,8 +1,8 @@
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
-    using LordeMex.Application.DTO;
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.DTO;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
 
     public class AppGlobalParamRepository : DbContext<APP_GLOBAL_PARAM>

@@ -1,7 +1,12 @@
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using System;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Linq;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Framework;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for APP_SETUP rows, which also carries the version checks used for app updates.
@@ -10,7 +15,12 @@ namespace LordeMex.Application.Repository
     {
         public bool CompareAppVersionForUpdate(APP_BASEINFO app)
         {
-            return true;
+            APP_SETUP setup = Get(o => o.APPID == app.ID).FirstOrDefault();
+            System.Version newversion, minversion;
+            if (setup == null || string.IsNullOrEmpty(setup.VERSION)
+                || !System.Version.TryParse(app.CURVERSION, out newversion) || !System.Version.TryParse(app.MINVERSION, out minversion))
+                return false;
+            return CheckKPVersionForUpdate(app, newversion, minversion);
         }
 
         /// <summary>

@@ -1,10 +1,10 @@
-namespace LordeMex.Application.Repository
+namespace FiscalTax.Application.Repository
 {
     using System;
     using System.Collections.Generic;
     using System.Linq.Expressions;
-    using LordeMex.Application.Enties;
-    using LordeMex.Infrastructure.DataAccess.SqlSugar;
+    using FiscalTax.Application.Enties;
+    using FiscalTax.Infrastructure.DataAccess.SqlSugar;
 
     /// <summary>
     /// Repository for PlATFORM_ALLAREA rows; it replaces the base queries.

@@ -4,12 +4,12 @@ using BroadGoal.Kits.PackageManage.PackageManageFenter_Comm;
 using BroadGoal.Universal.Kits.BasicConfig;
 using BroadGoal.Universal.Kits.PackageManage.PackageManageFenter;
 using BroadGoal.Universal.Kits.PackageManage.PackageManageFenter_Interface;
-using LordeMex.Application.Enties;
-using LordeMex.Framework;
-using LordeMex.Infrastructure.Data.Log;
-using LordeMex.Infrastructure.Data.PackageManage;
-using LordeMex.Infrastructure.Util;
-using LordeMex.Infrastructure.Util.WebInterface;
+using FiscalTax.Application.Enties;
+using FiscalTax.Framework;
+using FiscalTax.Infrastructure.Data.Log;
+using FiscalTax.Infrastructure.Data.PackageManage;
+using FiscalTax.Infrastructure.Util;
+using FiscalTax.Infrastructure.Util.WebInterface;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -18,7 +18,7 @@ using System.Security.Cryptography;
 /// <summary>
 /// 用户登录--关联企业
 /// </summary>
-namespace LordeMex.Application.Statistics
+namespace FiscalTax.Application.Statistics
 {
 	public class CusLoginInterfaceHelper
 	{

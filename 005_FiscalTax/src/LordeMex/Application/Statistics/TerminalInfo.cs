@@ -1,12 +1,12 @@
 using BroadGoal.Universal.Kits.BasicConfig;
-using LordeMex.Application.Entities;
-using LordeMex.Application.Enties;
-using LordeMex.Application.Repository;
-using LordeMex.Application.WebInterface;
-using LordeMex.Framework;
-using LordeMex.Infrastructure.Data.Log;
-using LordeMex.Infrastructure.Util;
-using LordeMex.Infrastructure.Util.WebInterface;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Application.WebInterface;
+using FiscalTax.Framework;
+using FiscalTax.Infrastructure.Data.Log;
+using FiscalTax.Infrastructure.Util;
+using FiscalTax.Infrastructure.Util.WebInterface;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -17,7 +17,7 @@ using System.Timers;
 using System.Xml;
 
 // 终端心跳及终端测量信息项
-namespace LordeMex.Application.Statistics
+namespace FiscalTax.Application.Statistics
 {
 	/// <summary>
 	/// Process-wide singleton. It reports terminal data at start and on demand, and sends a
@@ -319,7 +319,7 @@ namespace LordeMex.Application.Statistics
 			}
 			catch (Exception exp)
 			{
-				LordeMex.Framework.WriteLog.Execute(exp, Log.LogLevel.ERROR);
+				FiscalTax.Framework.WriteLog.Execute(exp, Log.LogLevel.ERROR);
 			}
 			return bResult;
 		}
@@ -427,7 +427,7 @@ namespace LordeMex.Application.Statistics
 			}
 			catch (Exception exp)
 			{
-				LordeMex.Framework.WriteLog.Execute(exp, Log.LogLevel.ERROR);
+				FiscalTax.Framework.WriteLog.Execute(exp, Log.LogLevel.ERROR);
 			}
 			return r;
 		}
@@ -442,7 +442,7 @@ namespace LordeMex.Application.Statistics
 			// makes bool.Parse throw, including in callers without a try block.
 			if (bool.Parse(Config.GetConfig(AppKeys.IS_CHECK_TERM_LOG)))
 			{
-				LordeMex.Framework.WriteLog.Execute(Log.LogLevel.INFO, msg, "Heart", 5);
+				FiscalTax.Framework.WriteLog.Execute(Log.LogLevel.INFO, msg, "Heart", 5);
 			}
 		}
 

@@ -1,20 +1,20 @@
-using LordeMex.Application.Entities;
-using LordeMex.Application.Enties;
-using LordeMex.Application.Repository;
-using LordeMex.Infrastructure.Util;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Infrastructure.Util;
 using System.Collections.Generic;
 using System.Linq;
 using BroadGoal.Kits.SmartProxy;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using LordeMex.Framework;
+using FiscalTax.Framework;
 using BroadGoal.Universal.Kits.BasicConfig;
 using BroadGoal.Kits.BasicConfig;
 using Newtonsoft.Json;
-using LordeMex.Infrastructure.Util.WebInterface;
+using FiscalTax.Infrastructure.Util.WebInterface;
 
 
-namespace LordeMex.Application.WebInterface
+namespace FiscalTax.Application.WebInterface
 {
 	/// <summary>
 	/// Reads the app and area lists from the local repository and returns them in a fixed order.

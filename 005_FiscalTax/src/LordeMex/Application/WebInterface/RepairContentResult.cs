@@ -1,9 +1,7 @@
-using BroadGoal.Kits.BasicConfig;
-using BroadGoal.Universal.Kits.BasicConfig;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace LordeMex.Application.WebInterface
+namespace FiscalTax.Application.WebInterface
 {
     /// <summary>
     /// Property names mirror the JSON keys of the reply. Renaming one stops it from being filled
