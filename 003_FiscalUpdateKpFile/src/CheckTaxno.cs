@@ -49,7 +49,9 @@ namespace Fiscal.UpdateKpFile
             //使用接口获取纳税人的开票软件端口号列表
             {
                 HttpHelper httpHelper = new HttpHelper();
-                string c_getPortListUrl = "http://203.0.113.10/ConnTaxWeb/getPortListNew";
+                string c_getPortListUrl = FiscalTax.Framework.ConfigHelper.GetValueByIni("portListUrl");
+                if (string.IsNullOrEmpty(c_getPortListUrl))
+                    c_getPortListUrl = "http://203.0.113.10/ConnTaxWeb/getPortListNew";
                 string param = "User=" + User + "&MM=" + Pwd + "&taxcode=" + taxno;
                 string ret = httpHelper.GetResponse(c_getPortListUrl, param);
                 int retcode;

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 
 using System.Configuration;
 using uninstall;
-using alritec.fwkpi.extend.ui;
 
 namespace uninstall
 {
