@@ -14,6 +14,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
+using DRALEMEX.Bszs;
 
 namespace CommonUtils
 {

@@ -3,6 +3,7 @@
  * for the platform chosen by the first command-line argument.
  */
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using InvoiceSoftwareMonitor.kits;
 
@@ -25,8 +26,12 @@ namespace InvoiceSoftwareMonitor
             {
                 // The list includes this process, so a count above one means another copy is
                 // already running; if the check itself fails, start-up is abandoned as well.
-                System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
-                if (processes.Length > 1)
+                System.Diagnostics.Process current = System.Diagnostics.Process.GetCurrentProcess();
+                System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName(current.ProcessName);
+                // Mono lists the other copies as mono-sgen: count those that run this program.
+                int monoCopies = System.Diagnostics.Process.GetProcessesByName("mono-sgen").Count(p => p.Id != current.Id
+                    && System.IO.File.Exists("/proc/" + p.Id + "/cmdline") && System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(current.ProcessName + ".exe"));
+                if (processes.Length > 1 || monoCopies > 0)
                 {
                     return;
                 }
