@@ -17,6 +17,19 @@ namespace uninstall
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
         }
+        /// <summary> 是否持续滚动 </summary>
+        public bool PersistMove { get; set; }
+
+        /// <summary> 进度条上的提示文字 </summary>
+        public string textTips { get; set; }
+
+        /// <summary> 当前进度 </summary>
+        public int val
+        {
+            get { return Value; }
+            set { Value = System.Math.Max(Minimum, System.Math.Min(Maximum, value)); }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
         }

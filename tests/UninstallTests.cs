@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using uninstall;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    public class UninstallTests
+    {
+        [Fact]
+        public void ConfirmedUninstallRemovesExactlyWhatTheListNames()
+        {
+            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(Path.Combine(root, "app"));
+            Directory.CreateDirectory(Path.Combine(root, "keep"));
+            File.WriteAllText(Path.Combine(root, "app", "a.dll"), "a");
+            File.WriteAllText(Path.Combine(root, "keep", "c.dll"), "c");
+            File.WriteAllText(Path.Combine(root, "keep", "stay.txt"), "k");
+            File.WriteAllText(Path.Combine(root, "shortcut.lnk"), "s");
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\FiscalUninstallTest"))
+            {
+                key.SetValue("Ver", "1.0");
+                key.SetValue("Other", "x");
+            }
+            // App.config: the list is {install folder}\Uninstall\uninstall.xml.
+            string listDir = Path.Combine(uninstFrm.AppPath, "Uninstall");
+            Directory.CreateDirectory(listDir);
+            File.WriteAllText(Path.Combine(listDir, "uninstall.xml"),
+                "<DocumentElement><RegistrySearch><String>HKEY_LOCAL_MACHINE,SOFTWARE\\FiscalUninstallTest,Ver</String></RegistrySearch>"
+                + "<Files><File name=\"c.dll\" index=\"1\" path=\"" + Path.Combine(root, "keep", "c.dll") + "\"/></Files>"
+                + "<Shortcut>" + Path.Combine(root, "shortcut.lnk") + "</Shortcut><ProgramDir>" + Path.Combine(root, "app") + "</ProgramDir></DocumentElement>");
+            try
+            {
+                Thread ui = new Thread(() =>
+                {
+                    uninstFrm form = new uninstFrm();
+                    form.Shown += (s, e) => form.btnOk.PerformClick();
+                    Application.Run(form);
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                Assert.True(ui.Join(30000));
+                Thread.Sleep(500);
+
+                Assert.False(Directory.Exists(Path.Combine(root, "app")));
+                Assert.False(File.Exists(Path.Combine(root, "keep", "c.dll")));
+                Assert.False(File.Exists(Path.Combine(root, "shortcut.lnk")));
+                Assert.True(File.Exists(Path.Combine(root, "keep", "stay.txt")));
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\FiscalUninstallTest"))
+                    Assert.Equal(new[] { "Other" }, key.GetValueNames());
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\FiscalUninstallTest", false);
+                Directory.Delete(root, true);
+                Directory.Delete(listDir, true);
+            }
+        }
+    }
+}
