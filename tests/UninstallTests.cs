@@ -32,6 +32,7 @@ namespace Enterprise.Tests
                 "<DocumentElement><RegistrySearch><String>HKEY_LOCAL_MACHINE,SOFTWARE\\FiscalUninstallTest,Ver</String></RegistrySearch>"
                 + "<Files><File name=\"c.dll\" index=\"1\" path=\"" + Path.Combine(root, "keep", "c.dll") + "\"/></Files>"
                 + "<Shortcut>" + Path.Combine(root, "shortcut.lnk") + "</Shortcut><ProgramDir>" + Path.Combine(root, "app") + "</ProgramDir></DocumentElement>");
+            UploadService.RecordingUploadService service = new UploadService.RecordingUploadService("http://127.0.0.1:8092/");
             try
             {
                 Thread ui = new Thread(() =>
@@ -51,9 +52,14 @@ namespace Enterprise.Tests
                 Assert.True(File.Exists(Path.Combine(root, "keep", "stay.txt")));
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\FiscalUninstallTest"))
                     Assert.Equal(new[] { "Other" }, key.GetValueNames());
+                // The uninstall is reported to the statistics service.
+                Assert.Single(service.Reports);
+                Assert.Contains("\"reason\":\"用户卸载\"", service.Reports[0].Value);
+                Assert.Contains("\"PlatformType\":\"FiscalTax\"", service.Reports[0].Value);
             }
             finally
             {
+                service.Dispose();
                 Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\FiscalUninstallTest", false);
                 Directory.Delete(root, true);
                 Directory.Delete(listDir, true);

@@ -1,3 +1,4 @@
+using System;
 using System.Web.Script.Serialization;
 using System.Runtime.CompilerServices;
 
@@ -86,6 +87,18 @@ namespace uninstall
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void upload(string platformType, string cusName, string taxNo, string reason, string instruction)
         {
+            GetXmlData();
+            UploadDataHelper helper = new UploadDataHelper("uninstall", "terminal");
+            helper.head = new DataHead();
+            helper.content = new TerminalInfoContent
+            {
+                oper_code = "uninstall", hid = hid, mac = mac ?? Util.GetMacByNetworkInterface(),
+                szsf_id = szsf_id, szcs_id = szcs_id, szqx_id = szqx_id, szsf_mc = szsf_mc, szcs_mc = szcs_mc, szqx_mc = szqx_mc,
+                system_version = system_version ?? Environment.OSVersion.ToString(), cpu_info = cpu_info, ram_info = ram_info,
+                system_type = system_type, first_pt_version = first_pt_version, invitation_code = invitation_code,
+                PlatformType = platformType, CusName = cusName, TaxNo = taxNo, reason = reason, instruction = instruction
+            };
+            helper.DoUpload<object>();
         }
         #endregion
 

@@ -57,6 +57,15 @@ namespace uninstall
             Hide();
             using (UninstProFrm progress = new UninstProFrm(document, AppPath))
                 progress.ShowDialog();
+            try
+            {
+                // 卸载完成后上报卸载统计；服务不可用时只在控制台提示
+                new UninstallUpload().upload(ConfigurationManager.AppSettings["BasicProjectName"], "", "", silent ? "计划任务卸载" : "用户卸载", "");
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("上报卸载信息失败：" + ex.Message);
+            }
             Close();
         }
     }
