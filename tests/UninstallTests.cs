@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -63,6 +64,35 @@ namespace Enterprise.Tests
                 Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\FiscalUninstallTest", false);
                 Directory.Delete(root, true);
                 Directory.Delete(listDir, true);
+            }
+        }
+        [Fact]
+        public void MissingSettingStopsTheUninstallBeforeAnyFileIsDeleted()
+        {
+            // A copy of the program whose config lacks isDeleteSetupReg, run as the scheduled task runs it.
+            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string bin = Path.Combine(root, "Uninstall");
+            Directory.CreateDirectory(bin);
+            string built = Path.GetDirectoryName(typeof(uninstFrm).Assembly.Location);
+            foreach (string file in Directory.GetFiles(built, "uninstall.*"))
+                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
+            string config = Path.Combine(bin, "uninstall.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("<add key=\"isDeleteSetupReg\" value=\"0\" />", ""));
+            string kept = Path.Combine(root, "kept.dll");
+            File.WriteAllText(kept, "k");
+            File.WriteAllText(Path.Combine(bin, "uninstall.xml"), "<DocumentElement><Files><File name=\"kept.dll\" index=\"1\" path=\"" + kept + "\"/></Files></DocumentElement>");
+            try
+            {
+                using (Process run = Process.Start(new ProcessStartInfo("mono", "uninstall.exe restart") { WorkingDirectory = bin, UseShellExecute = false }))
+                {
+                    Assert.True(run.WaitForExit(30000));
+                    Assert.Equal(0, run.ExitCode);
+                }
+                Assert.True(File.Exists(kept));
+            }
+            finally
+            {
+                Directory.Delete(root, true);
             }
         }
     }
