@@ -27,21 +27,31 @@ namespace Enterprise.Tests
         public void PageCallsTheBoundFunctionsAndLoadIsReported()
         {
             Page page = new Page();
-            MiniBlinkBrowser browser = MiniblinkManager.Instance.LoadMiniblink();
-            browser.GlobalObjectJs = page;
-            System.Windows.Forms.Form form = new System.Windows.Forms.Form();
-            form.Controls.Add(browser);
-            form.Show();
             string loaded = null;
-            browser.DocumentReadyCallback += (url, e) => loaded = (string)url;
-
-            browser.Url = "/opt/app/Modules/MyIndex/html/index.html";
-            Wke.CallJsFunction("SubBtnItemClick", "1002");
+            System.Exception notBound = null;
+            System.Threading.Thread ui = new System.Threading.Thread(() =>
+            {
+                MiniBlinkBrowser browser = MiniblinkManager.Instance.LoadMiniblink();
+                browser.GlobalObjectJs = page;
+                System.Windows.Forms.Form form = new System.Windows.Forms.Form();
+                form.Controls.Add(browser);
+                browser.DocumentReadyCallback += (url, e) => loaded = (string)url;
+                form.Shown += (s, e) =>
+                {
+                    browser.Url = "/opt/app/Modules/MyIndex/html/index.html";
+                    Wke.CallJsFunction("SubBtnItemClick", "1002");
+                    notBound = Record.Exception(() => Wke.CallJsFunction("NotBound", "1"));
+                    form.Close();
+                };
+                System.Windows.Forms.Application.Run(form);
+            });
+            ui.SetApartmentState(System.Threading.ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(20000));
 
             Assert.Equal("/opt/app/Modules/MyIndex/html/index.html", loaded);
             Assert.Equal(new[] { "1002" }, page.Calls);
-            Assert.Throws<System.InvalidOperationException>(() => Wke.CallJsFunction("NotBound", "1"));
-            form.Close();
+            Assert.IsType<System.InvalidOperationException>(notBound);
         }
     }
 }

@@ -14,11 +14,12 @@ namespace Enterprise.Tests
         public void EndOfTheWatchedProcessShowsThePromptAndQueuesFeedback()
         {
             // App.config names "sleep" as the KGCS platform's process.
-            Process watched = Process.Start("sleep", "3");
+            Process watched = null;
             bool prompted = false;
             Thread ui = new Thread(() =>
             {
                 MainForm form = new MainForm(PlatformType.KGCS);
+                watched = Process.Start("sleep", "3");
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
                 closer.Tick += (s, e) =>
                 {

@@ -34,6 +34,14 @@ namespace FiscalTax.Application.Enties
         public int ISCOMMON { get; set; }
         public int EDITABLE { get; set; }
         public string TAXNO { get; set; }
+
+        /// <summary> 下载时的名称：应用类型、应用名、下载地址（AppDownload 所用的名字） </summary>
+        [SugarColumn(IsIgnore = true)]
+        public string APP_TYPE { get { return TYPE.ToString(); } }
+        [SugarColumn(IsIgnore = true)]
+        public string APP_NAME { get { return NAME; } }
+        [SugarColumn(IsIgnore = true)]
+        public string APP_PATH { get { return DOWNLOADURL; } }
     }
 
     /// <summary> 已安装应用的版本 </summary>
