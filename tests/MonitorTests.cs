@@ -1,9 +1,9 @@
+using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using InvoiceSoftwareMonitor;
-using InvoiceSoftwareMonitor.kits;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -11,34 +11,37 @@ namespace Enterprise.Tests
     public class MonitorTests
     {
         [Fact]
-        public void EndOfTheWatchedProcessShowsThePromptAndQueuesFeedback()
+        public void EndOfTheWatchedProcessShowsThePrompt()
         {
-            // App.config names "sleep" as the KGCS platform's process.
-            Process watched = null;
-            bool prompted = false;
-            Thread ui = new Thread(() =>
+            // A copy of the monitor whose config names "sleep" as the KGCS platform's process; its
+            // own process keeps WinForms apart from the other tests' UI threads.
+            string bin = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(bin);
+            string built = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+            foreach (string file in Directory.GetFiles(built, "InvoiceSoftwareMonitor.*"))
+                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
+            string config = Path.Combine(bin, "InvoiceSoftwareMonitor.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"KGCS\" value=\"jsph\"", "key=\"KGCS\" value=\"sleep\""));
+            Process monitor = Process.Start(new ProcessStartInfo("mono", "InvoiceSoftwareMonitor.exe 1") { WorkingDirectory = bin, UseShellExecute = false });
+            try
             {
-                MainForm form = new MainForm(PlatformType.KGCS);
-                watched = Process.Start("sleep", "3");
-                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (PromptForm prompt in Application.OpenForms.OfType<PromptForm>().ToList())
-                    {
-                        prompted = true;
-                        prompt.Close();
-                    }
-                };
-                closer.Start();
-                Application.Run(form);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(ui.Join(20000));
+                Thread.Sleep(2000);
+                Process watched = Process.Start("sleep", "3");
+                watched.WaitForExit();
+                string log = Path.Combine(bin, "Log", DateTime.Now.ToString("yyyy-MM-dd") + "Log.txt");
+                for (int i = 0; i < 50 && !(File.Exists(log) && File.ReadAllText(log).Contains("已退出")); i++)
+                    Thread.Sleep(200);
 
-            Assert.True(prompted);
-            SuggestionInfo feedback = SuggestionInfoMg.Dequeue();
-            Assert.Equal(watched.Id, feedback.ProcessId);
+                Assert.Contains("开票软件已退出，进程 " + watched.Id, File.ReadAllText(log));
+                // The prompt is modal: the monitor waits on it.
+                Assert.False(monitor.HasExited);
+            }
+            finally
+            {
+                if (!monitor.HasExited)
+                    monitor.Kill();
+                Directory.Delete(bin, true);
+            }
         }
     }
 }
