@@ -29,27 +29,57 @@ namespace NLReadDisk
         //construct
         public LReadDisk(string key)
         {
+            _key = key;
         }
 
         #region public
         public DiskInfo ReadJsp()
         {
-            return default(DiskInfo);
+            return InnerReadDisk("JSP");
         }
 
         public DiskInfo ReadSkp()
         {
-            return default(DiskInfo);
+            return InnerReadDisk("SKP");
         }
         public DiskInfo ReadSWUkey()
         {
-            return default(DiskInfo);
+            return InnerReadDisk("SWUKEY");
         }
         #endregion
         #region private
         private DiskInfo InnerReadDisk(string type)
         {
-            return default(DiskInfo);
+            IntPtr[] buf = new IntPtr[7];
+            try
+            {
+                for (int i = 0; i < buf.Length; i++)
+                {
+                    buf[i] = Marshal.AllocHGlobal(512);
+                    Marshal.WriteByte(buf[i], 0);
+                }
+                int ret = type == "JSP" ? ReadDiskPinvoke.ReadJspDisk(buf[0], buf[1], buf[2], buf[3], buf[4], buf[5])
+                    : type == "SKP" ? ReadDiskPinvoke.ReadSkpDisk(buf[0], buf[1], buf[2], buf[3], buf[4], buf[5])
+                    : ReadDiskPinvoke.ReadSWUkeyDisk(buf[0], buf[1], buf[2], buf[3], buf[4], buf[5], buf[6]);
+                if (ret != 0)
+                    return default(DiskInfo);
+                string extno = Marshal.PtrToStringAnsi(buf[2]);
+                return new DiskInfo
+                {
+                    CusName = Marshal.PtrToStringAnsi(buf[0]),
+                    Taxno = Marshal.PtrToStringAnsi(buf[1]),
+                    Extno = extno,
+                    RealExtno = type == "SWUKEY" ? Marshal.PtrToStringAnsi(buf[6]) : extno,
+                    Subject = Marshal.PtrToStringAnsi(buf[3]),
+                    EffectiveDate = Marshal.PtrToStringAnsi(buf[4]),
+                    ExpriedDate = Marshal.PtrToStringAnsi(buf[5])
+                };
+            }
+            finally
+            {
+                foreach (IntPtr p in buf)
+                    if (p != IntPtr.Zero) Marshal.FreeHGlobal(p);
+            }
         }
         #endregion
     }

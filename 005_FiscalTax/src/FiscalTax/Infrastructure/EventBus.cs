@@ -49,21 +49,27 @@ namespace FiscalTax.Infrastructure.EventBus
             List<IEventHandler<T>> handlers = new List<IEventHandler<T>>();
             lock (_handlers)
             {
+                // A closed window no longer handles events.
+                _handlers.RemoveAll(h => h is System.Windows.Forms.Control && ((System.Windows.Forms.Control)h).IsDisposed);
                 foreach (object h in _handlers)
                     if (h is IEventHandler<T>)
                         handlers.Add((IEventHandler<T>)h);
             }
-            try
+            // Each handler gets the event even when another one fails (a closed window, say); the
+            // first failure is reported.
+            Exception error = null;
+            foreach (IEventHandler<T> handler in handlers)
             {
-                foreach (IEventHandler<T> handler in handlers)
+                try
+                {
                     handler.HandleEvent(entity);
+                }
+                catch (Exception ex)
+                {
+                    error = error ?? ex;
+                }
             }
-            catch (Exception ex)
-            {
-                callback?.Invoke(entity, false, ex);
-                return;
-            }
-            callback?.Invoke(entity, true, null);
+            callback?.Invoke(entity, error == null, error);
         }
     }
 }

@@ -111,6 +111,10 @@ namespace FiscalTax.MyIndex
             {
                 mb = MiniblinkManager.Instance.LoadMiniblink();
                 mb.GlobalObjectJs = this;
+                hotBtns = new AppBaseRepository().GetApps();
+                btnJson = JSONhelper.ToJson(BuildBtnsItems(getAppTypes(hotBtns), hotBtns, "0"));
+                mb.DocumentReadyCallback += Mb_DocumentReadyCallback;
+                mb.Url = AppDomain.CurrentDomain.BaseDirectory + "Modules\\MyIndex\\html\\index.html";
                 this.panel_left.Controls.Add(mb);
 
                 onChangeCusName("");
@@ -768,7 +772,7 @@ namespace FiscalTax.MyIndex
                 GetSpinfoBack getSpinfoBack1 = null;//query里面有 spdj == 0的 就是基础套餐 search里面没有 
                 foreach (var v in GlobalParameters.splist)
                 {
-                    if (v.spdj == 0)
+                    if (v.UnitPrice == 0)
                     {
                         getSpinfoBack1 = v;
                     }
@@ -782,7 +786,7 @@ namespace FiscalTax.MyIndex
                     liProducts.AddRange(getSpinfoBack1.products);
                     foreach (var v in GlobalParameters.splist)
                     {
-                        if (v.spid.Equals(GlobalParameters.PlanType))
+                        if (v.ProductId.Equals(GlobalParameters.PlanType))
                         {
                             liProducts.AddRange(v.products);
                         }
@@ -1384,7 +1388,7 @@ namespace FiscalTax.MyIndex
                 string assembly = app.OPENKEY;
                 string formName = app.OPENPROGRAM.Contains("?") ? app.OPENPROGRAM.Split('?')[0] : app.OPENPROGRAM;
                 //判断是项目dll还是插件引用dll
-                assembly = AppDomain.CurrentDomain.BaseDirectory + app.OPENPATH + "\\" + assembly;
+                assembly = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, app.OPENPATH, assembly);
 
                 #region 自动升级或下载插件
                 if (!assembly.Contains("DRALEMEX"))
@@ -1650,7 +1654,7 @@ namespace FiscalTax.MyIndex
                     return;
                 }
                 //Windows窗体跳转到网页
-                MiniBrowserFrm mbf = new MiniBrowserFrm(mapper.content_url, "资讯浏览器");
+                MiniblinkFrm mbf = new MiniblinkFrm(mapper.content_url, "资讯浏览器");
                 mbf.ShowDialog();
             }
             catch (Exception ex)

@@ -8,11 +8,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using FiscalTax.Application.DTO;
 using FiscalTax.Framework;
-using FiscalTax.Application.Ext;
-using FiscalTax.Application.Constant;
 using Microsoft.Win32;
 using FiscalTax.Application.Enties;
 using FiscalTax.Application.Repository;
+using FiscalTax.Controls.Miniblink;
 namespace FiscalTax.MyIndex
 {
     public partial class PolicyStatementFrm : Form ,ITimerObserver
@@ -270,7 +269,7 @@ namespace FiscalTax.MyIndex
                     }
                     this.Invoke(new MethodInvoker(() =>
                     {                        
-                        MiniBrowserFrm frm = new MiniBrowserFrm(mapper.content_url, "迷你浏览器");
+                        MiniblinkFrm frm = new MiniblinkFrm(mapper.content_url, "迷你浏览器");
                         frm.ShowDialog();
                     }));
                 }

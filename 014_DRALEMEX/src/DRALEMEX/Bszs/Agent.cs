@@ -67,13 +67,6 @@ namespace DRALEMEX.Bszs
         public DeclareNature DeclareType { get; set; }
     }
 
-    public class Result
-    {
-        public string Code { get; set; }
-        public string Msg { get; set; }
-        public object Data { get; set; }
-    }
-
     /// <summary>
     /// Base for report models. Only public properties carrying XmlElementAttribute take part in the
     /// dictionary and XML exports, keyed by that attribute's ElementName.

@@ -1,101 +1,61 @@
-using System.Collections.Generic;
-using System.Windows.Forms;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
 using FiscalTax.Application.DTO;
 using FiscalTax.Framework;
-using FiscalTax.Infrastructure;
 using System;
-using System.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace FiscalTax.Application.DataBackup
 {
     public class DataBackup
     {
         /// <summary>
-        /// Serializes the data for method, zips it into DbBackups under the runtime path and
-        /// records the backup through Sql_RecordBackup. Failures are reported in BackupState and
-        /// ErrorText rather than thrown. counts gets the COUNT value from the data, or 0 when it
-        /// cannot be parsed.
+        /// Reads the invoicing software's customer or goods catalogue for method, uploads it to the
+        /// backup service method of the same name, and returns 空数据 when there is nothing to back up,
+        /// 成功 when the service accepts it, else 失败. counts gets the COUNT value from the data, or 0
+        /// when it cannot be parsed.
         /// </summary>
         public static DataBackupResult DoDataBackup(string sh, string fjh, int type, string memo, string method, out int counts)
         {
             string filename = GetName(method);
-            List<Param> paras = new List<Param>
-            {
-                new Param("@SH",sh),
-                new Param("@FJH",fjh),
-                new Param("@TYPE",type),
-                new Param("@FILENAME",filename),
-                new Param("@MEMO",memo)
-            };
-            DataBackupResult result = new DataBackupResult();
-            result.FilePath = Program.AppRuntimePath + "\\DbBackups\\" + filename;
-            counts = 0;
-
-            var datas = GetDatas(method);
-            // A COUNT that is missing, not numeric or zero stops the backup before any file is
-            // written or recorded.
+            var datas = GetDatas(method, sh, fjh);
+            // A COUNT that is missing, not numeric or zero stops the backup before anything is uploaded.
             if (!CheckDatas(datas, out counts))
             {
-                result.BackupState = "数据备份错误";
-                result.ErrorText = "未读取到数据 " + (string.IsNullOrEmpty(datas) ? "数据集为空！" : "数据为空！");
-                return result;
+                return DataBackupResult.空数据;
             }
             try
             {
-                OtherZip zip = new OtherZip(result.FilePath);
-                zip.CreateZipFileFromText(datas, "data");
-                zip.Zip();
-                // The record is written only after the zip completes. If the record call throws,
-                // the zip file already on disk stays there and the result still reports an error.
-                FuncBLL.ExecProc(SqlSql.Sql_RecordBackup, paras);
+                var rp = new { sh = sh, fjh = fjh, type = type, filename = filename, memo = memo, data = datas };
+                var mapper = JSONhelper.ConvertToObject<JsonMapper<object>>(HttpHelper.Post(method, JSONhelper.ToJson(rp)));
+                return mapper != null && mapper.code != 0 ? DataBackupResult.成功 : DataBackupResult.失败;
             }
             catch(Exception e)
             {
-                result.BackupState = "数据备份错误";
-                result.ErrorText = e.Message;
-                return result;
+                Logger.Error("数据备份错误：" + e.Message);
+                return DataBackupResult.失败;
             }
-            result.BackupState = "数据备份成功";
-            return result;
         }
 
-        
-
-        private static string GetCustomDatas()
+        /// <summary> 开票软件数据库中的客户（KHXX）或商品（SPXX）编码表，JSON：{COUNT, DATA} </summary>
+        private static string GetDatas(string method, string sh, string fjh)
         {
-            // The customer query is parsed with @TOP set to 1 and then joined by union all with
-            // the sub query.
-            string rettext = string.Format(@"{0} union all {1}",
-                FuncBLL.Parse(SqlSql.Sql_PlatformCustom, new List<Param>() { new Param("@TOP", "1") }),        
-                SqlSql.Sql_PlatformSubAcme);
-            PartialDataProvider pv = new PartialDataProvider(SqlConnection.Query(rettext));
-            return GlobalCache.JsonSerializerToString(pv.Serializer());
-        }
-        private static string GetGoodsDatas()
-        {
-            PartialDataProvider pv = new PartialDataProvider(SqlConnection.Query(SqlSql.Sql_PlatformGoods));
-            return GlobalCache.JsonSerializerToString(pv.Serializer());
-        }
-
-        private static string GetDatas(string method)
-        {
-            string text = string.Empty;
-            // Any method other than these two leaves the text empty.
-            switch (method)
-            {
-                case SqlSql.PlatformCustom:                  
-                    text = GetCustomDatas();
-                    break;
-                case SqlSql.PlatformGoods:                    
-                    text = GetGoodsDatas();
-                    break;
-            }
-            return text;
+            string table = method == "saveUploadKprjKhxx" ? "KHXX" : method == "saveUploadKprjSpxx" ? "SPXX" : null;
+            int extNo;
+            string db = int.TryParse(fjh, out extNo) ? KprjHelper.GetKprjDbPath(sh, extNo) : "";
+            // Any other method, or no database, leaves the text empty.
+            if (table == null || !File.Exists(db))
+                return string.Empty;
+            DataTable data = new DataTable();
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + db))
+                new SQLiteDataAdapter("SELECT * FROM " + table, conn).Fill(data);
+            return JSONhelper.ToJson(new { COUNT = data.Rows.Count, DATA = data });
         }
         private static bool CheckDatas(string datas, out int count)
         {
-            DataParser dataParser = new DataParser(datas);           
-            return int.TryParse(dataParser.Text("COUNT"), out count) && count > 0;
+            count = 0;
+            return !string.IsNullOrEmpty(datas) && int.TryParse((string)JObject.Parse(datas)["COUNT"], out count) && count > 0;
         }
         /// <summary>
         /// The name holds only the day, so a second backup of the same method on the same day

@@ -34,6 +34,7 @@ namespace FiscalTax.Application.Enties
         public int ISCOMMON { get; set; }
         public int EDITABLE { get; set; }
         public string TAXNO { get; set; }
+        public string APPTYPENAME { get; set; }
 
         /// <summary> 下载时的名称：应用类型、应用名、下载地址（AppDownload 所用的名字） </summary>
         [SugarColumn(IsIgnore = true)]
@@ -73,7 +74,7 @@ namespace FiscalTax.Application.Enties
         public int TYPE { get; set; }
         public string MACHINENO { get; set; }
         public string TAXNO { get; set; }
-        public string EXTNO { get; set; }
+        public int EXTNO { get; set; }
         public string MEMO { get; set; }
         public DateTime CREATETIME { get; set; }
     }

@@ -28,11 +28,22 @@ namespace FiscalTax.Application.Repository
         /// </summary>
         bool CheckKPVersionForUpdate(APP_BASEINFO app, System.Version newversion, System.Version minversion)
         {
-            return true;
+            System.Version installed;
+            if (!System.Version.TryParse(Get(o => o.APPID == app.ID).First().VERSION, out installed))
+                return false;
+            // Below the lowest supported version the update is required; below the newest one only
+            // when the app upgrades itself.
+            return installed < minversion || (installed < newversion && app.AUTOUPGRADE == 1);
         }
 
+        /// <summary> 记录应用已安装（打开）的版本与路径 </summary>
         public void UpdateAppSetUpInfo(APP_BASEINFO app)
         {
+            APP_SETUP setup = new APP_SETUP { APPID = app.ID, VERSION = app.CURVERSION, SETUPPATH = app.OPENPATH, UPDATETIME = DateTime.Now };
+            if (Get(o => o.APPID == app.ID).Count == 0)
+                Insert(setup);
+            else
+                Update(setup);
         }
     }
 }

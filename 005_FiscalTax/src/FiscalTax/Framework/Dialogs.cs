@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using FiscalTax.Application.DTO;
+
+namespace FiscalTax.Framework
+{
+    /// <summary> 功能未包含在当前套餐中的提示 </summary>
+    public class PromptFrm : Form
+    {
+        public PromptFrm()
+        {
+            Text = "提示";
+            StartPosition = FormStartPosition.CenterScreen;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            ClientSize = new Size(320, 120);
+            Controls.Add(new Label { Text = "您当前的套餐不包含此功能，请购买相应套餐后使用。", Location = new Point(20, 25), Size = new Size(280, 40) });
+            Button ok = new Button { Text = "确定", DialogResult = DialogResult.OK, Location = new Point(120, 75) };
+            Controls.Add(ok);
+            AcceptButton = ok;
+        }
+    }
+
+    /// <summary> 平台消息框 </summary>
+    public static class WpMesssageBox
+    {
+        public static DialogResult Show(string text)
+        {
+            return MessageBox.Show(text, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+        }
+    }
+
+    /// <summary> 选择税盘类型，结果写入 GlobalParameters.DiscType </summary>
+    public static class ChooseDiskBox
+    {
+        public static DialogResult Show()
+        {
+            using (Form f = new Form { Text = "请选择税盘类型", StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false, ClientSize = new Size(300, 100) })
+            {
+                AddChoice(f, "金税盘", DISCTYPE.金税盘, 30);
+                AddChoice(f, "税控盘", DISCTYPE.税控盘, 170);
+                return f.ShowDialog();
+            }
+        }
+
+        private static void AddChoice(Form f, string text, DISCTYPE type, int x)
+        {
+            Button b = new Button { Text = text, Location = new Point(x, 35), Size = new Size(100, 30) };
+            b.Click += (s, e) => { GlobalParameters.DiscType = type; f.DialogResult = DialogResult.OK; };
+            f.Controls.Add(b);
+        }
+    }
+
+    /// <summary> 选择开票软件版本 </summary>
+    public class ChooseHxKprjBox : Form
+    {
+        public event EventHandler ChooseKprj2;
+        public event EventHandler ChooseKprj3;
+
+        public ChooseHxKprjBox()
+        {
+            Text = "请选择开票软件";
+            StartPosition = FormStartPosition.CenterScreen;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            ClientSize = new Size(300, 100);
+            AddChoice("开票软件2.0", 30, () => ChooseKprj2);
+            AddChoice("开票软件3.0", 170, () => ChooseKprj3);
+        }
+
+        private void AddChoice(string text, int x, Func<EventHandler> handler)
+        {
+            Button b = new Button { Text = text, Location = new Point(x, 35), Size = new Size(100, 30) };
+            b.Click += (s, e) => { handler()?.Invoke(this, e); DialogResult = DialogResult.OK; };
+            Controls.Add(b);
+        }
+    }
+
+    /// <summary> 当前税号的二维码窗口 </summary>
+    public class QrCodeFrm : Form
+    {
+        public QrCodeFrm()
+        {
+            Text = "二维码";
+            StartPosition = FormStartPosition.CenterScreen;
+            ClientSize = new Size(260, 120);
+            Controls.Add(new Label { Text = GlobalParameters.CusName + "\n" + GlobalParameters.TaxNo, TextAlign = ContentAlignment.MiddleCenter, Dock = DockStyle.Fill });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using FiscalTax.Application.DTO;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Framework;
+using FiscalTax.MyIndex;
+
+namespace FiscalTax
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            OpenDatabase();
+            System.Windows.Forms.Application.Run(MyIndexFrm.Instance);
+        }
+
+        /// <summary> 打开本地数据库：应用目录为空时载入随程序发布的 AppBaseInfo.json，读取终端所属区域 </summary>
+        internal static void OpenDatabase()
+        {
+            AppBaseRepository apps = new AppBaseRepository();
+            if (apps.GetAll().Count == 0)
+                apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppBaseInfo.json"))));
+            GlobalParameters.areainfo = new AppAreaRepository().GetAll().FirstOrDefault() ?? new APP_AREA();
+        }
+    }
+}
