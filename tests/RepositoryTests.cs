@@ -84,6 +84,24 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AppUpdateIsDueBelowTheLowestVersionOrWhenItUpgradesItself()
+        {
+            AppSetUpRepository setups = new AppSetUpRepository();
+            APP_BASEINFO app = new APP_BASEINFO { ID = "1002", CURVERSION = "1.2.0", MINVERSION = "1.1.0" };
+            Assert.False(setups.CompareAppVersionForUpdate(app));
+
+            setups.UpdateAppSetUpInfo(new APP_BASEINFO { ID = "1002", CURVERSION = "1.1.5" });
+            Assert.False(setups.CompareAppVersionForUpdate(app));
+            app.AUTOUPGRADE = 1;
+            Assert.True(setups.CompareAppVersionForUpdate(app));
+
+            setups.UpdateAppSetUpInfo(new APP_BASEINFO { ID = "1002", CURVERSION = "1.0.9" });
+            app.AUTOUPGRADE = 0;
+            Assert.True(setups.CompareAppVersionForUpdate(app));
+            Assert.Single(setups.GetAll());
+        }
+
+        [Fact]
         public void ScriptRollsBackEveryBatchWhenOneFails()
         {
             Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log"));
