@@ -38,7 +38,7 @@ namespace Enterprise.Tests
         }
 
         /// <summary> Starts the program's database and home window on a UI thread, runs job once it is shown, and closes it. </summary>
-        private static void RunHome(Action<MyIndexFrm> job, Action<Form> dialog = null)
+        internal static void RunHome(Action<MyIndexFrm> job, Action<Form> dialog = null)
         {
             Exception error = null;
             Thread ui = new Thread(() =>
@@ -70,7 +70,7 @@ namespace Enterprise.Tests
                 throw new Xunit.Sdk.XunitException(error.ToString());
         }
 
-        private static List<Form> OpenForms<T>()
+        internal static List<Form> OpenForms<T>()
         {
             return System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f is T).ToList();
         }
@@ -144,7 +144,19 @@ namespace Enterprise.Tests
             Assert.True(check());
         }
 
-        private static void OpenDatabase()
+        /// <summary> Pumps the UI thread until done holds, at most 15 seconds. </summary>
+        internal static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(15);
+            while (!done() && DateTime.Now < end)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+
+        internal static void OpenDatabase()
         {
             typeof(MyIndexFrm).Assembly.GetType("FiscalTax.Program").GetMethod("OpenDatabase", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
         }

@@ -81,7 +81,7 @@ namespace FiscalTax.MyIndex
             try
             {
                 string path = KprjHelper.GetKprjPath(GlobalParameters.TaxNo, GlobalParameters.ExtNo);
-                string logPath = path + "\\Log\\";
+                string logPath = Path.Combine(path, "Log") + Path.DirectorySeparatorChar;
                 if (!string.IsNullOrEmpty(path) && Directory.Exists(logPath))
                 {
                     FileSystemWatcher watcher = new FileSystemWatcher(logPath);

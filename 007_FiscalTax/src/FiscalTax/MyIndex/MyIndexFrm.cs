@@ -118,6 +118,12 @@ namespace FiscalTax.MyIndex
                 this.panel_left.Controls.Add(mb);
 
                 onChangeCusName("");
+                LoadHotMsg();
+
+                indexRightFrm = new DeviceDetailFrm() { TopLevel = false, Dock = DockStyle.Top };
+                panelright.Width = RollWidth + panelright.Padding.Horizontal;
+                panelright.Controls.Add(indexRightFrm);
+                indexRightFrm.Show();
 
                 #region 加载销项或政策公告
                 try
@@ -1388,7 +1394,7 @@ namespace FiscalTax.MyIndex
                 string assembly = app.OPENKEY;
                 string formName = app.OPENPROGRAM.Contains("?") ? app.OPENPROGRAM.Split('?')[0] : app.OPENPROGRAM;
                 //判断是项目dll还是插件引用dll
-                assembly = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, app.OPENPATH, assembly);
+                assembly = AppDomain.CurrentDomain.BaseDirectory + app.OPENPATH + "\\" + assembly;
 
                 #region 自动升级或下载插件
                 if (!assembly.Contains("DRALEMEX"))

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using FiscalTax.Application.DTO;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Controls.Miniblink;
+using FiscalTax.Infrastructure.Conns;
+using FiscalTax.MyIndex;
+using Microsoft.Win32;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using static Enterprise.Tests.HomeTests;
+
+namespace Enterprise.Tests
+{
+    /// <summary> The home window's panels: notices and hot news from the platform service, and the device state. </summary>
+    public class HomePanelTests : IDisposable
+    {
+        private const string KprjKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\jsph.exe";
+        private readonly string _db = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+
+        public HomePanelTests()
+        {
+            SQLConfig.ConnectionString = "Data Source=" + _db;
+            GlobalParameters.TaxNo = "";
+            GlobalParameters.user = null;
+        }
+
+        public void Dispose()
+        {
+            File.Delete(_db);
+        }
+
+        private static IDisposable StartService()
+        {
+            var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
+            return new global::PlatformService.PlatformService("http://127.0.0.1:8094/api/", notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT");
+        }
+
+        /// <summary> The notice head shown in row n, from the top. </summary>
+        private static string Item(Control home, int n)
+        {
+            return Row(home, n).Controls[0].Text;
+        }
+
+        private static Control Row(Control home, int n)
+        {
+            return home.Controls.Find("policyInfoItem1", true).Single().Parent.Controls[n - 1];
+        }
+
+        private static string BrowserUrl(Form f)
+        {
+            return f.Controls.OfType<MiniBlinkBrowser>().Single().Url;
+        }
+
+        [Fact]
+        public void NoticesReplaceTheStoredOnesAndShowStickyFirst()
+        {
+            new PlatformPolicyStateRepository().Insert(new PLATFORM_POLICYSTATE { SID = "OLD1", HEAD = "旧公告", BGTIME = "2025-01-01 00:00:00" });
+            using (StartService())
+                RunHome(home =>
+                {
+                    WaitFor(() => Item(home, 1) != "");
+                    Assert.Equal("[置顶] 关于延长2026年12月纳税申报期限的通知", Item(home, 1));
+                    Assert.Equal("增值税小规模纳税人减免政策问答", Item(home, 2));
+                    Assert.Equal("年末开票软件升级公告", Item(home, 6));
+                });
+            Assert.Equal(new[] { "N0001", "N0002", "N0003", "N0004", "N0005", "N0006" }, new PlatformPolicyStateRepository().GetAll().Select(p => p.SID).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ClickedNoticeAndHotNewsOpenTheirDetail()
+        {
+            var opened = new List<string>();
+            using (StartService())
+                RunHome(home =>
+                {
+                    Label hot = (Label)home.Controls.Find("labelHotInfo", true).Single();
+                    WaitFor(() => Item(home, 3) != "" && "N0001".Equals(hot.Tag));
+                    Assert.Equal("关于延长2026年12月纳税申报期限的通知", hot.Text);
+
+                    Control head = Row(home, 3).Controls[0];
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(head, new object[] { EventArgs.Empty });
+                    WaitFor(() => opened.Count == 1);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hot, new object[] { EventArgs.Empty });
+                    WaitFor(() => opened.Count == 2);
+                }, f => opened.Add(BrowserUrl(f)));
+            Assert.Equal(new[] { "https://notice.example/N0003.html", "https://notice.example/N0001.html" }, opened);
+        }
+
+        [Fact]
+        public void StoredNoticesStayWhenTheServiceDoesNotAnswer()
+        {
+            var repository = new PlatformPolicyStateRepository();
+            for (int i = 1; i <= 6; i++)
+                repository.Insert(new PLATFORM_POLICYSTATE { SID = "S" + i, HEAD = "存储的公告" + i, BGTIME = "2026-11-0" + i + " 00:00:00", STICK = "0" });
+            RunHome(home =>
+            {
+                WaitFor(() => Item(home, 1) != "");
+                Assert.Equal("存储的公告6", Item(home, 1));
+                Assert.Equal("--", home.Controls.Find("labelHotInfo", true).Single().Text);
+            });
+            Assert.Equal(6, repository.GetAll().Count);
+        }
+
+        [Fact]
+        public void DeviceStateIsReadFromTheInvoicingSoftwareLogAndFollowsIt()
+        {
+            string main = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string log = Path.Combine(main, "91370900TEST0001X.0", "Log", "Log.log");
+            Directory.CreateDirectory(Path.GetDirectoryName(log));
+            string month = DateTime.Now.ToString("yyyy-MM");
+            string nextMonth = DateTime.Now.AddMonths(1).ToString("yyyy-MM-15");
+            File.WriteAllText(log, month + "-02 09:00:00 抄报成功\r\n" + month + "-02 09:01:00 清卡判断条件：普票锁死期】：" + nextMonth + "\r\n", Encoding.GetEncoding("gb2312"));
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(KprjKey))
+            {
+                key.SetValue("Path", main);
+                key.SetValue("Version", "3.0.1");
+            }
+            GlobalParameters.TaxNo = "91370900TEST0001X";
+            GlobalParameters.ExtNo = 0;
+            try
+            {
+                RunHome(home =>
+                {
+                    Func<string, string> text = name => home.Controls.Find(name, true).Single().Text;
+                    Assert.Equal("3.0.1", text("versionValue"));
+                    Assert.Equal("抄报成功", text("label_sbvalue"));
+                    Assert.Equal("已清卡", text("label_qingkavalue"));
+
+                    // A later line in the log: the lock date is now this month.
+                    File.AppendAllText(log, month + "-16 09:00:00 清卡判断条件：普票锁死期】：" + month + "-15\r\n", Encoding.GetEncoding("gb2312"));
+                    WaitFor(() => text("label_qingkavalue") == "未清卡");
+                });
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(KprjKey, false);
+                Directory.Delete(main, true);
+            }
+        }
+    }
+}
