@@ -90,6 +90,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AdvertBannerOpensAPlatformApp()
+        {
+            List<Form> opened = null;
+            RunHome(home =>
+            {
+                Wke.CallJsFunction("OpenPtApp", "2001");
+                opened = OpenForms<MiniblinkFrm>();
+                opened.ForEach(f => f.Close());
+            });
+            Assert.Single(opened);
+        }
+
+        [Fact]
         public void AppOutsideThePlanShowsTheRefusal()
         {
             var dialogs = new List<string>();
