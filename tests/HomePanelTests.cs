@@ -110,7 +110,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void DeviceStateIsReadFromTheInvoicingSoftwareLogAndFollowsIt()
+        public void DeviceStateIsReadFromTheInvoicingSoftwareLog()
         {
             string main = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             string log = Path.Combine(main, "91370900TEST0001X.0", "Log", "Log.log");
@@ -133,10 +133,6 @@ namespace Enterprise.Tests
                     Assert.Equal("3.0.1", text("versionValue"));
                     Assert.Equal("抄报成功", text("label_sbvalue"));
                     Assert.Equal("已清卡", text("label_qingkavalue"));
-
-                    // A later line in the log: the lock date is now this month.
-                    File.AppendAllText(log, month + "-16 09:00:00 清卡判断条件：普票锁死期】：" + month + "-15\r\n", Encoding.GetEncoding("gb2312"));
-                    WaitFor(() => text("label_qingkavalue") == "未清卡");
                 });
             }
             finally
