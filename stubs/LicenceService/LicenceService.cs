@@ -5,49 +5,20 @@
  */
 using System;
 using System.Net;
-using System.Text;
 using System.Threading;
 
 namespace LicenceService
 {
-    public class RefusingLicenceService : IDisposable
+    public class RefusingLicenceService : Stubs.LocalService
     {
-        private readonly HttpListener _listener = new HttpListener();
-
-        public RefusingLicenceService(string prefix)
+        public RefusingLicenceService(string prefix) : base(prefix)
         {
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        private void Serve()
+        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
         {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = _listener.GetContext();
-                }
-                catch (HttpListenerException)
-                {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-                byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><Result retcode=\"0\" RjList=\"\" />");
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            }
-        }
-
-        public void Dispose()
-        {
-            _listener.Close();
+            contentType = "text/xml; charset=utf-8";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><Result retcode=\"0\" RjList=\"\" />";
         }
 
         public static void Main(string[] args)

@@ -19,43 +19,21 @@ using Newtonsoft.Json.Linq;
 
 namespace PlatformService
 {
-    public class PlatformService : IDisposable
+    public class PlatformService : Stubs.LocalService
     {
-        private readonly HttpListener _listener = new HttpListener();
         private readonly List<JObject> _notices;
         private readonly string[] _keys;
 
-        public PlatformService(string prefix, List<JObject> notices, params string[] keys)
+        public PlatformService(string prefix, List<JObject> notices, params string[] keys) : base(prefix)
         {
             _notices = notices;
             _keys = keys;
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        private void Serve()
+        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
         {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = _listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException)
-                {
-                    return;
-                }
-                string method = context.Request.Url.Segments.Last();
-                JObject request;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    request = JObject.Parse(reader.ReadToEnd());
-                byte[] answer = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(Answer(method, request)));
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
+            contentType = "application/json; charset=utf-8";
+            return JsonConvert.SerializeObject(Answer(request.Url.Segments.Last(), JObject.Parse(body)));
         }
 
         private object Answer(string method, JObject request)
@@ -76,11 +54,6 @@ namespace PlatformService
         {
             using (MD5 md5 = MD5.Create())
                 return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
-        }
-
-        public void Dispose()
-        {
-            _listener.Close();
         }
 
         public static void Main(string[] args)

@@ -5,7 +5,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -14,53 +13,26 @@ using System.Web;
 
 namespace UploadService
 {
-    public class RecordingUploadService : IDisposable
+    public class RecordingUploadService : Stubs.LocalService
     {
-        private readonly HttpListener _listener = new HttpListener();
-
         /// <summary> Each report: its head JSON and its decoded content JSON. </summary>
         public readonly List<KeyValuePair<string, string>> Reports = new List<KeyValuePair<string, string>>();
 
-        public RecordingUploadService(string prefix)
+        public RecordingUploadService(string prefix) : base(prefix)
         {
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        private void Serve()
+        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
         {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = _listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException)
-                {
-                    return;
-                }
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    body = reader.ReadToEnd();
-                var fields = HttpUtility.ParseQueryString(body);
-                string hex = fields["data"] ?? "";
-                byte[] bytes = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-                KeyValuePair<string, string> report = new KeyValuePair<string, string>(fields["head"], Encoding.UTF8.GetString(bytes));
-                lock (Reports)
-                    Reports.Add(report);
-                Console.WriteLine(context.Request.Url + " head=" + report.Key + " data=" + report.Value);
-                byte[] answer = Encoding.UTF8.GetBytes("{\"code\":\"0\",\"msg\":\"ok\"}");
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
-        }
-
-        public void Dispose()
-        {
-            _listener.Close();
+            var fields = HttpUtility.ParseQueryString(body);
+            string hex = fields["data"] ?? "";
+            byte[] bytes = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+            KeyValuePair<string, string> report = new KeyValuePair<string, string>(fields["head"], Encoding.UTF8.GetString(bytes));
+            lock (Reports)
+                Reports.Add(report);
+            Console.WriteLine(request.Url + " head=" + report.Key + " data=" + report.Value);
+            contentType = "application/json; charset=utf-8";
+            return "{\"code\":\"0\",\"msg\":\"ok\"}";
         }
 
         public static void Main(string[] args)
