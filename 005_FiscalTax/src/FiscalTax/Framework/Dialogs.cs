@@ -5,15 +5,31 @@ using FiscalTax.Application.DTO;
 
 namespace FiscalTax.Framework
 {
-    /// <summary> 功能未包含在当前套餐中的提示 </summary>
-    public class PromptFrm : Form
+    /// <summary> 平台的固定大小对话框：点击其中一项即执行该项并以 OK 关闭 </summary>
+    public class ChoiceBox : Form
     {
-        public PromptFrm()
+        public ChoiceBox(string title)
         {
-            Text = "提示";
+            Text = title;
             StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
+            ClientSize = new Size(300, 100);
+        }
+
+        public void AddChoice(string text, int x, Action chosen)
+        {
+            Button b = new Button { Text = text, Location = new Point(x, 35), Size = new Size(100, 30) };
+            b.Click += (s, e) => { chosen(); DialogResult = DialogResult.OK; };
+            Controls.Add(b);
+        }
+    }
+
+    /// <summary> 功能未包含在当前套餐中的提示 </summary>
+    public class PromptFrm : ChoiceBox
+    {
+        public PromptFrm() : base("提示")
+        {
             ClientSize = new Size(320, 120);
             Controls.Add(new Label { Text = "您当前的套餐不包含此功能，请购买相应套餐后使用。", Location = new Point(20, 25), Size = new Size(280, 40) });
             Button ok = new Button { Text = "确定", DialogResult = DialogResult.OK, Location = new Point(120, 75) };
@@ -36,44 +52,25 @@ namespace FiscalTax.Framework
     {
         public static DialogResult Show()
         {
-            using (Form f = new Form { Text = "请选择税盘类型", StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false, ClientSize = new Size(300, 100) })
+            using (ChoiceBox f = new ChoiceBox("请选择税盘类型"))
             {
-                AddChoice(f, "金税盘", DISCTYPE.金税盘, 30);
-                AddChoice(f, "税控盘", DISCTYPE.税控盘, 170);
+                f.AddChoice("金税盘", 30, () => GlobalParameters.DiscType = DISCTYPE.金税盘);
+                f.AddChoice("税控盘", 170, () => GlobalParameters.DiscType = DISCTYPE.税控盘);
                 return f.ShowDialog();
             }
-        }
-
-        private static void AddChoice(Form f, string text, DISCTYPE type, int x)
-        {
-            Button b = new Button { Text = text, Location = new Point(x, 35), Size = new Size(100, 30) };
-            b.Click += (s, e) => { GlobalParameters.DiscType = type; f.DialogResult = DialogResult.OK; };
-            f.Controls.Add(b);
         }
     }
 
     /// <summary> 选择开票软件版本 </summary>
-    public class ChooseHxKprjBox : Form
+    public class ChooseHxKprjBox : ChoiceBox
     {
         public event EventHandler ChooseKprj2;
         public event EventHandler ChooseKprj3;
 
-        public ChooseHxKprjBox()
+        public ChooseHxKprjBox() : base("请选择开票软件")
         {
-            Text = "请选择开票软件";
-            StartPosition = FormStartPosition.CenterScreen;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = MinimizeBox = false;
-            ClientSize = new Size(300, 100);
-            AddChoice("开票软件2.0", 30, () => ChooseKprj2);
-            AddChoice("开票软件3.0", 170, () => ChooseKprj3);
-        }
-
-        private void AddChoice(string text, int x, Func<EventHandler> handler)
-        {
-            Button b = new Button { Text = text, Location = new Point(x, 35), Size = new Size(100, 30) };
-            b.Click += (s, e) => { handler()?.Invoke(this, e); DialogResult = DialogResult.OK; };
-            Controls.Add(b);
+            AddChoice("开票软件2.0", 30, () => ChooseKprj2?.Invoke(this, EventArgs.Empty));
+            AddChoice("开票软件3.0", 170, () => ChooseKprj3?.Invoke(this, EventArgs.Empty));
         }
     }
 

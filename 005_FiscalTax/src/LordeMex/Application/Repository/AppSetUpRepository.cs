@@ -15,10 +15,8 @@ namespace FiscalTax.Application.Repository
     {
         public bool CompareAppVersionForUpdate(APP_BASEINFO app)
         {
-            APP_SETUP setup = Get(o => o.APPID == app.ID).FirstOrDefault();
             System.Version newversion, minversion;
-            if (setup == null || string.IsNullOrEmpty(setup.VERSION)
-                || !System.Version.TryParse(app.CURVERSION, out newversion) || !System.Version.TryParse(app.MINVERSION, out minversion))
+            if (!System.Version.TryParse(app.CURVERSION, out newversion) || !System.Version.TryParse(app.MINVERSION, out minversion))
                 return false;
             return CheckKPVersionForUpdate(app, newversion, minversion);
         }
@@ -28,8 +26,10 @@ namespace FiscalTax.Application.Repository
         /// </summary>
         bool CheckKPVersionForUpdate(APP_BASEINFO app, System.Version newversion, System.Version minversion)
         {
+            // No setup record, or none with a version, means nothing installed to update.
+            APP_SETUP setup = Get(o => o.APPID == app.ID).FirstOrDefault();
             System.Version installed;
-            if (!System.Version.TryParse(Get(o => o.APPID == app.ID).First().VERSION, out installed))
+            if (setup == null || !System.Version.TryParse(setup.VERSION, out installed))
                 return false;
             // Below the lowest supported version the update is required; below the newest one only
             // when the app upgrades itself.
