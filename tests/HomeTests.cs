@@ -78,28 +78,30 @@ namespace Enterprise.Tests
         [Fact]
         public void HomePageListsTheCatalogueAndAnAppOpensByItsType()
         {
-            List<Form> opened = null;
-            RunHome(home =>
+            Assert.Single(BrowsersOpenedBy(() =>
             {
                 Assert.Contains(Wke.Scripts, s => s.StartsWith("showItems(") && s.Contains("电子税务局") && !s.Contains("金税盘开票软件"));
                 Wke.CallJsFunction("SubBtnItemClick", "2001");
-                opened = OpenForms<MiniblinkFrm>();
-                opened.ForEach(f => f.Close());
-            });
-            Assert.Single(opened);
+            }));
         }
 
         [Fact]
         public void AdvertBannerOpensAPlatformApp()
         {
+            Assert.Single(BrowsersOpenedBy(() => Wke.CallJsFunction("OpenPtApp", "2001")));
+        }
+
+        /// <summary> The browser windows (app type 4) that a call from the page opens in the home window; closed again. </summary>
+        private static List<Form> BrowsersOpenedBy(Action call)
+        {
             List<Form> opened = null;
             RunHome(home =>
             {
-                Wke.CallJsFunction("OpenPtApp", "2001");
+                call();
                 opened = OpenForms<MiniblinkFrm>();
                 opened.ForEach(f => f.Close());
             });
-            Assert.Single(opened);
+            return opened;
         }
 
         [Fact]

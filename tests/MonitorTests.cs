@@ -10,18 +10,24 @@ namespace Enterprise.Tests
 {
     public class MonitorTests
     {
+        /// <summary> Copies the built program of type's assembly into bin, with one text of its config replaced. </summary>
+        internal static void CopyBuiltProgram(Type type, string bin, string configText, string replacement)
+        {
+            Directory.CreateDirectory(bin);
+            string name = Path.GetFileNameWithoutExtension(type.Assembly.Location);
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(type.Assembly.Location), name + ".*"))
+                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
+            string config = Path.Combine(bin, name + ".exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace(configText, replacement));
+        }
+
         [Fact]
         public void EndOfTheWatchedProcessShowsThePrompt()
         {
             // A copy of the monitor whose config names "sleep" as the KGCS platform's process; its
             // own process keeps WinForms apart from the other tests' UI threads.
             string bin = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(bin);
-            string built = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
-            foreach (string file in Directory.GetFiles(built, "InvoiceSoftwareMonitor.*"))
-                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
-            string config = Path.Combine(bin, "InvoiceSoftwareMonitor.exe.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"KGCS\" value=\"jsph\"", "key=\"KGCS\" value=\"sleep\""));
+            CopyBuiltProgram(typeof(MainForm), bin, "key=\"KGCS\" value=\"jsph\"", "key=\"KGCS\" value=\"sleep\"");
             Process monitor = Process.Start(new ProcessStartInfo("mono", "InvoiceSoftwareMonitor.exe 1") { WorkingDirectory = bin, UseShellExecute = false });
             try
             {

@@ -72,12 +72,7 @@ namespace Enterprise.Tests
             // A copy of the program whose config lacks isDeleteSetupReg, run as the scheduled task runs it.
             string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             string bin = Path.Combine(root, "Uninstall");
-            Directory.CreateDirectory(bin);
-            string built = Path.GetDirectoryName(typeof(uninstFrm).Assembly.Location);
-            foreach (string file in Directory.GetFiles(built, "uninstall.*"))
-                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
-            string config = Path.Combine(bin, "uninstall.exe.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("<add key=\"isDeleteSetupReg\" value=\"0\" />", ""));
+            MonitorTests.CopyBuiltProgram(typeof(uninstFrm), bin, "<add key=\"isDeleteSetupReg\" value=\"0\" />", "");
             string kept = Path.Combine(root, "kept.dll");
             File.WriteAllText(kept, "k");
             File.WriteAllText(Path.Combine(bin, "uninstall.xml"), "<DocumentElement><Files><File name=\"kept.dll\" index=\"1\" path=\"" + kept + "\"/></Files></DocumentElement>");
