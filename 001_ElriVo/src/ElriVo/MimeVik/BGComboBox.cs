@@ -116,9 +116,10 @@ namespace ElriVo.MimeVik
             {
                 //获得控件的画布
                 Graphics g = Graphics.FromHwnd(this.Handle);
-                //获取控件的绘图句柄
-                IntPtr hdc = GetWindowDC(m.HWnd);
-                if (hdc.ToInt32() == 0)
+                //获取控件的绘图句柄（user32 只在 Windows 上有；别处直接画在控件上）
+                bool native = Environment.OSVersion.Platform == PlatformID.Win32NT;
+                IntPtr hdc = native ? GetWindowDC(m.HWnd) : IntPtr.Zero;
+                if (native && hdc.ToInt32() == 0)
                 {
                     return;
                 }
@@ -141,7 +142,7 @@ namespace ElriVo.MimeVik
                     }
 
                     Graphics myScreenGraphics;
-                    myScreenGraphics = Graphics.FromHdc(hdc);
+                    myScreenGraphics = native ? Graphics.FromHdc(hdc) : g;
                     myScreenGraphics.SmoothingMode = SmoothingMode.AntiAlias;
                     Rectangle rect = new Rectangle(0, 0, Width, Height);
                     int textleft = 10;//文本左侧
@@ -183,7 +184,7 @@ namespace ElriVo.MimeVik
                     curPen.Dispose();
                 }
                 m.Result = IntPtr.Zero;
-                ReleaseDC(m.HWnd, hdc);
+                if (native) { ReleaseDC(m.HWnd, hdc); }
             }
         }
         #endregion

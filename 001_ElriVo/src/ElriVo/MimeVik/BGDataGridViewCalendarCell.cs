@@ -30,7 +30,7 @@ namespace ElriVo.MimeVik
     }
 
 
-    class BGDataGridViewCalendarEditingControl : DateTimePickerExt.BGDatePickerWebSimple, IDataGridViewEditingControl
+    class BGDataGridViewCalendarEditingControl : Date.DateTimePickerExt.BGDatePickerWebSimple, IDataGridViewEditingControl
     {
         private DataGridView dataGridView;
         private bool valueChanged = false;
@@ -51,11 +51,11 @@ namespace ElriVo.MimeVik
             get
             {
                 var value = CurrentTime.ToString("yyyy-MM-dd");
-                if (TimeType == DateTimePickerExt.DateTimePickerType.Date)
+                if (TimeType == Date.DateTimePickerExt.DateTimePickerType.Date)
                 {
                     value = CurrentTime.ToString("yyyy-MM-dd");
                 }
-                else if (TimeType == DateTimePickerExt.DateTimePickerType.DateTime)
+                else if (TimeType == Date.DateTimePickerExt.DateTimePickerType.DateTime)
                 {
                     value = CurrentTime.ToString("yyyy-MM-dd HH:mm:ss");
                 }
@@ -82,7 +82,7 @@ namespace ElriVo.MimeVik
         public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
         {
             Font = dataGridViewCellStyle.Font;
-            TimeType = DateTimePickerExt.DateTimePickerType.Date;
+            TimeType = Date.DateTimePickerExt.DateTimePickerType.Date;
         }
 
 

@@ -7,7 +7,7 @@ namespace ElriVo.MimeVik
 {
     public class BGDataGridViewCalendarColumn : DataGridViewColumn
     {
-        public DateTimePickerExt.DateTimePickerType TimeType { get; set; } = DateTimePickerExt.DateTimePickerType.Date;
+        public Date.DateTimePickerExt.DateTimePickerType TimeType { get; set; } = Date.DateTimePickerExt.DateTimePickerType.Date;
 
         public Color SelectColor { get; set; } = ColorTranslator.FromHtml("#2d86f4");
 

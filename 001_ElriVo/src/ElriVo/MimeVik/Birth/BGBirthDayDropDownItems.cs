@@ -102,7 +102,7 @@ namespace ElriVo.MimeVik.Birth
             // 
             this.bgBirthItems1.Font = new Font("微软雅黑", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.bgBirthItems1.ForeColor = Color.FromArgb(64, 64, 64);
-            this.bgBirthItems1.Items = (List<string>)resources.GetObject("bgBirthItems1.Items");
+            this.bgBirthItems1.Items = new List<string>();
             this.bgBirthItems1.Location = new Point(0, 0);
             this.bgBirthItems1.Name = "bgBirthItems1";
             this.bgBirthItems1.SelectedItem = "";

@@ -1,4 +1,3 @@
-using ElriVo.MimeVik.Scroll;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

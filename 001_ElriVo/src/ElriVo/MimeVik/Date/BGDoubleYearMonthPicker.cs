@@ -1,4 +1,3 @@
-using ElriVo.MimeVik.Models;
 using ElriVo.Properties;
 using System;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using ElriVo.CustomControl.Typical;
 using ElriVo.Properties;
 using System;
 using System.ComponentModel;

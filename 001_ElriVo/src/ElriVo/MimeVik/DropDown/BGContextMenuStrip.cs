@@ -1,12 +1,9 @@
-using ElriVo.MimeVik.BGEvents;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using ElriVo.BGHelps;
 using System.Drawing.Drawing2D;
-using ElriVo.BGConvert;
 using ElriVo.Properties;
 namespace ElriVo.MimeVik.DropDown
 {

@@ -415,7 +415,7 @@ namespace ElriVo.MimeVik.DropDown
             if (style.ButtonIcon != null)
             {
                 Rectangle imgRect = new Rectangle(rect.X + e.CellStyle.Padding.Left + 2, rect.Y + (rect.Height - style.IconSize.Height) / 2, style.IconSize.Width, style.IconSize.Height);
-                if (style.IconAlignment == HorizontalAlignment.Left)
+                if (style.IconAlignment == LeftRightAlignment.Left)
                 {
                     textRect = new Rectangle(rect.X + style.IconSize.Width + e.CellStyle.Padding.Left * 2, rect.Y, rect.Width - style.IconSize.Width - e.CellStyle.Padding.Left * 2, rect.Height);
                 }
