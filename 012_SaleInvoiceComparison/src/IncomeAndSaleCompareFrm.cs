@@ -67,7 +67,9 @@ namespace SaleInvoiceComparison
         {
             get
             {
-                this.Visible = false;
+                // Hides the form while its handle is made (Windows); Mono asks for CreateParams on every
+                // style change, so the screen would stay hidden there.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) { this.Visible = false; }
                 return base.CreateParams;
             }
         }

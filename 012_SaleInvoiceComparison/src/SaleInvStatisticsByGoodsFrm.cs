@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SaleInvoiceComparison.DataIO;
-using Aisino.DBUtility;
 using System.Data.SQLite;
 
 namespace SaleInvoiceComparison
@@ -83,7 +82,7 @@ namespace SaleInvoiceComparison
 
             if (!string.IsNullOrEmpty(goodsPriceFromTxtBox.Text) && 
                 !string.IsNullOrEmpty(goodsPriceToTxtBox.Text) &&
-                int.Parse(goodsPriceToTxtBox.Text) < int.Parse(goodsPriceFromTxtBox.Text))
+                decimal.Parse(goodsPriceToTxtBox.Text) < decimal.Parse(goodsPriceFromTxtBox.Text))
             {
                 errorMsg = "截止发票号必须大于起始发票号！";
                 MessageBox.Show(errorMsg, "提示");
