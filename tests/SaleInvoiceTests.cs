@@ -20,7 +20,7 @@ namespace Enterprise.Tests
     [Collection("SaleInvoice")]
     public class SaleInvoiceTests
     {
-        private const string Seller = "91110000SELLER01", Machine = "0";
+        internal const string Seller = "91110000SELLER01", Machine = "0";
 
         /// <summary> 12 invoices to 甲公司 (two lines each, dj 2 and 20), 3 to 乙公司, one void, one of another seller. </summary>
         private static void Seed()
@@ -43,7 +43,7 @@ namespace Enterprise.Tests
             CurrentModuleParams.MachineNum = Machine;
         }
 
-        private static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        internal static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary> Shows the screen, runs the job on its UI thread and closes it. </summary>
         private static void RunScreen<T>(Action<T> job) where T : Form, new()

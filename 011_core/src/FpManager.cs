@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace core
 {
-    class FpManager
+    public class FpManager
     {
 
         static ReaderWriterLock readerWriterLock;

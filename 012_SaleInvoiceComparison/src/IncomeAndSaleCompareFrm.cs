@@ -56,7 +56,8 @@ namespace SaleInvoiceComparison
             DataIO.AuthInvoiceDataSaveHelper saveHelper = new DataIO.AuthInvoiceDataSaveHelper(taxNumber);
             SimpleProgressFrm progressFrm = new SimpleProgressFrm(new System.Threading.ParameterizedThreadStart(saveHelper.CheckAndSaveData), "发票同步");
             progressFrm.ShowDialog(this);
-            // 解决TabOrder不生效问题
+            // 解决TabOrder不生效问题（键盘模拟只在 Windows 上有）
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) { return; }
             SendKeys.Send("{TAB}");
             SendKeys.Send("{LEFT}");
             SendKeys.Send("+{TAB}");
@@ -237,7 +238,8 @@ namespace SaleInvoiceComparison
         #region 窗体布局
         private void IncomeAndSaleCompareFrm_Shown(object sender, EventArgs e)
         {
-            // 解决TabOrder不生效问题
+            // 解决TabOrder不生效问题（键盘模拟只在 Windows 上有）
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) { return; }
             taxDateToPicker.Focus();
             SendKeys.Send("{RIGHT}");
             SendKeys.Send("{RIGHT}");

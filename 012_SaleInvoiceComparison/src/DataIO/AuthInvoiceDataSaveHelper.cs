@@ -5,7 +5,8 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Aisino_BaseClass.kit;
+using System.Configuration;
+using FiscalTax.Framework;
 using Maticsoft.DBUtility;
 using Newtonsoft.Json.Linq;
 using SaleInvoiceComparison.kits;
@@ -14,7 +15,7 @@ namespace SaleInvoiceComparison.DataIO
 {
     public class AuthInvoiceDataSaveHelper
     {
-        private const string GET_AUTH_DATA_URL = "http://invoice-auth.example:7003/JXFP/zzsInvoice!getJxfpWithDetail.action";
+        private static readonly string GET_AUTH_DATA_URL = ConfigurationManager.AppSettings["authInvoiceUrl"] ?? "http://invoice-auth.example:7003/JXFP/zzsInvoice!getJxfpWithDetail.action";
 
         private string taxNum;
 
