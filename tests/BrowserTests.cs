@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
+    [Collection("UI")]
     public class BrowserTests
     {
         public class Page

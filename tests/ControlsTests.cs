@@ -12,6 +12,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary> The control library (001) through its example form, clicked as a user would. </summary>
+    [Collection("UI")]
     public class ControlsTests
     {
         private static void RunForm(Action<ControlsForm> job)

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
+    [Collection("UI")]
     public class DownloadTests
     {
         [Fact]

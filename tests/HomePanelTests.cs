@@ -20,6 +20,7 @@ using static Enterprise.Tests.HomeTests;
 namespace Enterprise.Tests
 {
     /// <summary> The home window's panels: notices and hot news from the platform service, and the device state. </summary>
+    [Collection("UI")]
     public class HomePanelTests : IDisposable
     {
         private const string KprjKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\jsph.exe";

@@ -18,6 +18,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary> The main program's home window, driven through the functions its page calls. </summary>
+    [Collection("UI")]
     public class HomeTests : IDisposable
     {
         private const long TaiAn = 141756757204900;

@@ -12,6 +12,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
+    [Collection("UI")]
     public class RepositoryTests : IDisposable
     {
         private readonly string _db = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");

@@ -17,7 +17,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary> 012 joined to the main program: its start, the sync, the purchase download and the comparison. </summary>
-    [Collection("SaleInvoice")]
+    [Collection("UI")]
     public class SaleInvoiceFlowTests
     {
         private const string Seller = SaleInvoiceTests.Seller;
@@ -53,7 +53,8 @@ namespace Enterprise.Tests
             // The program builds plug-in paths as BaseDirectory + name, as a started program's base
             // directory ends in a separator; the test host's does not, so it gets one (same folder).
             var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
+            string appBase = setup.ApplicationBase;
+            setup.ApplicationBase = appBase.TrimEnd('/') + "/";
             HomeTests.OpenDatabase();
             GlobalParameters.TaxNo = Seller;
             GlobalParameters.ExtNo = 0;
@@ -105,6 +106,7 @@ namespace Enterprise.Tests
             {
                 home?.Invoke((Action)(() => home.Close()));
                 Assert.True(ui.Join(30000));
+                setup.ApplicationBase = appBase;
             }
         }
 
@@ -112,8 +114,10 @@ namespace Enterprise.Tests
         public void PurchasesDownloadAndCompareWithSalesAndTheIgnoreListHidesAGood()
         {
             SeedInvoicingSoftware();
-            // Other tests assign to appSettings (TBaseParameter), which Mono's test host then loses: read the file again.
-            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+            // The setting authInvoiceUrl (tests/App.config) names the stand-in; Mono's test host loses its appSettings
+            // once other tests have run, so the address is given to the helper as the setting would.
+            typeof(AuthInvoiceDataSaveHelper).GetField("GET_AUTH_DATA_URL", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(null, "http://127.0.0.1:8096/JXFP/zzsInvoice!getJxfpWithDetail.action");
             new InvoiceDataSaveHelper(Seller + ".0").CheckAndSaveData(null);
             DbHelperSQLiteLocal.ExecuteSql("delete from auth_invoice_goods_info; delete from auth_invoice_main_info;");
             DateTime today = DateTime.Today;

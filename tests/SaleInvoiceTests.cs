@@ -17,7 +17,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary> 012's query screens over a seeded local store, and the filter builder they share. </summary>
-    [Collection("SaleInvoice")]
+    [Collection("UI")]
     public class SaleInvoiceTests
     {
         internal const string Seller = "91110000SELLER01", Machine = "0";

@@ -647,9 +647,9 @@ namespace Invoice.Main
                             {
                                 if (row.GetCell(j - 1) != null)
                                 {
-                                    if (row.GetCell(j - 1).CellType == CellType.FORMULA)
+                                    if (row.GetCell(j - 1).CellType == CellType.Formula)
                                     {
-                                        row.GetCell(j - 1).SetCellType(CellType.STRING);
+                                        row.GetCell(j - 1).SetCellType(CellType.String);
                                         dataRow[h] = row.GetCell(j - 1).StringCellValue.ToString();
                                     }
                                     else
