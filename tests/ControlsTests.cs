@@ -15,12 +15,13 @@ namespace Enterprise.Tests
     [Collection("UI")]
     public class ControlsTests
     {
-        private static void RunForm(Action<ControlsForm> job)
+        /// <summary> Shows the form on an STA thread, runs the job once it is shown, closes it and rethrows what the job threw. </summary>
+        internal static void RunForm<T>(Func<T> create, Action<T> job) where T : Form
         {
             Exception failure = null;
             Thread ui = new Thread(() =>
             {
-                var form = new ControlsForm();
+                T form = create();
                 form.Shown += (s, e) =>
                 {
                     Application.DoEvents();
@@ -34,6 +35,8 @@ namespace Enterprise.Tests
             Assert.True(ui.Join(30000));
             if (failure != null) { throw new Exception("job failed", failure); }
         }
+
+        private static void RunForm(Action<ControlsForm> job) => RunForm(() => new ControlsForm(), job);
 
         private static void Invoke(object target, string method, params object[] args)
         {

@@ -129,39 +129,25 @@ namespace Enterprise.Tests
             {
                 SaleInvoiceComparison.CurrentModuleParams.TaxNumber = Seller;
                 SaleInvoiceComparison.CurrentModuleParams.MachineNum = "0";
-                Exception failure = null;
-                Thread ui = new Thread(() =>
+                ControlsTests.RunForm(() => new IncomeAndSaleCompareFrm(), form =>
                 {
-                    var form = new IncomeAndSaleCompareFrm();
-                    form.Shown += (s, e) =>
-                    {
-                        failure = Record.Exception(() =>
-                        {
-                            Assert.Equal(1, Count("auth_invoice_main_info"));
-                            SaleInvoiceTests.Field<DateTimePicker>(form, "taxDateFromPicker").Value = DateTime.Parse(period + "-01");
-                            SaleInvoiceTests.Field<Button>(form, "queryBtn").PerformClick();
-                            DataGridView grid = SaleInvoiceTests.Field<DataGridView>(form, "invMainInfoDgView");
-                            var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).ToList();
-                            // 打印纸: bought 30, sold 10; 墨盒 bought, never sold; 订书机 sold, never bought.
-                            Assert.Equal(3, rows.Count);
-                            Assert.Equal(20.0, Convert.ToDouble(rows.Single(r => (r["jxspmc"] as string) == "打印纸")["slcy"]));
-                            Assert.Contains(rows, r => r["jxspmc"] == DBNull.Value && (string)r["xxspmc"] == "订书机");
+                    Assert.Equal(1, Count("auth_invoice_main_info"));
+                    SaleInvoiceTests.Field<DateTimePicker>(form, "taxDateFromPicker").Value = DateTime.Parse(period + "-01");
+                    SaleInvoiceTests.Field<Button>(form, "queryBtn").PerformClick();
+                    DataGridView grid = SaleInvoiceTests.Field<DataGridView>(form, "invMainInfoDgView");
+                    var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).ToList();
+                    // 打印纸: bought 30, sold 10; 墨盒 bought, never sold; 订书机 sold, never bought.
+                    Assert.Equal(3, rows.Count);
+                    Assert.Equal(20.0, Convert.ToDouble(rows.Single(r => (r["jxspmc"] as string) == "打印纸")["slcy"]));
+                    Assert.Contains(rows, r => r["jxspmc"] == DBNull.Value && (string)r["xxspmc"] == "订书机");
 
-                            int ink = rows.FindIndex(r => (r["jxspmc"] as string) == "墨盒");
-                            int operation = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DisplayIndex == 9).Index;
-                            typeof(IncomeAndSaleCompareFrm).GetMethod("invMainInfoDgView_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(operation, ink) });
-                            Assert.Equal(2, grid.Rows.Count);
-                            Assert.Equal("墨盒", Assert.Single(IgnoreGoodsHelper.GetIgnoredGoods().Rows.Cast<DataRow>())["goods_name"]);
-                        });
-                        form.Close();
-                    };
-                    Application.Run(form);
+                    int ink = rows.FindIndex(r => (r["jxspmc"] as string) == "墨盒");
+                    int operation = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DisplayIndex == 9).Index;
+                    typeof(IncomeAndSaleCompareFrm).GetMethod("invMainInfoDgView_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(operation, ink) });
+                    Assert.Equal(2, grid.Rows.Count);
+                    Assert.Equal("墨盒", Assert.Single(IgnoreGoodsHelper.GetIgnoredGoods().Rows.Cast<DataRow>())["goods_name"]);
                 });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.Start();
-                Assert.True(ui.Join(30000));
-                if (failure != null) { throw new Exception("job failed", failure); }
             }
         }
     }

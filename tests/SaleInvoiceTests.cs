@@ -49,22 +49,7 @@ namespace Enterprise.Tests
         private static void RunScreen<T>(Action<T> job) where T : Form, new()
         {
             Seed();
-            Exception failure = null;
-            Thread ui = new Thread(() =>
-            {
-                var form = new T();
-                form.Shown += (s, e) =>
-                {
-                    Application.DoEvents();
-                    failure = Record.Exception(() => job(form));
-                    form.Close();
-                };
-                Application.Run(form);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(ui.Join(30000));
-            if (failure != null) { throw new Exception("job failed", failure); }
+            ControlsTests.RunForm(() => new T(), job);
         }
 
         private static void Filter(Form form, string checkBox, string textBox, string text)
