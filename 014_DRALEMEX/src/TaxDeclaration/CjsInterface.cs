@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Script.Serialization;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
-using DRALEMEX.Controls;
 namespace TaxDeclaration
 {
     public class CjsInterface : InterfaceBase

@@ -7,7 +7,6 @@
  * inside this class. No cell is parsed or checked, so any string, an empty string or null is
  * stored exactly as given.
  */
-using System.Data.Objects.DataClasses;
 using TaxDeclaration;
 using System.Data.SqlClient;
 using System.Data.Common;

@@ -2,7 +2,6 @@
  * Holds two plain string values, activity and reportname, each a get/set property over a private
  * field that stays null until assigned.
  */
-using System.Data.Objects.DataClasses;
 using TaxDeclaration;
 using System.Data.SqlClient;
 using System.Data.Common;

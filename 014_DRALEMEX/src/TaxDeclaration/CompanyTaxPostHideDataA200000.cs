@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System.Windows.Forms;
 using TaxDeclaration;
 using System.Security.Cryptography;
-using ZZSB.SBZS;
 namespace TaxDeclaration
 {
 	/// <summary>

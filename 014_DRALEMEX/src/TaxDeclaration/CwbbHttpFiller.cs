@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using DRALEMEX.Controls;
 using HtmlAgilityPack;
 
 namespace TaxDeclaration

@@ -2,7 +2,6 @@ using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms;
-using DRALEMEX.Controls;
 
 namespace TaxDeclaration
 {

@@ -1,10 +1,9 @@
 using System;
-using TaxDeclaration.DB;
 
 
 namespace TaxDeclaration
 {
-    public partial class MainTbParamAreaData: TaxDeclaration.BaseModel
+    public partial class MainTbParamAreaData: BaseModel
     {
         private String paramInput1;
         private String paramInput2;

@@ -1,4 +1,3 @@
-using TaxDeclaration.Entity;
 
 namespace TaxDeclaration
 {

@@ -160,6 +160,10 @@ namespace TaxDeclaration
         [HtmlTagName(ElementTypeEnum.input)]
         public string InputRow38Col2 { get; set; }
 
+        public string Name { get; set; }
+
+        public string Value { get; set; }
+
         public YbnsrMainTbParamAreaData()
         {
         }

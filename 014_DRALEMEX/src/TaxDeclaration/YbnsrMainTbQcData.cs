@@ -2,6 +2,8 @@ namespace TaxDeclaration
 {
 	public class YbnsrMainTbQcData : BaseModel
 	{
+		public string Name { get; set; }
+		public SpareFormData SpareFormData { get; set; }
 		public string Code8Part5{ get; set; }
 		public string Code8Part7{ get; set; }
 		public string Code9Part4{ get; set; }

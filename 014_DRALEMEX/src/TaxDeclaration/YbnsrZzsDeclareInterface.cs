@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
-using TaxDeclaration.Entity;
 
 namespace TaxDeclaration
 {

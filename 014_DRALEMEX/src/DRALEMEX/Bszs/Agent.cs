@@ -9,10 +9,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DRALEMEX.Bszs.ReportModels;
 using System.Xml.Serialization;
-using DRALEMEX.Bszs.Xml;
-using DRALEMEX.Controls;
 
 namespace DRALEMEX.Bszs
 {
@@ -71,8 +68,15 @@ namespace DRALEMEX.Bszs
     /// Base for report models. Only public properties carrying XmlElementAttribute take part in the
     /// dictionary and XML exports, keyed by that attribute's ElementName.
     /// </summary>
-    public class BaseModel
+    public class BaseModel : System.ComponentModel.INotifyPropertyChanged
     {
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+
         /// <summary>
         /// Name lookup is exact and case-sensitive over public properties. An unknown name makes
         /// SingleOrDefault yield null, so GetValue or SetValue then throws NullReferenceException.

@@ -1,9 +1,7 @@
 namespace DRALEMEX.Bszs
 {
-    using DRALEMEX.Common;
     using Model;
     using System.Windows.Forms;
-    using DRALEMEX.Bszs.TaxpayerInterface;
 
     public class AgentFjsInterface
     {

@@ -1,7 +1,6 @@
 /*
  * Both static methods return null for every argument.
  */
-using DRALEMEX.Bszs.Ext;
 
 namespace DRALEMEX.Bszs
 {

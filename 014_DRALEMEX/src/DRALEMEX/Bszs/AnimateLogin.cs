@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using DRALEMEX.Bszs;
-using AxCryp_Ctl;
 
 namespace DRALEMEX.Bszs
 {

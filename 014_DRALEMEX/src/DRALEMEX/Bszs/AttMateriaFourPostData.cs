@@ -1,5 +1,4 @@
 using System.Web.Script.Serialization;
-using DRALEMEX.FrameWork;
 
 namespace DRALEMEX.Bszs
 {

@@ -2,14 +2,11 @@ using System.Web;
 using System.Windows.Forms;
 using HtmlAgilityPack;
 using System.Runtime.CompilerServices;
-using DRALEMEX;
-using DRALEMEX.Controls;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Microsoft.CSharp;
 using System.Web.Script.Serialization;
 using System.Web.Services;
-using AxCryp_Ctl;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization.Json;
 

@@ -1,4 +1,3 @@
-using DRALEMEX.Controls;
 
 namespace DRALEMEX.Bszs
 {

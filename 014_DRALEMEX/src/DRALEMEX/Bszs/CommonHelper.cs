@@ -33,6 +33,11 @@ namespace DRALEMEX.Bszs
 
         
 
+        public DataTable JsonToDatatable(string json)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(json);
+        }
+
         public string serilizeListToXml<T>(List<T> lst)
         {
             XmlSerializer sz = new XmlSerializer(lst.GetType());

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DRALEMEX.Controls;
 namespace DRALEMEX.Bszs
 {
     public class CompanyTaxHideA201020 : BaseModel

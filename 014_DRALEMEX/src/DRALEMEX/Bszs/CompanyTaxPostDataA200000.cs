@@ -30,7 +30,7 @@ namespace DRALEMEX.Bszs
 
         public string CellC8 { get; set; }
 
-        [HtmlTagName(UI.ElementTypeEnum.input)]
+        [HtmlTagName(ElementTypeEnum.input)]
         public string CellP8 { get; set; }
 
         public string CellC9 { get; set; }
@@ -97,7 +97,7 @@ namespace DRALEMEX.Bszs
 
         public string CellC39 { get; set; }
 
-        [HtmlTagName(UI.ElementTypeEnum.input)]
+        [HtmlTagName(ElementTypeEnum.input)]
         public string InputFieldText { get; set; }
 
         public string TaxpayerInfo { get; set; }

@@ -1,4 +1,3 @@
-using DRALEMEX.Controls;
 using DRALEMEX.Bszs;
 using System.Windows.Forms;
 

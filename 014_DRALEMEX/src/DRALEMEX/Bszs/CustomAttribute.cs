@@ -6,9 +6,6 @@
  */
 using System;
 using System.Windows.Forms;
-using DRALEMEX.Bszs.ReportModels.ZzsXgmYbnsrMainTb;
-using DRALEMEX.Controls;
-using DRALEMEX.Controls.Ext;
 
 namespace DRALEMEX.Bszs
 {
@@ -37,6 +34,28 @@ namespace DRALEMEX.Bszs
         }
         public ElementTypeEnum TypeEnum { get; set; }
 
+        /// <summary> 交给页面控件第 col 列的文本：值按列排成列表时取其第 col 项 </summary>
+        public object getControlWrapper(int col, object value)
+        {
+            return Pick(col, value)?.ToString();
+        }
+
+        /// <summary> 交给页面控件第 row 行的文本：值按行排成列表时取其第 row 项 </summary>
+        public object getControlWrapperByRow(int row, object value)
+        {
+            return Pick(row, value)?.ToString();
+        }
+
+        /// <summary> 从页面控件取回第 col 列的值 </summary>
+        public object getVal(int col, object value)
+        {
+            return Pick(col, value);
+        }
+
+        private static object Pick(int index, object value)
+        {
+            return value is System.Collections.IList list ? list[index] : value;
+        }
     }
 
 

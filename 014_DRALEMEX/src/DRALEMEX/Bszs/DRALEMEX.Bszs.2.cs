@@ -12,7 +12,9 @@ namespace DRALEMEX.Bszs
 		/// <summary>一般纳税人
 		/// 
 		/// </summary>
-		YBNSR = 0x1
+		YBNSR = 0x1,
+		/// <summary>未指定</summary>
+		none
 	}
 	/// <summary>申报周期
 	/// 
@@ -30,7 +32,13 @@ namespace DRALEMEX.Bszs
 		/// <summary>年
 		/// 
 		/// </summary>
-		Year = 0x2
+		Year = 0x2,
+		/// <summary>电子申报</summary>
+		elec,
+		/// <summary>首次申报</summary>
+		First,
+		/// <summary>更正申报（3.0）</summary>
+		Correct3_0
 	}
 	/// <summary>申报执行状态
 	/// 
@@ -77,7 +85,11 @@ namespace DRALEMEX.Bszs
 		/// <summary>
 		/// 选择项（option）
 		/// </summary>
-		option
+		option,
+		/// <summary>
+		/// 控件
+		/// </summary>
+		Control
 	}
 	/// <summary>Post提交数据类型
 	/// 
@@ -100,7 +112,8 @@ namespace DRALEMEX.Bszs
 	public enum QylxType
 	{
 		XGM,
-		GTH
+		GTH,
+		xgm
 	}
 	/// <summary>服务器返回类型
 	/// 
@@ -199,7 +212,8 @@ namespace DRALEMEX.Bszs
 		/// <summary>水资源费
 		/// 
 		/// </summary>
-		SZ_FSSTYSBB
+		SZ_FSSTYSBB,
+		none
 	}
 }
 namespace DRALEMEX.Bszs.ZzsXgm_References

@@ -1,8 +1,6 @@
 namespace DRALEMEX.Bszs
 {
     using System.Collections.Generic;
-    using DRALEMEX.Res.vo;
-    using DRALEMEX.Controls;
 
     public class DeclarationDetail
     {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
-using DRALEMEX.Controls;
 
 namespace DRALEMEX.Bszs
 {

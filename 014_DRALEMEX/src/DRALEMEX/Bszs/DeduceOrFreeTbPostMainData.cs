@@ -1,4 +1,3 @@
-using ComLib.Attribute;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,8 +22,21 @@ namespace DRALEMEX.Bszs
                 jsxmList = new List<JsxmModel> { new JsxmModel() };
             if (msxmList == null || msxmList.Count() == 0)
                 msxmList = new List<MsxmModel> { new MsxmModel(), new MsxmModel(), new MsxmModel(), new MsxmModel(), new MsxmModel() };
-            return $@"<htmlreport><mbbb><jsxmb><mbbbk>{string.Join("", from g in JsxmList group g by g.jsxz_dm into g where !g.Key.Contains("合计") && !g.Key.Contains("本月合计") && !g.Key.Contains("本年累计合计") && !g.Key.Contains("合计") select 各税货物劳务服务项目及加计扣除和优惠政策项目(g.FirstOrDefault())) + string.Join("", from g in JsxmList.Where(v => v.jsxz_dm.Contains("合计")) select 各税货物劳务服务项目本月累计合计(g))}</mbbbk></jsxmb><msxmb><mbbbk>" + string.Join("", MsxmList.Where(v => !v.IsEmptyRow()).Select((v, i) => v.ToString(i + 1))) + "</mbbbk></msxmb></mbbb></htmlreport>";
+            return $@"<htmlreport><mbbb><jsxmb><mbbbk>{string.Join("", from g in JsxmList group g by g.DmForXml into g where !g.Key.Contains("合计") && !g.Key.Contains("本月合计") && !g.Key.Contains("本年累计合计") && !g.Key.Contains("合计") select 各税货物劳务服务项目及加计扣除和优惠政策项目(g.FirstOrDefault())) + string.Join("", from g in JsxmList.Where(v => v.DmForXml.Contains("合计")) select 各税货物劳务服务项目本月累计合计(g))}</mbbbk></jsxmb><msxmb><mbbbk>" + string.Join("", MsxmList.Where(v => !v.IsEmptyRow()).Select((v, i) => v.ToString(i + 1))) + "</mbbbk></msxmb></mbbb></htmlreport>";
         }
+        /// <summary> 减税项目一行的单元格 </summary>
+        private static string 各税货物劳务服务项目及加计扣除和优惠政策项目(JsxmModel item)
+        {
+            return string.Concat(new[] { item.TaxTypeLevel, item.TaxTypeColumn2, item.TaxTypeColumn3, item.TaxTypeColumn4, item.TaxTypeColumn5, item.TaxTypeColumn6, item.DmForXml }
+                .Select((v, i) => $"<cw xh=\"{i + 1}\"><![CDATA[{v}]]></cw>"));
+        }
+
+        /// <summary> 减税项目的合计行 </summary>
+        private static string 各税货物劳务服务项目本月累计合计(JsxmModel total)
+        {
+            return 各税货物劳务服务项目及加计扣除和优惠政策项目(total);
+        }
+
         public override object this[string propertyName]
         {
             get => GetType().GetProperty(propertyName)?.GetValue(this, null);

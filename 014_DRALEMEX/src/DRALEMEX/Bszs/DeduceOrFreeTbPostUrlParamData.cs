@@ -15,5 +15,11 @@ namespace DRALEMEX.Bszs
             UserXml = GetXmlUsrData(declareNature);
         }
 
+        /// <summary> 未填写时的表单：只有 htmlreport/mbbb 的骨架与空行 </summary>
+        private static string GetXmlUsrData(DeclareNature declareNature)
+        {
+            return new DeduceOrFreeTbPostMainData().ToString();
+        }
+
     }
 }

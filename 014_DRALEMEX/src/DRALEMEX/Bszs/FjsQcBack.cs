@@ -1,4 +1,3 @@
-using DRALEMEX.Controls;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,4 @@
-using ComLib.Attribute;
 using Newtonsoft.Json;
-using DRALEMEX.Set;
 
 namespace DRALEMEX.Bszs
 {

@@ -1,6 +1,4 @@
-using DRALEMEX.Controls;
 using System.Windows.Forms;
-using DRALEMEX.Utils;
 
 namespace DRALEMEX.Bszs
 {

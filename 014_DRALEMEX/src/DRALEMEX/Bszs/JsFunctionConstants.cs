@@ -5,7 +5,6 @@
  */
 namespace DRALEMEX.Bszs
 {
-    using Aisino.Fwkp.Wbjk;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 

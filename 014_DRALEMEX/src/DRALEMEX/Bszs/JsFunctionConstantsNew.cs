@@ -3,9 +3,7 @@
  * model. As written, it returns null.
  */
 using System.Windows.Forms;
-using DRALEMEX;
 
-using Aisino.Fwkp.Wbjk;
 using System.Runtime.CompilerServices;
 
 namespace DRALEMEX.Bszs

@@ -41,6 +41,11 @@ namespace DRALEMEX.Bszs
         //申报方式
         public DeclareNature declareType;
 
+        public string cookieString;
+        public string gdslxDm;
+        public string swjgzzjgDm;
+        public QylxType qylxType;
+
         public DeclareNature DeclareType { get { return (DeclareNature)declareType; } set { this.declareType = value; } }
 
 

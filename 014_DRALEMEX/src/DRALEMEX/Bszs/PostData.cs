@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using DRALEMEX.Controls;
-using DRALEMEX.Proxies;
-using DRALEMEX.Common;
-using DRALEMEX.DataAccessor;
 using DRALEMEX.Bszs;
 
 namespace DRALEMEX.Bszs

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Windows.Forms;
 using HtmlAgilityPack;
-using DRALEMEX;
 
 namespace DRALEMEX.Bszs {
 	/// <summary>

@@ -1,5 +1,3 @@
-using MyUtil;
-using DRALEMEX;
 
 namespace DRALEMEX.Bszs
 {

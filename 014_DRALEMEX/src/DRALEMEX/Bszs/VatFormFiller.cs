@@ -4,7 +4,6 @@ using System.Text;
 using HtmlAgilityPack;
 using System.Web;
 using System.Web.UI;
-using DRALEMEX.Controls;
 namespace DRALEMEX.Bszs
 {
     public class VatFormFiller

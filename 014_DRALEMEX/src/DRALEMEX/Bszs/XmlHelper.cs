@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using DRALEMEX.Controls;
 using System.IO;
 using System.Web;
 using HtmlAgilityPack;

@@ -1,5 +1,3 @@
-using DRALEMEX.Bszs.Entities.DataMember;
-using DRALEMEX.Controls.Bszs.Modle;
 
 namespace DRALEMEX.Bszs
 {

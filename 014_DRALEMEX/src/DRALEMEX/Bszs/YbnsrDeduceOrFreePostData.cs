@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DRALEMEX.Bszs.Debug.Config;
-using DRALEMEX.Controls.Bszs.Modle;
 
 namespace DRALEMEX.Bszs
 {

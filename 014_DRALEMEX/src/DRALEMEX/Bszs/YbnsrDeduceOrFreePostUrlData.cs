@@ -1,6 +1,4 @@
 using DRALEMEX.Bszs;
-using DRALEMEX.Bszs.Entities.DataMember;
-using DRALEMEX.Controls.Bszs.Modle;
 
 namespace DRALEMEX.Bszs
 {

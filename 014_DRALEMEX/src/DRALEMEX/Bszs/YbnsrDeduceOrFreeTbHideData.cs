@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using DRALEMEX.Bszs.Entities.DataMember;
-using DRALEMEX.Bszs.Factory;
-using DRALEMEX.Controls.Bszs.Modle;
 
 namespace DRALEMEX.Bszs
 {

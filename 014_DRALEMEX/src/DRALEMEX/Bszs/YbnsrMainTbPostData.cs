@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using HtmlAgilityPack;
-using DRALEMEX;
-using DRALEMEX.Controls;
-using DRALEMEX.Controls.UiChlidren;
 using System.Xml;
 namespace DRALEMEX.Bszs
 {
@@ -129,6 +126,9 @@ namespace DRALEMEX.Bszs
         public string Segment45Group4  {get;set;}
         
         public string Summary { get; set; }
+
+        /// <summary> 期初数与参数区中登记过的值，按名称 </summary>
+        public System.Collections.Generic.Dictionary<string, string> DicExt { get; } = new System.Collections.Generic.Dictionary<string, string>();
        
         public void AddQcData(YbnsrMainTbQcData qcData)
         {

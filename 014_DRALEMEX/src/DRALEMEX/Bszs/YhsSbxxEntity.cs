@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using DRALEMEX.Common;
 
 namespace DRALEMEX.Bszs
 {

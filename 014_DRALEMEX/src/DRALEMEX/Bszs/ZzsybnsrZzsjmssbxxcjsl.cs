@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using DRALEMEX.Bszs;
-using DRALEMEX.Common;
 
 
 namespace DRALEMEX.Bszs

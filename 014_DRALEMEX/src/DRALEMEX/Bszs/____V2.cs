@@ -1,7 +1,6 @@
 namespace DRALEMEX.Bszs
 {
     using System.Collections.Generic;
-    using DRALEMEX.Common;
 
     /// <summary>
     /// 房产税申报初始化界面显示数据

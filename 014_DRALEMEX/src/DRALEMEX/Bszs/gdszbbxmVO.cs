@@ -1,5 +1,3 @@
-using DRALEMEX.Res.vo;
-using DRALEMEX.Controls;
 namespace DRALEMEX.Bszs
 {
     public class ReportGridRow

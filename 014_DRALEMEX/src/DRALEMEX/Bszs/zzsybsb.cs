@@ -1,17 +1,11 @@
-using AxCryp_Ctl;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using HttpUtils;
-using DRALEMEX.Controls;
-using HYZApWeb;
 using Newtonsoft.Json;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Jht_jw;
-using HYZhdb;
 using DRALEMEX.Bszs;
 using HtmlAgilityPack;
 

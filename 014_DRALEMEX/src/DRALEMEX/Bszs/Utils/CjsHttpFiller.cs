@@ -1,4 +1,3 @@
-using DRALEMEX.Controls;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using MyUtil;
-using DRALEMEX;
 
 namespace DRALEMEX.Bszs
 {
