@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Web;
 
 namespace DRALEMEX.Bszs
 {
@@ -21,10 +20,12 @@ namespace DRALEMEX.Bszs
         /// <summary> 请求未指定编码且返回未声明字符集时，按此编码读取返回 </summary>
         public static Encoding ResponseCharacterSet = Encoding.UTF8;
 
+        /// <summary> 电子税务局地址（设置 dzswjUrl），为空时按代码所写的地址 </summary>
+        public static string PortalAddress = ConfigurationManager.AppSettings["dzswjUrl"];
+
         public static string PortalUrl(string url)
         {
-            string portal = ConfigurationManager.AppSettings["dzswjUrl"];
-            return string.IsNullOrEmpty(portal) ? url : portal.TrimEnd('/') + new Uri(url).PathAndQuery;
+            return string.IsNullOrEmpty(PortalAddress) ? url : PortalAddress.TrimEnd('/') + new Uri(url).PathAndQuery;
         }
 
         public HttpResult GetHtml(HttpItem item)
@@ -41,7 +42,7 @@ namespace DRALEMEX.Bszs
             if (item.CookieCollection != null)
                 request.CookieContainer.Add(request.RequestUri, item.CookieCollection);
             if (!string.IsNullOrEmpty(item.Cookie))
-                request.Headers[HttpRequestHeader.Cookie] = item.Cookie;
+                request.CookieContainer.SetCookies(request.RequestUri, item.Cookie);
             HttpResult result = new HttpResult();
             try
             {
@@ -78,10 +79,12 @@ namespace DRALEMEX.Bszs
                 result.Html = reader.ReadToEnd();
         }
 
-        /// <summary> 表单数据：键值按 URL 编码后以 &amp; 连接 </summary>
+        /// <summary>
+        /// 表单数据：键值按 URL 编码后以 &amp; 连接（WebUtility：Mono 的 HttpUtility 会换掉程序的配置）
+        /// </summary>
         public string GetPostData(Dictionary<string, string> data)
         {
-            return string.Join("&", data.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value)));
+            return string.Join("&", data.Select(p => WebUtility.UrlEncode(p.Key) + "=" + WebUtility.UrlEncode(p.Value)));
         }
 
         /// <summary> 登录电子税务局，返回登录后的 Cookie；被拒绝时抛出其返回的信息 </summary>

@@ -47,6 +47,24 @@ namespace DRALEMEX.Bszs
         /// 申报期限
         /// </summary>
         public string FilingDeadline { get; set; }
+        /// <summary> 税款所属期起（yyyy-MM-dd） </summary>
+        public string SKKSRQQ { get; set; }
+        /// <summary> 税款所属期止 </summary>
+        public string SKKSRQZ { get; set; }
+        /// <summary> 基期（yyyy-MM） </summary>
+        public string BASE_YEAR { get; set; }
+        /// <summary> 征收率 </summary>
+        public string GZZL { get; set; }
+        /// <summary> 申报额（销售额） </summary>
+        public string SBDE { get; set; }
+        /// <summary> 增值税额 </summary>
+        public string ZZSE { get; set; }
+        /// <summary> 已缴税额 </summary>
+        public string YJSE { get; set; }
+        /// <summary> 申报方式 </summary>
+        public string SBFS { get; set; }
+        /// <summary> 欠缴税额 </summary>
+        public string QJSE { get; set; }
     }
     /// <summary>
     /// 征收信息基类

@@ -10,5 +10,17 @@ namespace DRALEMEX.Bszs.Utils
         public decimal CjsTaxAmount { get; set; }
 
         public string CusType { get; set; }
+
+        /// <summary> 登录名（纳税人名称），已申报信息按它查找 </summary>
+        public string LoginName { get; set; }
+        public string Contacts { get; set; }
+        public string Tel { get; set; }
+        public string Remark { get; set; }
+        /// <summary> 申报的所属期（yyyy-MM） </summary>
+        public string TargetYear { get; set; }
+        /// <summary> 自定的月销售额扣除额，未填时按 300000 </summary>
+        public decimal SelfAmount { get; set; }
+        /// <summary> 是否享受行业政策（“是”/“否”） </summary>
+        public string IsUseHyzc { get; set; }
     }
 }
