@@ -21,7 +21,10 @@ namespace Enterprise.Tests
             Exception failure = null;
             Thread ui = new Thread(() =>
             {
-                T form = create();
+                T form = null;
+                failure = Record.Exception(() => form = create());
+                if (form == null)
+                    return;
                 form.Shown += (s, e) =>
                 {
                     Application.DoEvents();

@@ -4,6 +4,7 @@
  * password, name, the surcharge form's fields "cjs", the VAT figures "vat") and answers:
  *   /login, ...Passport.action      form nsrsbh + pwd|password: a session cookie, or 401
  *   /loginTypeCheck, /checkLogin    JSON {code, msg, data} of the password check
+ *   .../loginIndex                  the login page that the e-tax bureau window opens
  *   ...SbscIndex.action             the surcharge form of the logged-in taxpayer as <input>s
  *   ...CjsZzsSbscAction.action      saves the posted surcharge form
  *   ...CjsZzsSbscResultAction.action declares what was saved
@@ -104,6 +105,8 @@ namespace EtaxPortal
                 bool ok = Find(form["nsrsbh"], form["mmxx"] ?? form["pwd"]) != null;
                 return new JObject { ["code"] = ok || path.EndsWith("/checkLogin") ? "1" : "0", ["msg"] = ok ? "登录校验通过" : "纳税人识别号或密码错误", ["data"] = ok ? "True" : "False" }.ToString();
             }
+            if (path.EndsWith("/loginIndex"))
+                return "<html><head><title>电子税务局</title></head><body><form action=\"/login\" method=\"post\"><input name=\"nsrsbh\"/><input name=\"pwd\" type=\"password\"/></form></body></html>";
             JObject session;
             Cookie cookie = context.Request.Cookies["JSESSIONID"];
             bool state = path.EndsWith("StateUserMainAction.action") || path.EndsWith("UserOperatorAction.action");

@@ -16,6 +16,8 @@ namespace FiscalTax
         static void Main()
         {
             System.Windows.Forms.Application.EnableVisualStyles();
+            // 界面上的电子税务局地址即设置 dzswjUrl
+            GlobalParameters.DzswjHomeUrl = System.Configuration.ConfigurationManager.AppSettings["dzswjUrl"];
             OpenDatabase();
             System.Windows.Forms.Application.Run(MyIndexFrm.Instance);
         }

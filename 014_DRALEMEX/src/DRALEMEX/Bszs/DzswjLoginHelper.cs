@@ -1,33 +1,34 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
-using System.Net;
-using System.Text;
+using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 
 namespace DRALEMEX.Bszs
 {
     /// <summary>
-    /// 电子税务局登录校验：向设置 dzswjUrl 所指的电子税务局提交表单，返回其 code（"1" 通过，"0" 拒绝）与 msg；
+    /// 电子税务局登录校验：经 HttpHelper 向设置 dzswjUrl 所指的电子税务局提交表单，返回其 code（"1" 通过，"0" 拒绝）与 msg；
     /// 无法访问时 code 为 "-1"。
     /// </summary>
     public static class DzswjLoginHelper
     {
         public static Result DzswjNewLoginTypeCheck(string sh, string sfxx, string mmxx)
         {
-            return Post("loginTypeCheck", new NameValueCollection { { "nsrsbh", sh }, { "sfxx", sfxx }, { "mmxx", mmxx } });
+            return Post("loginTypeCheck", new Dictionary<string, string> { { "nsrsbh", sh }, { "sfxx", sfxx }, { "mmxx", mmxx } });
         }
 
-        internal static Result Post(string method, NameValueCollection form)
+        internal static Result Post(string method, Dictionary<string, string> form)
         {
             try
             {
-                using (WebClient client = new WebClient())
+                HttpHelper http = new HttpHelper();
+                HttpResult result = http.GetHtml(new HttpItem
                 {
-                    string url = ConfigurationManager.AppSettings["dzswjUrl"].TrimEnd('/') + "/" + method;
-                    JObject json = JObject.Parse(Encoding.UTF8.GetString(client.UploadValues(url, form)));
-                    return new Result { Code = (string)json["code"], Msg = (string)json["msg"], Data = (string)json["data"] };
-                }
+                    URL = BaseUrlInterface.WebsitDomain + "/" + method,
+                    Method = "POST",
+                    ContentType = "application/x-www-form-urlencoded",
+                    Postdata = http.GetPostData(form)
+                });
+                JObject json = JObject.Parse(result.Html);
+                return new Result { Code = (string)json["code"], Msg = (string)json["msg"], Data = (string)json["data"] };
             }
             catch (Exception ex)
             {
@@ -41,7 +42,7 @@ namespace DRALEMEX.Bszs
     {
         public Result CheckLoginDzswj(string sh, string pwd, string loginWay)
         {
-            return DzswjLoginHelper.Post("checkLogin", new NameValueCollection { { "nsrsbh", sh }, { "pwd", pwd }, { "loginWay", loginWay } });
+            return DzswjLoginHelper.Post("checkLogin", new Dictionary<string, string> { { "nsrsbh", sh }, { "pwd", pwd }, { "loginWay", loginWay } });
         }
     }
 }

@@ -349,6 +349,7 @@ namespace DRALEMEX.Bszs
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnCloseTC = new System.Windows.Forms.Label();
             this.webBrowser1 = new BrowserControl();
+            ((BrowserControl)this.webBrowser1).NewWindow2 += nativeBrowser_NewWindow2;
             ((System.ComponentModel.ISupportInitialize)(this.webBrowser1)).BeginInit();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();

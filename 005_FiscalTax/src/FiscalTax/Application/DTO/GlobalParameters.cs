@@ -377,9 +377,6 @@ namespace FiscalTax.Application.DTO
         public static string OldTaxNo { get; set; }
        
         public static string QuickLoginType { get { return aex; } }
-        /// <summary>
-        /// Reads the same field as DefLoginPwd, so the two always return the same value.
-        /// </summary>
         public static string QuickLoginPwd { get { return agk; } }
 
         public static string CusName
@@ -485,18 +482,19 @@ namespace FiscalTax.Application.DTO
         {
             get; set;//不同的登录方式--0--为纳税人 1--为税务所
         }
+        //电子税务局新版登录的身份信息与密码：即个人环境的登录账户与密码
         public static string DefLoginSfxx
         {
             get
             {
-                return agl;
+                return PerLoginName;
             }
         }
         public static string DefLoginPwd
         {
             get
             {
-                return agk;
+                return PerLoginPwd;
             }
         }
         //实名账户

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DRALEMEX.Bszs;
+using FiscalTax.Application.DTO;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
+using FiscalTax.Framework;
+using FiscalTax.Infrastructure.EventBus;
+using FiscalTax.MyIndex;
+using FiscalTax.MyIndex.Utils;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary> 014 joined to the main program: the login check and the e-tax bureau windows. </summary>
+    [Collection("UI")]
+    public class EtaxWindowTests
+    {
+        private const string Nsrsbh = "91450100MA5K000001";
+
+        private class ConfigRequests : IEventHandler<TEventEntity>
+        {
+            public readonly List<string> Seen = new List<string>();
+
+            public void HandleEvent(TEventEntity entity)
+            {
+                if (entity.ActionName == "showConfigAdd")
+                    Seen.Add(entity.Message);
+            }
+        }
+
+        /// <summary> The window writes config/Startup.xml beside the running program, whose folder ships with it. </summary>
+        private static void ProgramConfigFolder()
+        {
+            Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "config"));
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        [Fact]
+        public void LoginCheckPassesRefusesOrFailsByThePortalsAnswer()
+        {
+            using (PortalTests.StartPortal())
+            {
+                CheckUpPwd.CheckResutl passed = CheckUpPwd.NewCheckLogin(Nsrsbh, "450100199001010011", "123456");
+                Assert.Equal("1", passed.code);
+                Assert.Equal("1", passed.obj);
+                CheckUpPwd.CheckResutl refused = CheckUpPwd.NewCheckLogin(Nsrsbh, "450100199001010011", "wrong");
+                Assert.Equal("0", refused.code);
+                Assert.Equal("4", refused.obj);
+                Assert.Equal("纳税人识别号或密码错误", refused.msg);
+                string error;
+                Assert.False(CheckUpPwd.CheckLogin(Nsrsbh, "wrong", "1", out error));
+                Assert.Equal("纳税人识别号或密码错误", error);
+            }
+            // No portal: the check fails without an answer.
+            Assert.Equal("4", CheckUpPwd.NewCheckLogin(Nsrsbh, "x", "123456").obj);
+        }
+
+        [Fact]
+        public void HomeOpensTheEtaxWindowOrAsksForTheLoginSettings()
+        {
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            string appBase = setup.ApplicationBase;
+            setup.ApplicationBase = appBase.TrimEnd('/') + "/";
+            HomeTests.OpenDatabase();
+            ProgramConfigFolder();
+            AppBaseRepository apps = new AppBaseRepository();
+            if (apps.getApp("2002") == null)
+                apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(appBase, "AppBaseInfo.json"))).Where(a => a.ID == "2002").ToList());
+            GlobalParameters.CusName = "南宁示例商贸有限公司";
+            GlobalParameters.TaxNo = Nsrsbh;
+            GlobalParameters.DzswjHomeUrl = "http://127.0.0.1:8097";
+            GlobalParameters.PerLoginName = "450100199001010011";
+            ConfigRequests requests = new ConfigRequests();
+            EventBus.Instance.Subscribe(requests);
+            MyIndexFrm home = null;
+            Thread ui = new Thread(() =>
+            {
+                home = new MyIndexFrm();
+                Application.Run(home);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            using (PortalTests.StartPortal())
+            {
+                try
+                {
+                    ui.Start();
+                    while (home == null || !home.IsHandleCreated)
+                        Thread.Sleep(50);
+                    GlobalParameters.PerLoginPwd = "wrong";
+                    home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
+                    Assert.Equal(new[] { "MS" }, requests.Seen);
+
+                    GlobalParameters.PerLoginPwd = "123456";
+                    home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
+                    frm_Bspt_Main_New window = null;
+                    DateTime end = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < end && (window == null || !window.IsHandleCreated))
+                    {
+                        window = HomeTests.OpenForms<frm_Bspt_Main_New>().Cast<frm_Bspt_Main_New>().FirstOrDefault();
+                        Thread.Sleep(100);
+                    }
+                    Assert.NotNull(window);
+                    Assert.Single(requests.Seen);
+                    // Six strings pick the login-address constructor (the new portal).
+                    Assert.Equal("http://127.0.0.1:8097", Field<string>(window, "loginUrl"));
+                    LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                    Assert.Equal(Nsrsbh, login.TaxpayerId);
+                    Assert.Equal("南宁示例商贸有限公司", login.TaxpayerName);
+                    window.Invoke((Action)(() => window.Close()));
+                }
+                finally
+                {
+                    home?.Invoke((Action)(() => home.Close()));
+                    Assert.True(ui.Join(30000));
+                    setup.ApplicationBase = appBase;
+                }
+            }
+        }
+
+        [Fact]
+        public void SevenStringsPickThePasswordWindowAndOpenDzswjNewShowsTheNewPortal()
+        {
+            ProgramConfigFolder();
+            ControlsTests.RunForm(() => (frm_Bspt_Main_New)Activator.CreateInstance(typeof(frm_Bspt_Main_New), new object[] { "示例", Nsrsbh, "123456", "1", "", "http://127.0.0.1:8097/loginIndex", "" }), window =>
+            {
+                LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                Assert.Equal("123456", login.LoginPwd);
+                Assert.Equal("1", login.LoginType);
+                Assert.Equal("", Field<string>(window, "loginUrl"));
+            });
+
+            Thread ui = new Thread(() => CheckUpPwd.OpenDzswjNew("示例", Nsrsbh, "http://127.0.0.1:8097/loginIndex"));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Bspt_MainNew portal = null;
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (DateTime.Now < end && (portal == null || !portal.IsHandleCreated))
+            {
+                portal = HomeTests.OpenForms<Bspt_MainNew>().Cast<Bspt_MainNew>().FirstOrDefault();
+                Thread.Sleep(100);
+            }
+            Assert.NotNull(portal);
+            Assert.Equal("示例 " + Nsrsbh, portal.Text);
+            portal.Invoke((Action)(() => portal.Close()));
+            Assert.True(ui.Join(20000));
+        }
+    }
+}
