@@ -230,3 +230,26 @@ create table if not exists FPMX(FPZL text, FPMXXH integer, FLBM text, SPMC text,
         }
     }
 }
+
+namespace DToolPri.Model
+{
+    /// <summary> One goods-catalogue backup held by the backup service. </summary>
+    public class RestoreGrid
+    {
+        public string id { get; set; }
+        public string taxcode { get; set; }
+        public string createtime { get; set; }
+        public int datasize { get; set; }
+        public string fjh { get; set; }
+        public int type { get; set; }
+        public string Memo { get; set; }
+    }
+
+    /// <summary> One goods row of the invoicing software's catalogue (table SPXX). </summary>
+    public class BM_SP
+    {
+        public string MC { get; set; }
+        public string SPFL { get; set; }
+        public string FLBMJC { get; set; }
+    }
+}

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using FiscalTax.Controls.DownLoad;
+using FiscalTax.Framework;
 
 namespace Fiscal.Repair.RepairKits
 {

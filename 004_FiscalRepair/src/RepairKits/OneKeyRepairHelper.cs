@@ -210,7 +210,7 @@ namespace Fiscal.Repair.RepairKits
             {
                 toInstallVersion = InvSoftHelper.GetKprjCurVersionInServer();
             }
-            string clientVer = KprjHelper.GetKprjCurVersion(taxNum, machineNum);
+            string clientVer = KprjHelper.GetKprjVersion(taxNum, int.Parse(machineNum));
             if (InvSoftHelper.CouldUpgradeInvoiceSoft(clientVer, toInstallVersion))
             {
                 string invoiceSoftExePath = checkAndDownloadInvSoftZip(toInstallVersion);

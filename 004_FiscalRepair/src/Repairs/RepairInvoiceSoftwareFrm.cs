@@ -182,7 +182,7 @@ namespace Fiscal.Repair.Repairs
         {
             int jsNo = JSDiskHelper.GetMachineNo() == -1 ? GlobalParameters.ExtNo : JSDiskHelper.GetMachineNo();
 
-            string version = KprjHelper.GetKprjCurVersion(GlobalParameters.TaxNo, jsNo.ToString());
+            string version = KprjHelper.GetKprjVersion(GlobalParameters.TaxNo, jsNo);
             if (string.IsNullOrEmpty(version))
             {
                 label1.Text = "--";

@@ -26,5 +26,25 @@ namespace FiscalTax.Controls.DownLoad
                 () => BeginInvoke(new MethodInvoker(() => { label.Text = doneMsg; DialogResult = DialogResult.OK; })),
                 ex => BeginInvoke(new MethodInvoker(() => { WriteLog.Write(ex); DialogResult = DialogResult.Abort; })), false);
         }
+
+        /// <summary>
+        /// 下载到 dir：relativeDir 时相对于程序目录，为空时为程序的 setup\appdownload；unzip 时下载完成后解压到该目录
+        /// </summary>
+        public DownLoadFrm(string url, string fileName, string doneMsg, string busyMsg, string dir, bool topMost, bool relativeDir, bool unzip)
+            : this(url, fileName, doneMsg, busyMsg, Folder(dir, relativeDir))
+        {
+            TopMost = topMost;
+            if (unzip)
+                FormClosing += (s, e) =>
+                {
+                    if (DialogResult == DialogResult.OK)
+                        System.IO.Compression.ZipFile.ExtractToDirectory(Path.Combine(Folder(dir, relativeDir), fileName), Folder(dir, relativeDir));
+                };
+        }
+
+        private static string Folder(string dir, bool relativeDir)
+        {
+            return string.IsNullOrEmpty(dir) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setup", "appdownload") : relativeDir ? System.Windows.Forms.Application.StartupPath + dir : dir;
+        }
     }
 }

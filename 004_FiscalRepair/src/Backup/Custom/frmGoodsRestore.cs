@@ -2,6 +2,7 @@ namespace Fiscal.Repair.Backup.Custom
 {
     using CCWin.SkinControl;
     using DToolPri.Model;
+    using FiscalTax.Application;
     using FiscalTax.Application.DTO;
     using FiscalTax.Framework;
     using Newtonsoft.Json;

@@ -34,6 +34,42 @@ namespace FiscalTax.Framework
         }
     }
 
+    public static class DESEncrypt
+    {
+        public static string Hash_MD5_32(string text)
+        {
+            return UserMd5.Encrypt(text);
+        }
+    }
+
+    public static class StringHelper
+    {
+        /// <summary> 是否为 http 或 https 的绝对地址 </summary>
+        public static bool IsUrl(string str)
+        {
+            Uri uri;
+            return Uri.TryCreate(str, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
+        }
+    }
+
+    public static class VersionManagement
+    {
+        /// <summary> 按点分的数字逐段比较两个版本号：前者小于、等于、大于后者时为负、0、正；缺少的段按 0 </summary>
+        public static int VersionCompare(string a, string b)
+        {
+            string[] x = (a ?? "").Split('.'), y = (b ?? "").Split('.');
+            for (int i = 0; i < Math.Max(x.Length, y.Length); i++)
+            {
+                int p, q;
+                int.TryParse(i < x.Length ? x[i] : "0", out p);
+                int.TryParse(i < y.Length ? y[i] : "0", out q);
+                if (p != q)
+                    return p.CompareTo(q);
+            }
+            return 0;
+        }
+    }
+
     public static class Md5
     {
         public static string StringToMD5(string text)

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using Microsoft.Win32;
@@ -27,6 +28,24 @@ namespace FiscalTax.Framework
         public static string GetInvoiceSoftwareMainPath()
         {
             return (Read(KprjKey, "Path") ?? "").ToString().TrimEnd('\\', '/');
+        }
+
+        /// <summary> 已安装开票软件：注册表记有其安装目录 </summary>
+        public static bool HasInstalledKprj()
+        {
+            return GetInvoiceSoftwareMainPath().Length > 0;
+        }
+
+        /// <summary> 删除安装程序在桌面上另建的开票软件快捷图标（名称含“开票”的 .lnk） </summary>
+        public static void DelQuickStartIcons()
+        {
+            foreach (Environment.SpecialFolder desktop in new[] { Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolder.CommonDesktopDirectory })
+            {
+                string folder = Environment.GetFolderPath(desktop);
+                if (folder.Length > 0 && Directory.Exists(folder))
+                    foreach (string link in Directory.GetFiles(folder, "*开票*.lnk"))
+                        File.Delete(link);
+            }
         }
 
         public static string GetKprjStartFile()
