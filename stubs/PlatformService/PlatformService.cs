@@ -4,6 +4,11 @@
  * first) and POST {prefix}getNotifyDetail answers the content_url of the notice with that id. Each
  * request is signed as the callers sign it: MD5 of "{id or uuid}|{timestamp}|{method}|{key}", in
  * lowercase hex, with a key it knows; a wrong sign or an unknown id answers code 0.
+ * The goods and customer backups: POST saveUploadKprjSpxx / saveUploadKprjKhxx {sh, fjh, type, memo,
+ * data: "{COUNT, DATA}"} keeps a backup; getKprjSpxxList {code, extno, timestamp, signature} lists
+ * the backups of that tax number and machine, newest first; downKprjSpxx {id, timestamp, signature}
+ * answers a backup's rows. These two are signed with MD5 of "{code}|{extno}|{timestamp}|{method}|{key}"
+ * and "{id}|{timestamp}|{method}|{key}".
  * Start: mono PlatformService.exe [prefix], default http://127.0.0.1:8094/api/.
  */
 using System;
@@ -23,6 +28,7 @@ namespace PlatformService
     {
         private readonly List<JObject> _notices;
         private readonly string[] _keys;
+        private readonly List<JObject> _backups = new List<JObject>();
 
         public PlatformService(string prefix, List<JObject> notices, params string[] keys) : base(prefix)
         {
@@ -38,6 +44,31 @@ namespace PlatformService
 
         private object Answer(string method, JObject request)
         {
+            if (method == "saveUploadKprjSpxx" || method == "saveUploadKprjKhxx")
+            {
+                JObject data = string.IsNullOrEmpty((string)request["data"]) ? null : JObject.Parse((string)request["data"]);
+                if (data == null || (int)data["COUNT"] == 0)
+                    return new { code = 0, msg = "没有备份数据" };
+                lock (_backups)
+                    _backups.Add(new JObject { ["id"] = Guid.NewGuid().ToString("N"), ["taxcode"] = request["sh"], ["fjh"] = request["fjh"], ["type"] = request["type"], ["Memo"] = request["memo"],
+                        ["createtime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["datasize"] = data["COUNT"], ["method"] = method, ["rows"] = data["DATA"] });
+                return new { code = 1, msg = "备份成功" };
+            }
+            if (method == "getKprjSpxxList" || method == "downKprjSpxx")
+            {
+                string signed = method == "getKprjSpxxList" ? request["code"] + "|" + request["extno"] : (string)request["id"];
+                if (!_keys.Any(key => Md5(signed + "|" + request["timestamp"] + "|" + method + "|" + key) == (string)request["signature"]))
+                    return new { code = "0", msg = "签名错误" };
+                lock (_backups)
+                {
+                    List<JObject> goods = _backups.Where(b => (string)b["method"] == "saveUploadKprjSpxx").ToList();
+                    if (method == "getKprjSpxxList")
+                        return new { code = "1", data = goods.Where(b => (string)b["taxcode"] == (string)request["code"] && (string)b["fjh"] == (string)request["extno"])
+                            .Select(b => new JObject(b.Properties().Where(p => p.Name != "rows" && p.Name != "method"))).Reverse() };
+                    JObject backup = goods.FirstOrDefault(b => (string)b["id"] == (string)request["id"]);
+                    return backup == null ? (object)new { code = "0", msg = "无此备份" } : new { code = "1", data = backup["rows"] };
+                }
+            }
             string id = (string)(request["id"] ?? request["uuid"]);
             string text = id + "|" + request["timestamp"] + "|" + method + "|";
             if (!_keys.Any(key => Md5(text + key) == (string)request["sign"]))
@@ -60,7 +91,7 @@ namespace PlatformService
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8094/api/";
             var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
-            using (new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT"))
+            using (new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT", "SIGNING_KEY_PLACEHOLDER"))
             {
                 Console.WriteLine("Platform service stand-in on " + prefix);
                 Thread.Sleep(Timeout.Infinite);
