@@ -121,6 +121,15 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void UpgradeInstallRunsOnlyWhenTheServerVersionIsNotOlder()
+        {
+            // The versions are compared by their first four numbered parts, ignoring any suffix.
+            Assert.True(Fiscal.Repair.RepairKits.InvSoftHelper.CouldUpgradeInvoiceSoft("2.0.48.190925", "2.0.49.200101 正式版"));
+            Assert.True(Fiscal.Repair.RepairKits.InvSoftHelper.CouldUpgradeInvoiceSoft("2.0.49.200101", "2.0.49.200101"));
+            Assert.False(Fiscal.Repair.RepairKits.InvSoftHelper.CouldUpgradeInvoiceSoft("2.0.100.1", "2.0.99.1"));
+        }
+
         /// <summary> Clicks 备份 and returns the text of the result window that opens, which it closes. </summary>
         private static string Backup(string memo)
         {
