@@ -68,47 +68,23 @@ namespace Enterprise.Tests
         [Fact]
         public void HomeOpensTheEtaxWindowOrAsksForTheLoginSettings()
         {
-            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            string appBase = setup.ApplicationBase;
-            setup.ApplicationBase = appBase.TrimEnd('/') + "/";
-            HomeTests.OpenDatabase();
             ProgramConfigFolder();
-            AppBaseRepository apps = new AppBaseRepository();
-            if (apps.getApp("2002") == null)
-                apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(appBase, "AppBaseInfo.json"))).Where(a => a.ID == "2002").ToList());
             GlobalParameters.CusName = "南宁示例商贸有限公司";
             GlobalParameters.TaxNo = Nsrsbh;
             GlobalParameters.DzswjHomeUrl = "http://127.0.0.1:8097";
             GlobalParameters.PerLoginName = "450100199001010011";
             ConfigRequests requests = new ConfigRequests();
             EventBus.Instance.Subscribe(requests);
-            MyIndexFrm home = null;
-            Thread ui = new Thread(() =>
-            {
-                home = new MyIndexFrm();
-                Application.Run(home);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
             using (PortalTests.StartPortal())
-            {
-                try
+                HomeTests.RunHomeWithApp("2002", home =>
                 {
-                    ui.Start();
-                    while (home == null || !home.IsHandleCreated)
-                        Thread.Sleep(50);
                     GlobalParameters.PerLoginPwd = "wrong";
                     home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
                     Assert.Equal(new[] { "MS" }, requests.Seen);
 
                     GlobalParameters.PerLoginPwd = "123456";
                     home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
-                    frm_Bspt_Main_New window = null;
-                    DateTime end = DateTime.Now.AddSeconds(30);
-                    while (DateTime.Now < end && (window == null || !window.IsHandleCreated))
-                    {
-                        window = HomeTests.OpenForms<frm_Bspt_Main_New>().Cast<frm_Bspt_Main_New>().FirstOrDefault();
-                        Thread.Sleep(100);
-                    }
+                    frm_Bspt_Main_New window = HomeTests.WaitForForm<frm_Bspt_Main_New>();
                     Assert.NotNull(window);
                     Assert.Single(requests.Seen);
                     // Six strings pick the login-address constructor (the new portal).
@@ -117,14 +93,7 @@ namespace Enterprise.Tests
                     Assert.Equal(Nsrsbh, login.TaxpayerId);
                     Assert.Equal("南宁示例商贸有限公司", login.TaxpayerName);
                     window.Invoke((Action)(() => window.Close()));
-                }
-                finally
-                {
-                    home?.Invoke((Action)(() => home.Close()));
-                    Assert.True(ui.Join(30000));
-                    setup.ApplicationBase = appBase;
-                }
-            }
+                });
         }
 
         [Fact]
@@ -142,13 +111,7 @@ namespace Enterprise.Tests
             Thread ui = new Thread(() => CheckUpPwd.OpenDzswjNew("示例", Nsrsbh, "http://127.0.0.1:8097/loginIndex"));
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Bspt_MainNew portal = null;
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (DateTime.Now < end && (portal == null || !portal.IsHandleCreated))
-            {
-                portal = HomeTests.OpenForms<Bspt_MainNew>().Cast<Bspt_MainNew>().FirstOrDefault();
-                Thread.Sleep(100);
-            }
+            Bspt_MainNew portal = HomeTests.WaitForForm<Bspt_MainNew>();
             Assert.NotNull(portal);
             Assert.Equal("示例 " + Nsrsbh, portal.Text);
             portal.Invoke((Action)(() => portal.Close()));

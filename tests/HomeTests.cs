@@ -71,6 +71,55 @@ namespace Enterprise.Tests
                 throw new Xunit.Sdk.XunitException(error.ToString());
         }
 
+        /// <summary>
+        /// Starts the home window as the started program has it (base directory with a separator,
+        /// catalogue row id from AppBaseInfo.json when the database lacks it), runs job with it on
+        /// the test thread, and closes it.
+        /// </summary>
+        internal static void RunHomeWithApp(string id, Action<MyIndexFrm> job)
+        {
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            string appBase = setup.ApplicationBase;
+            setup.ApplicationBase = appBase.TrimEnd('/') + "/";
+            OpenDatabase();
+            AppBaseRepository apps = new AppBaseRepository();
+            if (apps.getApp(id) == null)
+                apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(appBase, "AppBaseInfo.json"))).Where(a => a.ID == id).ToList());
+            MyIndexFrm home = null;
+            Thread ui = new Thread(() =>
+            {
+                home = new MyIndexFrm();
+                System.Windows.Forms.Application.Run(home);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            try
+            {
+                while (home == null || !home.IsHandleCreated)
+                    Thread.Sleep(50);
+                job(home);
+            }
+            finally
+            {
+                home?.Invoke((Action)(() => home.Close()));
+                Assert.True(ui.Join(30000));
+                setup.ApplicationBase = appBase;
+            }
+        }
+
+        /// <summary> The first open form of type T whose window exists, waiting up to 30 s; null when none opens. </summary>
+        internal static T WaitForForm<T>() where T : Form
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            T form = null;
+            while (DateTime.Now < end && (form == null || !form.IsHandleCreated))
+            {
+                form = OpenForms<T>().Cast<T>().FirstOrDefault();
+                Thread.Sleep(100);
+            }
+            return form;
+        }
+
         internal static List<Form> OpenForms<T>()
         {
             return System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f is T).ToList();

@@ -64,36 +64,13 @@ namespace Enterprise.Tests
         [Fact]
         public void HomeOpensTheRepairWindowWhoseOneKeyRepairHandlesTheChosenItem()
         {
-            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            string appBase = setup.ApplicationBase;
-            setup.ApplicationBase = appBase.TrimEnd('/') + "/";
-            HomeTests.OpenDatabase();
-            AppBaseRepository apps = new AppBaseRepository();
-            if (apps.getApp("1003") == null)
-                apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(appBase, "AppBaseInfo.json"))).Where(a => a.ID == "1003").ToList());
             GlobalParameters.TaxNo = TaxNo;
             GlobalParameters.ExtNo = 0;
-            string before = new PlatformRepairRepository().GetLastRepairDate();
-            MyIndexFrm home = null;
-            Thread ui = new Thread(() =>
+            HomeTests.RunHomeWithApp("1003", home =>
             {
-                home = new MyIndexFrm();
-                Application.Run(home);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            try
-            {
-                while (home == null || !home.IsHandleCreated)
-                    Thread.Sleep(50);
+                string before = new PlatformRepairRepository().GetLastRepairDate();
                 home.Invoke((Action)(() => home.SubBtnItemClick("1003")));
-                RepairInvoiceSoftwareFrm window = null;
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (DateTime.Now < end && (window == null || !window.IsHandleCreated))
-                {
-                    window = HomeTests.OpenForms<RepairInvoiceSoftwareFrm>().Cast<RepairInvoiceSoftwareFrm>().FirstOrDefault();
-                    Thread.Sleep(100);
-                }
+                RepairInvoiceSoftwareFrm window = HomeTests.WaitForForm<RepairInvoiceSoftwareFrm>();
                 Assert.NotNull(window);
                 SimpleListItem cleanup = Field<SimpleListItem>(window, "simpleListItem11");
                 Assert.Equal("清理开票软件进程", cleanup.DescriptionText);
@@ -102,23 +79,15 @@ namespace Enterprise.Tests
                     cleanup.Checked = true;
                     Field<Button>(window, "oneKeyRepairBtn").PerformClick();
                 }));
-                end = DateTime.Now.AddSeconds(30);
-                while (DateTime.Now < end && (string)window.Invoke((Func<string>)(() => cleanup.ResultText)) != "处理完成")
+                Func<SimpleListItem, string> result = item => (string)window.Invoke((Func<string>)(() => item.ResultText));
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (DateTime.Now < end && (result(cleanup) != "处理完成" || new PlatformRepairRepository().GetLastRepairDate() == before))
                     Thread.Sleep(100);
-                Assert.Equal("处理完成", (string)window.Invoke((Func<string>)(() => cleanup.ResultText)));
-                Assert.Equal("未处理", (string)window.Invoke((Func<string>)(() => Field<SimpleListItem>(window, "simpleListItem6").ResultText)));
-                end = DateTime.Now.AddSeconds(10);
-                while (DateTime.Now < end && new PlatformRepairRepository().GetLastRepairDate() == before)
-                    Thread.Sleep(100);
+                Assert.Equal("处理完成", result(cleanup));
+                Assert.Equal("未处理", result(Field<SimpleListItem>(window, "simpleListItem6")));
                 Assert.NotEqual(before, new PlatformRepairRepository().GetLastRepairDate());
                 window.Invoke((Action)(() => window.Close()));
-            }
-            finally
-            {
-                home?.Invoke((Action)(() => home.Close()));
-                Assert.True(ui.Join(30000));
-                setup.ApplicationBase = appBase;
-            }
+            });
         }
 
         [Fact]
