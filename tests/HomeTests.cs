@@ -85,10 +85,13 @@ namespace Enterprise.Tests
             AppBaseRepository apps = new AppBaseRepository();
             if (apps.getApp(id) == null)
                 apps.Insert(JSONhelper.ConvertToObject<List<APP_BASEINFO>>(File.ReadAllText(Path.Combine(appBase, "AppBaseInfo.json"))).Where(a => a.ID == id).ToList());
+            // The home window is minimized, so that mostly the app's own window paints: libgdiplus
+            // does not take two UI threads painting at once well.
             MyIndexFrm home = null;
             Thread ui = new Thread(() =>
             {
                 home = new MyIndexFrm();
+                home.Shown += (s, e) => home.WindowState = FormWindowState.Minimized;
                 System.Windows.Forms.Application.Run(home);
             });
             ui.SetApartmentState(ApartmentState.STA);
