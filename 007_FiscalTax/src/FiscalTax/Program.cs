@@ -16,8 +16,10 @@ namespace FiscalTax
         static void Main()
         {
             System.Windows.Forms.Application.EnableVisualStyles();
-            // 界面上的电子税务局地址即设置 dzswjUrl
+            // 界面上的电子税务局地址即设置 dzswjUrl；插件的请求也发往该处（在 Mono 上，System.Web 的
+            // HttpUtility 一经使用，程序的 appSettings 便读不到了，故在启动时交给它）
             GlobalParameters.DzswjHomeUrl = System.Configuration.ConfigurationManager.AppSettings["dzswjUrl"];
+            DRALEMEX.Bszs.HttpHelper.PortalAddress = GlobalParameters.DzswjHomeUrl;
             OpenDatabase();
             System.Windows.Forms.Application.Run(MyIndexFrm.Instance);
         }
