@@ -40,11 +40,6 @@ namespace Enterprise.Tests
             Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "config"));
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         [Fact]
         public void LoginCheckPassesRefusesOrFailsByThePortalsAnswer()
         {
@@ -88,7 +83,7 @@ namespace Enterprise.Tests
                     Assert.NotNull(window);
                     Assert.Single(requests.Seen);
                     // Six strings pick the login-address constructor (the new portal).
-                    Assert.Equal("http://127.0.0.1:8097", Field<string>(window, "loginUrl"));
+                    Assert.Equal("http://127.0.0.1:8097", SaleInvoiceTests.Field<string>(window, "loginUrl"));
                     LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
                     Assert.Equal(Nsrsbh, login.TaxpayerId);
                     Assert.Equal("南宁示例商贸有限公司", login.TaxpayerName);
@@ -105,7 +100,7 @@ namespace Enterprise.Tests
                 LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
                 Assert.Equal("123456", login.LoginPwd);
                 Assert.Equal("1", login.LoginType);
-                Assert.Equal("", Field<string>(window, "loginUrl"));
+                Assert.Equal("", SaleInvoiceTests.Field<string>(window, "loginUrl"));
             });
 
             Thread ui = new Thread(() => CheckUpPwd.OpenDzswjNew("示例", Nsrsbh, "http://127.0.0.1:8097/loginIndex"));

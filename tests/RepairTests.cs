@@ -29,11 +29,6 @@ namespace Enterprise.Tests
         private const string KprjKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\jsph.exe";
         private const string TaxNo = "91330100REPAIR0001";
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         /// <summary> The invoicing software's goods table of this taxpayer (machine 0) with the given rows. </summary>
         private static string SeedGoods(params string[] names)
         {
@@ -72,19 +67,19 @@ namespace Enterprise.Tests
                 home.Invoke((Action)(() => home.SubBtnItemClick("1003")));
                 RepairInvoiceSoftwareFrm window = HomeTests.WaitForForm<RepairInvoiceSoftwareFrm>();
                 Assert.NotNull(window);
-                SimpleListItem cleanup = Field<SimpleListItem>(window, "simpleListItem11");
+                SimpleListItem cleanup = SaleInvoiceTests.Field<SimpleListItem>(window, "simpleListItem11");
                 Assert.Equal("清理开票软件进程", cleanup.DescriptionText);
                 window.Invoke((Action)(() =>
                 {
                     cleanup.Checked = true;
-                    Field<Button>(window, "oneKeyRepairBtn").PerformClick();
+                    SaleInvoiceTests.Field<Button>(window, "oneKeyRepairBtn").PerformClick();
                 }));
                 Func<SimpleListItem, string> result = item => (string)window.Invoke((Func<string>)(() => item.ResultText));
                 DateTime end = DateTime.Now.AddSeconds(30);
                 while (DateTime.Now < end && (result(cleanup) != "处理完成" || new PlatformRepairRepository().GetLastRepairDate() == before))
                     Thread.Sleep(100);
                 Assert.Equal("处理完成", result(cleanup));
-                Assert.Equal("未处理", result(Field<SimpleListItem>(window, "simpleListItem6")));
+                Assert.Equal("未处理", result(SaleInvoiceTests.Field<SimpleListItem>(window, "simpleListItem6")));
                 Assert.NotEqual(before, new PlatformRepairRepository().GetLastRepairDate());
                 window.Invoke((Action)(() => window.Close()));
             });
@@ -111,12 +106,12 @@ namespace Enterprise.Tests
                     Form result = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is GoodsResultForm || f is frmGoodsBackupSuccess);
                     if (result == null)
                         return;
-                    shown = result is GoodsResultForm ? ((GoodsResultForm)result).message.Text : Field<Label>(result, "skinLabel2").Text;
+                    shown = result is GoodsResultForm ? ((GoodsResultForm)result).message.Text : SaleInvoiceTests.Field<Label>(result, "skinLabel2").Text;
                     result.Close();
                 };
                 closer.Start();
-                Field<CCWin.SkinControl.SkinTextBox>(form, "txt_Memo").Text = memo;
-                Field<Button>(form, "pic_backupBtn").PerformClick();
+                SaleInvoiceTests.Field<CCWin.SkinControl.SkinTextBox>(form, "txt_Memo").Text = memo;
+                SaleInvoiceTests.Field<Button>(form, "pic_backupBtn").PerformClick();
                 closer.Stop();
             });
             return shown;

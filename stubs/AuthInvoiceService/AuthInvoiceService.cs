@@ -25,8 +25,9 @@ namespace AuthInvoiceService
             this.invoices = invoices;
         }
 
-        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
+        protected override string Answer(HttpListenerContext context, string body, out string contentType)
         {
+            HttpListenerRequest request = context.Request;
             contentType = "application/json; charset=utf-8";
             string tax = request.QueryString["tax_code"], ssq = request.QueryString["ssq"];
             string expected;

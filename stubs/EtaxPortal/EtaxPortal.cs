@@ -22,25 +22,19 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 
 namespace EtaxPortal
 {
-    public class EtaxPortal : IDisposable
+    public class EtaxPortal : Stubs.LocalService
     {
-        private readonly HttpListener listener = new HttpListener();
         private readonly JArray taxpayers;
         private readonly ConcurrentDictionary<string, JObject> sessions = new ConcurrentDictionary<string, JObject>();
 
-        public EtaxPortal(string prefix, JArray taxpayers)
+        public EtaxPortal(string prefix, JArray taxpayers) : base(prefix)
         {
             this.taxpayers = taxpayers;
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public static void Main(string[] args)
@@ -53,32 +47,13 @@ namespace EtaxPortal
             }
         }
 
-        private void Serve()
+        protected override string Answer(HttpListenerContext context, string body, out string contentType)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException)
-                {
-                    return;
-                }
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    body = reader.ReadToEnd();
-                string contentType = "text/html; charset=utf-8";
-                NameValueCollection form = new NameValueCollection();
-                foreach (string[] pair in body.Split('&').Where(p => p.Length > 0).Select(p => p.Split(new[] { '=' }, 2)))
-                    form.Add(WebUtility.UrlDecode(pair[0]), pair.Length > 1 ? WebUtility.UrlDecode(pair[1]) : "");
-                string answer = Answer(context, form, ref contentType);
-                byte[] bytes = Encoding.UTF8.GetBytes(answer);
-                context.Response.ContentType = contentType;
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
+            contentType = "text/html; charset=utf-8";
+            NameValueCollection form = new NameValueCollection();
+            foreach (string[] pair in body.Split('&').Where(p => p.Length > 0).Select(p => p.Split(new[] { '=' }, 2)))
+                form.Add(WebUtility.UrlDecode(pair[0]), pair.Length > 1 ? WebUtility.UrlDecode(pair[1]) : "");
+            return Answer(context, form, ref contentType);
         }
 
         private JObject Find(string nsrsbh, string pwd)
@@ -150,11 +125,6 @@ namespace EtaxPortal
         {
             context.Response.StatusCode = 401;
             return message;
-        }
-
-        public void Dispose()
-        {
-            listener.Close();
         }
     }
 }

@@ -15,7 +15,7 @@ namespace LicenceService
         {
         }
 
-        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
+        protected override string Answer(HttpListenerContext context, string body, out string contentType)
         {
             contentType = "text/xml; charset=utf-8";
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><Result retcode=\"0\" RjList=\"\" />";

@@ -36,8 +36,9 @@ namespace PlatformService
             _keys = keys;
         }
 
-        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
+        protected override string Answer(HttpListenerContext context, string body, out string contentType)
         {
+            HttpListenerRequest request = context.Request;
             contentType = "application/json; charset=utf-8";
             return JsonConvert.SerializeObject(Answer(request.Url.Segments.Last(), JObject.Parse(body)));
         }

@@ -21,8 +21,11 @@ namespace Stubs
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        /// <summary> The answer to a request whose body (UTF-8) is given, and its content type. </summary>
-        protected abstract string Answer(HttpListenerRequest request, string body, out string contentType);
+        /// <summary>
+        /// The answer to a request whose body (UTF-8) is given, and its content type; the stand-in may
+        /// also set the response's status and headers.
+        /// </summary>
+        protected abstract string Answer(HttpListenerContext context, string body, out string contentType);
 
         private void Serve()
         {
@@ -41,7 +44,7 @@ namespace Stubs
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     body = reader.ReadToEnd();
                 string contentType;
-                byte[] answer = Encoding.UTF8.GetBytes(Answer(context.Request, body, out contentType));
+                byte[] answer = Encoding.UTF8.GetBytes(Answer(context, body, out contentType));
                 context.Response.ContentType = contentType;
                 context.Response.OutputStream.Write(answer, 0, answer.Length);
                 context.Response.Close();

@@ -22,8 +22,9 @@ namespace UploadService
         {
         }
 
-        protected override string Answer(HttpListenerRequest request, string body, out string contentType)
+        protected override string Answer(HttpListenerContext context, string body, out string contentType)
         {
+            HttpListenerRequest request = context.Request;
             var fields = HttpUtility.ParseQueryString(body);
             string hex = fields["data"] ?? "";
             byte[] bytes = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
