@@ -34,11 +34,12 @@ namespace FiscalTax.Controls.DownLoad
             : this(url, fileName, doneMsg, busyMsg, Folder(dir, relativeDir))
         {
             TopMost = topMost;
+            string folder = Folder(dir, relativeDir);
             if (unzip)
                 FormClosing += (s, e) =>
                 {
                     if (DialogResult == DialogResult.OK)
-                        System.IO.Compression.ZipFile.ExtractToDirectory(Path.Combine(Folder(dir, relativeDir), fileName), Folder(dir, relativeDir));
+                        System.IO.Compression.ZipFile.ExtractToDirectory(Path.Combine(folder, fileName), folder);
                 };
         }
 
