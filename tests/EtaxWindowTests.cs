@@ -6,13 +6,16 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DRALEMEX.Bszs;
+using FiscalTax.Application;
 using FiscalTax.Application.DTO;
 using FiscalTax.Application.Enties;
 using FiscalTax.Application.Repository;
 using FiscalTax.Framework;
+using FiscalTax.Infrastructure.Conns;
 using FiscalTax.Infrastructure.EventBus;
 using FiscalTax.MyIndex;
 using FiscalTax.MyIndex.Utils;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -61,37 +64,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void HomeOpensTheEtaxWindowOrAsksForTheLoginSettings()
-        {
-            ProgramConfigFolder();
-            GlobalParameters.CusName = "南宁示例商贸有限公司";
-            GlobalParameters.TaxNo = Nsrsbh;
-            GlobalParameters.DzswjHomeUrl = "http://127.0.0.1:8097";
-            GlobalParameters.PerLoginName = "450100199001010011";
-            ConfigRequests requests = new ConfigRequests();
-            EventBus.Instance.Subscribe(requests);
-            using (PortalTests.StartPortal())
-                HomeTests.RunHomeWithApp("2002", home =>
-                {
-                    GlobalParameters.PerLoginPwd = "wrong";
-                    home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
-                    Assert.Equal(new[] { "MS" }, requests.Seen);
-
-                    GlobalParameters.PerLoginPwd = "123456";
-                    home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
-                    frm_Bspt_Main_New window = HomeTests.WaitForForm<frm_Bspt_Main_New>();
-                    Assert.NotNull(window);
-                    Assert.Single(requests.Seen);
-                    // Six strings pick the login-address constructor (the new portal).
-                    Assert.Equal("http://127.0.0.1:8097", SaleInvoiceTests.Field<string>(window, "loginUrl"));
-                    LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
-                    Assert.Equal(Nsrsbh, login.TaxpayerId);
-                    Assert.Equal("南宁示例商贸有限公司", login.TaxpayerName);
-                    window.Invoke((Action)(() => window.Close()));
-                });
-        }
-
-        [Fact]
         public void SevenStringsPickThePasswordWindowAndOpenDzswjNewShowsTheNewPortal()
         {
             ProgramConfigFolder();
@@ -111,6 +83,89 @@ namespace Enterprise.Tests
             Assert.Equal("示例 " + Nsrsbh, portal.Text);
             portal.Invoke((Action)(() => portal.Close()));
             Assert.True(ui.Join(20000));
+        }
+
+        /// <summary> The platform stand-in with the customers it ships with. </summary>
+        private static IDisposable StartPlatform()
+        {
+            JArray customers = JArray.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "customers.json")));
+            return new global::PlatformService.PlatformService("http://127.0.0.1:8094/api/", new List<JObject>(), "YOUR_SIGN_KEY") { Customers = customers.Cast<JObject>().ToList() };
+        }
+
+        [Fact]
+        public void StartWithADiskStoresItsCustomerAndTheAccountSavedInTheDialogOpensTheEtaxWindow()
+        {
+            ProgramConfigFolder();
+            string disk = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            File.WriteAllText(disk, "type=SKP\nname=南宁示例商贸有限公司\ntaxno=" + Nsrsbh + "\nextno=0\n");
+            Environment.SetEnvironmentVariable("TAXDISK_FILE", disk);
+            SQLConfig.ConnectionString = "Data Source=" + disk + ".db";
+            GlobalParameters.TaxNo = "";
+            GlobalParameters.DzswjHomeUrl = "http://127.0.0.1:8097";
+            ConfigRequests requests = new ConfigRequests();
+            EventBus.Instance.Subscribe(requests);
+            try
+            {
+                using (StartPlatform())
+                using (PortalTests.StartPortal())
+                    HomeTests.RunHomeWithApp("2002", home =>
+                    {
+                        // Once loaded, the customer row comes from the platform (its type and agent), for the disk's tax number.
+                        HomeTests.WaitFor(() => MyIndexFrm.GetCurrentCustom() != null);
+                        PLATFORM_CUSTOM custom = MyIndexFrm.GetCurrentCustom();
+                        Assert.Equal(Nsrsbh, GlobalParameters.TaxNo);
+                        Assert.Equal(new object[] { "南宁示例商贸有限公司", 1, "张三" }, new object[] { custom.CUSNAME, custom.CUSTYPE, custom.JBR });
+
+                        // The dialog asks for the e-tax account (S), again when the portal refuses it (MS), and saves it.
+                        foreach (string password in new[] { "wrong", "123456" })
+                        {
+                            home.BeginInvoke((Action)(() => home.SubBtnItemClick("2002")));
+                            ConfigAddFrm dialog = HomeTests.WaitForForm<ConfigAddFrm>();
+                            dialog.Invoke((Action)(() =>
+                            {
+                                TextBox[] boxes = dialog.Controls.OfType<TextBox>().ToArray();
+                                boxes[0].Text = "450100199001010011";
+                                boxes[1].Text = password;
+                                ((Button)dialog.AcceptButton).PerformClick();
+                            }));
+                            HomeTests.WaitFor(() => dialog.IsDisposed);
+                        }
+                        Assert.Equal(new[] { "S", "MS" }, requests.Seen);
+                        Assert.Empty(HomeTests.OpenForms<frm_Bspt_Main_New>());
+
+                        home.Invoke((Action)(() => home.SubBtnItemClick("2002")));
+                        frm_Bspt_Main_New window = HomeTests.WaitForForm<frm_Bspt_Main_New>();
+                        Assert.NotNull(window);
+                        Assert.Equal(2, requests.Seen.Count);
+                        // Six strings pick the login-address constructor (the new portal).
+                        Assert.Equal("http://127.0.0.1:8097", SaleInvoiceTests.Field<string>(window, "loginUrl"));
+                        LoginInfo login = (LoginInfo)typeof(frm_Bspt_Main_New).GetProperty("LoginInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                        Assert.Equal(Nsrsbh, login.TaxpayerId);
+                        Assert.Equal("南宁示例商贸有限公司", login.TaxpayerName);
+                        Assert.Equal("123456", MyIndexFrm.GetCurrentCustom().PERLOGINPWD);
+                        window.Invoke((Action)(() => window.Close()));
+                    });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TAXDISK_FILE", null);
+                File.Delete(disk);
+                File.Delete(disk + ".db");
+            }
+        }
+
+        [Fact]
+        public void CustomerUnknownToThePlatformOrAPlatformOutOfReachStoresNoRow()
+        {
+            string db = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+            SQLConfig.ConnectionString = "Data Source=" + db;
+            GlobalParameters.TaxNo = "91450100MA5K999999";
+            using (StartPlatform())
+                Assert.False(EnterpriseAccountHelper.DownloadCustomInfo(new GetCustomerParams()));
+            GlobalParameters.TaxNo = Nsrsbh;
+            Assert.False(EnterpriseAccountHelper.DownloadCustomInfo(new GetCustomerParams()));
+            Assert.Empty(new PlatformCustomRepository().GetAll());
+            File.Delete(db);
         }
     }
 }

@@ -9,6 +9,8 @@
  * the backups of that tax number and machine, newest first; downKprjSpxx {id, timestamp, signature}
  * answers a backup's rows. These two are signed with MD5 of "{code}|{extno}|{timestamp}|{method}|{key}"
  * and "{id}|{timestamp}|{method}|{key}".
+ * The customers: POST getCustomer {taxcode, noncestr, timestamp, sign} answers the customers it holds
+ * (customers.json) with that tax number, signed with MD5 of "{taxcode}|{timestamp}|{method}|{key}".
  * Start: mono PlatformService.exe [prefix], default http://127.0.0.1:8094/api/.
  */
 using System;
@@ -29,6 +31,7 @@ namespace PlatformService
         private readonly List<JObject> _notices;
         private readonly string[] _keys;
         private readonly List<JObject> _backups = new List<JObject>();
+        public List<JObject> Customers = new List<JObject>();
 
         public PlatformService(string prefix, List<JObject> notices, params string[] keys) : base(prefix)
         {
@@ -70,12 +73,14 @@ namespace PlatformService
                     return backup == null ? (object)new { code = "0", msg = "无此备份" } : new { code = "1", data = backup["rows"] };
                 }
             }
-            string id = (string)(request["id"] ?? request["uuid"]);
+            string id = (string)(request["id"] ?? request["uuid"] ?? request["taxcode"]);
             string text = id + "|" + request["timestamp"] + "|" + method + "|";
             if (!_keys.Any(key => Md5(text + key) == (string)request["sign"]))
                 return new { code = 0, msg = "签名错误" };
             if (method == "getNotifyListByNoPage")
                 return new { code = 1, data = _notices.OrderByDescending(n => (string)n["bgtime"]) };
+            if (method == "getCustomer")
+                return new { code = 1, data = Customers.Where(c => (string)c["TaxNo"] == id) };
             JObject notice = _notices.FirstOrDefault(n => (string)n["id"] == id);
             if (method == "getNotifyDetail" && notice != null)
                 return new { code = 1, content_url = (string)notice["content_url"] };
@@ -92,7 +97,8 @@ namespace PlatformService
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8094/api/";
             var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
-            using (new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT", "SIGNING_KEY_PLACEHOLDER"))
+            var customers = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "customers.json")));
+            using (new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT", "SIGNING_KEY_PLACEHOLDER", "YOUR_SIGN_KEY") { Customers = customers })
             {
                 Console.WriteLine("Platform service stand-in on " + prefix);
                 Thread.Sleep(Timeout.Infinite);

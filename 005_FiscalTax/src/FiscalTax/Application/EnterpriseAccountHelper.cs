@@ -1,5 +1,7 @@
 using FiscalTax.Application;
 using FiscalTax.Application.DTO;
+using FiscalTax.Application.Enties;
+using FiscalTax.Application.Repository;
 using FiscalTax.Framework;
 using FiscalTax.Infrastructure;
 using Newtonsoft.Json;
@@ -23,8 +25,8 @@ namespace FiscalTax.Application
             // escaping a static constructor would make every later use of this class fail.
             try
             {
-                string iniPath = AppDomain.CurrentDomain.BaseDirectory + "";
-                _serviceUrl = INIHelper.Read("", "", iniPath);
+                string iniPath = AppDomain.CurrentDomain.BaseDirectory + INIHelper.CfgFileName;
+                _serviceUrl = INIHelper.Read("SETTING", "apiUrl", iniPath);
             }
             catch (Exception ex)
             {
@@ -76,7 +78,43 @@ namespace FiscalTax.Application
         /// <param name="getcustomInfo"></param>
         /// <returns></returns>
         public static bool DownloadCustomInfo(GetCustomerParams getcustomInfo) {
-            return true;
+            try
+            {
+                long timestamp = DataTimeHelper.GetTimeStamp();
+                var rp = new
+                {
+                    taxcode = GlobalParameters.TaxNo,
+                    noncestr = getcustomInfo.noncestr,
+                    timestamp = timestamp,
+                    sign = UserMd5.Encrypt(string.Format("{0}|{1}|{2}|{3}", GlobalParameters.TaxNo, timestamp, getcustomInfo.Method, "YOUR_SIGN_KEY"))
+                };
+                CustomerParams answer = JSONhelper.ConvertToObject<CustomerParams>(HttpHelper.PostJson(_serviceUrl.TrimEnd('/') + "/" + getcustomInfo.Method, JSONhelper.ToJson(rp)));
+                TCustomer customer = answer.data == null ? null : answer.data.Find(c => GlobalParameters.TaxNo.Equals(c.TaxNo));
+                if (customer == null)
+                {
+                    return false;
+                }
+                return new PlatformCustomRepository().Insert(new PLATFORM_CUSTOM
+                {
+                    CUSNAME = customer.CusName,
+                    TAXNO = customer.TaxNo,
+                    EXTNO = GlobalParameters.ExtNo,
+                    CUSTYPE = customer.CusType,
+                    PTVERSION = customer.ptverion,
+                    VERSION = customer.kpversion,
+                    SZSF = customer.SZSF,
+                    SZCS = customer.SZCS,
+                    SZQY = customer.SZQX,
+                    JBR = customer.JBR,
+                    JBRSFZH = customer.JBRSFZH,
+                    CREATETIME = DateTime.Now
+                });
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "获取客户信息失败");
+                return false;
+            }
         }
 
 

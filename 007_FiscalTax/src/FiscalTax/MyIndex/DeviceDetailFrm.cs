@@ -85,8 +85,8 @@ namespace FiscalTax.MyIndex
                 if (!string.IsNullOrEmpty(path) && Directory.Exists(logPath))
                 {
                     FileSystemWatcher watcher = new FileSystemWatcher(logPath);
+                    watcher.Filter = "Log.log";//Mono 只在开始监控时采用筛选
                     watcher.EnableRaisingEvents = true;
-                    watcher.Filter = "Log.log";
                     watcher.Changed += new FileSystemEventHandler((s, e) => Watcher_Changed(s, e, path));//事件绑定
                 }
             }

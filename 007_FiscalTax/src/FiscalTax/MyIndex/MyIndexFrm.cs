@@ -171,6 +171,9 @@ namespace FiscalTax.MyIndex
                 }
 
                 #endregion
+
+                //读取税盘，设置当前客户
+                SetKpInfo();
             }
             catch (Exception ex)
             {
@@ -254,6 +257,9 @@ namespace FiscalTax.MyIndex
                     case "changecusName":
                         onChangeCusName(entity.Message);
                         break;
+                    case "showConfigAdd":
+                        onShowConfigAdd(entity.Message);
+                        break;
                 }
             }));
         }
@@ -283,6 +289,33 @@ namespace FiscalTax.MyIndex
                 }
                 connectPhone = GlobalParameters.user.PHONE;
                 connectTax = GlobalParameters.TaxNo;
+            }
+        }
+
+        /// <summary>
+        /// 补充应用所需的客户设置：询问消息所指的值，保存到当前客户并重新应用
+        /// </summary>
+        /// <param name="message"></param>
+        private void onShowConfigAdd(string message)
+        {
+            PLATFORM_CUSTOM custom = GetCurrentCustom();
+            if (string.IsNullOrEmpty(message) || custom == null)
+            {
+                MessageBox.Show("未读取到税盘，请插入税盘后重试", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            using (ConfigAddFrm frm = new ConfigAddFrm(custom, message))
+            {
+                if (frm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            new PlatformCustomRepository().Update(custom);
+            SetCustomInfo(custom);
+            if ("bwbspmm".Equals(message))
+            {
+                GlobalParameters.BwBspmm = custom.BWPWD;
             }
         }
 

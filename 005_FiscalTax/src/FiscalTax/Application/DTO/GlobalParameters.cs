@@ -382,11 +382,11 @@ namespace FiscalTax.Application.DTO
         public static string CusName
         {
             get; set;
-        }
+        } = "";
         public static string TaxNo
         {
             get; set;
-        }
+        } = "";
         public static CUSTYPE CusType
         {
             get; set;
