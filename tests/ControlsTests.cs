@@ -125,8 +125,11 @@ namespace Enterprise.Tests
         {
             RunForm(form =>
             {
+                // A click on the header's check box as the window system hands it to the grid: button down, then up.
                 Rectangle header = form.Grid.GetCellDisplayRectangle(0, -1, false);
-                Invoke(form.CheckAllHeader, "OnMouseClick", new DataGridViewCellMouseEventArgs(0, -1, header.Width / 2, header.Height / 2, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                IntPtr at = (IntPtr)((header.Y + header.Height / 2) << 16 | (header.X + header.Width / 2));
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Grid, new object[] { Message.Create(form.Grid.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), at) });
                 Assert.All(form.Grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(true, row.Cells["check"].Value));
             });
         }

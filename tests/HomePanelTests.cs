@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Aisino.Framework.Dao;
 using FiscalTax.Application.DTO;
 using FiscalTax.Application.Enties;
 using FiscalTax.Application.Repository;
@@ -141,6 +143,35 @@ namespace Enterprise.Tests
                 Registry.LocalMachine.DeleteSubKeyTree(KprjKey, false);
                 Directory.Delete(main, true);
             }
+        }
+
+        [Fact]
+        public void SalesBoxShowsThisMonthsSalesInvoicesOfTheTaxpayer()
+        {
+            using (var connection = new SQLiteConnection(BaseDAOFactory.GetConnString(1)))
+            {
+                connection.Open();
+                BaseDAOFactory.GetBaseDAOSQLite().querySQLDataTable("select 1 from FPXX");
+                new SQLiteCommand("delete from FPXX", connection).ExecuteNonQuery();
+                string today = DateTime.Today.ToString("yyyy-MM-dd 09:30:00"), lastMonth = DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd 09:30:00");
+                foreach (var (xfsh, kprq, hjje) in new[] { ("91370900TEST0001X", today, 100.5), ("91370900TEST0001X", today, 200.0), ("91370900TEST0001X", lastMonth, 50.0), ("91370900OTHER000X", today, 70.0) })
+                {
+                    var fp = new SQLiteCommand("insert into FPXX(FPDM,FPHM,KPJH,XFSH,KPRQ,HJJE,HJSE) values('3300','1',0,:xfsh,:kprq,:hjje,:hjse)", connection);
+                    fp.Parameters.AddRange(new[] { new SQLiteParameter("xfsh", xfsh), new SQLiteParameter("kprq", kprq), new SQLiteParameter("hjje", hjje), new SQLiteParameter("hjse", hjje * 0.13) });
+                    fp.ExecuteNonQuery();
+                }
+            }
+            GlobalParameters.TaxNo = "91370900TEST0001X";
+            GlobalParameters.CusName = "测试企业";
+            RunHome(home =>
+            {
+                // 发票统计, then the prompt's 确定.
+                Control box = home.Controls.Find("InfoBox", true).Single(), body = box.Controls["panelBody"];
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box.Controls.Find("btnSaleData", true).Single(), new object[] { EventArgs.Empty });
+                body.Controls.OfType<SalesDataPromptFrm>().Single().Controls.OfType<Button>().Single(b => b.Text == "确定").PerformClick();
+                Label figures = body.Controls.OfType<SalesDataFrm>().Single().Controls.OfType<Label>().Single();
+                Assert.Equal("测试企业\n91370900TEST0001X\n\n本月销项发票：2 张\n金额：300.50　税额：39.07", figures.Text);
+            });
         }
     }
 }

@@ -241,8 +241,8 @@ namespace Enterprise.Tests
                 Assert.True(list.GetItemChecked(course));
                 list.SetItemChecked(course, false);
                 frm.Controls.OfType<Button>().Single().PerformClick();
-                frm.Close();
                 System.Windows.Forms.Application.DoEvents();
+                Assert.Empty(OpenForms<FunctionAddFrm>());
                 Assert.Equal(0, new AppBaseRepository().getApp("3001").ISVISIBLE);
                 string shown = Wke.Scripts.Last(s => s.StartsWith("showItems("));
                 Assert.Contains("电子税务局", shown);

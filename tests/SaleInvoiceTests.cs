@@ -90,6 +90,17 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AmountWithTaxKeepsItsFractionAfterAWholeOne()
+        {
+            DbHelperSQLiteLocal.ExecuteSql("delete from invoice_goods_info; delete from invoice_main_info;");
+            foreach (var (id, kpje, kpse) in new[] { (1, 900m, 60m), (2, 900.25m, 60.25m) })
+                DbHelperSQLiteLocal.ExecuteSql("insert into invoice_main_info(id,fpdm,fphm,kpje,kpse) values(:id,'1100',:id,:kpje,:kpse)",
+                    new SQLiteParameter("id", id), new SQLiteParameter("kpje", kpje), new SQLiteParameter("kpse", kpse));
+            DataTable table = InvoiceDataQueryHelper.QueryInvoiceMainData("1=1", new SQLiteParameter[0]);
+            Assert.Equal(new[] { 960m, 960.5m }, table.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["jshj"])));
+        }
+
+        [Fact]
         public void GoodsLineQueryFiltersByGoodsAndPages()
         {
             RunScreen<GoodsInfoQueryFrm>(form =>

@@ -18,13 +18,13 @@ namespace Maticsoft.DBUtility
         private const string Schema = @"
 create table if not exists invoice_main_info(id integer primary key autoincrement, xfsh text, xfmc text, kpjh text,
     fpdm text, fphm text, fplx text, gfmc text, gfsh text, gfyhzh text, gfdzdh text, fhr text, skr text, kpr text,
-    kpje numeric, kpse numeric, kprq text, fpzt text, qdbz text, bz text);
+    kpje real, kpse real, kprq text, fpzt text, qdbz text, bz text);
 create table if not exists invoice_goods_info(id integer primary key autoincrement, inv_id integer, spmc text, ggxh text,
-    jldw text, dj numeric, sl numeric, je numeric, se numeric, slv text, hsdj numeric, hsje numeric);
+    jldw text, dj real, sl real, je real, se real, slv text, hsdj real, hsje real);
 create table if not exists auth_invoice_main_info(id text primary key, fpdm text, fphm text, gfsh text, gfmc text,
-    je numeric, se numeric, kprq text, fpzt text, xfmc text, xfsh text, rzsj text, shsj text, cjsj text, xgsj text);
-create table if not exists auth_invoice_goods_info(id text primary key, billid text, goods text, price numeric, spec text,
-    amount numeric, total numeric, taxation numeric, units text);
+    je real, se real, kprq text, fpzt text, xfmc text, xfsh text, rzsj text, shsj text, cjsj text, xgsj text);
+create table if not exists auth_invoice_goods_info(id text primary key, billid text, goods text, price real, spec text,
+    amount real, total real, taxation real, units text);
 create table if not exists ignored_goods_info(goods_name text, spec text, units text);
 create table if not exists dicts_info(dict_module text, dict_key text, dict_value text, val_order integer);
 insert into dicts_info select * from (

@@ -190,6 +190,16 @@ namespace ElriVo.MimeVik
             }
         }
 
+        protected override void OnDataGridViewChanged()
+        {
+            base.OnDataGridViewChanged();
+            // Mono's grid raises ColumnHeaderMouseClick for a header click but does not hand it to the header cell.
+            if (DataGridView != null && Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                DataGridView.ColumnHeaderMouseClick += (s, e) => { if (e.ColumnIndex == ColumnIndex) OnMouseClick(e); };
+            }
+        }
+
         protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
         {
             Point p = new Point(e.X + _cellLocation.X, e.Y + _cellLocation.Y);

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FiscalTax.Application.DTO;
+using QRCoder;
 
 namespace FiscalTax.Framework
 {
@@ -74,15 +75,17 @@ namespace FiscalTax.Framework
         }
     }
 
-    /// <summary> 当前税号的二维码窗口 </summary>
+    /// <summary> 当前纳税人名称与税号的二维码窗口 </summary>
     public class QrCodeFrm : Form
     {
         public QrCodeFrm()
         {
             Text = "二维码";
             StartPosition = FormStartPosition.CenterScreen;
-            ClientSize = new Size(260, 120);
-            Controls.Add(new Label { Text = GlobalParameters.CusName + "\n" + GlobalParameters.TaxNo, TextAlign = ContentAlignment.MiddleCenter, Dock = DockStyle.Fill });
+            ClientSize = new Size(260, 260);
+            using (QRCodeGenerator generator = new QRCodeGenerator())
+            using (QRCodeData data = generator.CreateQrCode(GlobalParameters.CusName + "\n" + GlobalParameters.TaxNo, QRCodeGenerator.ECCLevel.Q))
+                Controls.Add(new PictureBox { Image = new QRCode(data).GetGraphic(5), SizeMode = PictureBoxSizeMode.Zoom, Dock = DockStyle.Fill });
         }
     }
 }

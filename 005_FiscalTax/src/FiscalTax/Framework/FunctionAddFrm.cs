@@ -6,7 +6,7 @@ using FiscalTax.Application.Repository;
 
 namespace FiscalTax.Framework
 {
-    /// <summary> 常用功能设置：勾选首页显示的应用（可编辑的应用），确定后保存 ISVISIBLE </summary>
+    /// <summary> 常用功能设置：勾选首页显示的应用（可编辑的应用），确定后保存 ISVISIBLE 并关闭 </summary>
     public class FunctionAddFrm : Form
     {
         public event EventHandler CloseFrm;
@@ -36,6 +36,7 @@ namespace FiscalTax.Framework
                 repository.Update(app);
             }
             DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

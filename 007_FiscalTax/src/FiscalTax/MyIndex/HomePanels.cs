@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
+using core;
 using FiscalTax.Application.DTO;
 
 namespace FiscalTax.MyIndex
@@ -42,7 +47,7 @@ namespace FiscalTax.MyIndex
         }
     }
 
-    /// <summary> 销项数据：当前纳税人的信息 </summary>
+    /// <summary> 销项数据：当前纳税人本月销项发票的张数、金额与税额（开票软件的 FPXX） </summary>
     public class SalesDataFrm : Form
     {
         private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
@@ -57,7 +62,18 @@ namespace FiscalTax.MyIndex
 
         public void RefreshData()
         {
-            label.Text = string.IsNullOrEmpty(GlobalParameters.TaxNo) ? "未读取到税盘信息" : GlobalParameters.CusName + "\n" + GlobalParameters.TaxNo;
+            if (string.IsNullOrEmpty(GlobalParameters.TaxNo))
+            {
+                label.Text = "未读取到税盘信息";
+                return;
+            }
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            List<DataRow> invoices = new FpManager().QueryDb("select * from FPXX").Rows.Cast<DataRow>()
+                .Where(r => GlobalParameters.TaxNo.Equals(r["XFSH"]?.ToString())
+                    && DateTime.TryParse(Convert.ToString(r["KPRQ"]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day)
+                    && day >= month && day < month.AddMonths(1)).ToList();
+            label.Text = string.Format("{0}\n{1}\n\n本月销项发票：{2} 张\n金额：{3:0.00}　税额：{4:0.00}", GlobalParameters.CusName, GlobalParameters.TaxNo,
+                invoices.Count, invoices.Sum(r => Convert.ToDecimal(r["HJJE"])), invoices.Sum(r => Convert.ToDecimal(r["HJSE"])));
         }
     }
 }

@@ -101,6 +101,7 @@ namespace FiscalTax.MyIndex
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(358, 270);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Controls.Add(this.panelBody);
             this.Controls.Add(this.panelHeader);
             this.Name = "InfoBox";

@@ -50,6 +50,7 @@ namespace FiscalTax.MyIndex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(748, 122);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Controls.Add(this.miniBlinkBrowser1);
             this.Name = "MbAdvertFrm";
             this.Text = "MbAdvertFrm";
