@@ -1,7 +1,8 @@
+using System;
 using System.IO;
-using System.Net;
-using System.Text;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using FiscalTax.Application.DTO;
 using FiscalTax.Application.Enties;
 using FiscalTax.Controls.DownLoad;
@@ -9,37 +10,78 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
+    /// <summary> Downloads from the download server's stand-in (setting downloadUrl). </summary>
     [Collection("UI")]
-    public class DownloadTests
+    public class DownloadTests : IDisposable
     {
-        [Fact]
-        public void AppIsDownloadedFromTheCatalogueAddress()
+        private readonly string _served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        private readonly IDisposable _server;
+
+        public DownloadTests()
         {
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add("http://127.0.0.1:8093/");
-            server.Start();
-            new Thread(() =>
+            Directory.CreateDirectory(Path.Combine(_served, "kprj"));
+            File.WriteAllText(Path.Combine(_served, "kprj", "setup.exe"), "setup");
+            _server = new global::DownloadService.DownloadService("http://127.0.0.1:8090/download/", _served);
+        }
+
+        public void Dispose()
+        {
+            _server.Dispose();
+            Directory.Delete(_served, true);
+        }
+
+        [Fact]
+        public void AppIsDownloadedFromTheCatalogueAddressAndAFailedDownloadLeavesNoFile()
+        {
+            APP_BASEINFO app = new APP_BASEINFO { ID = "1001", TYPE = 1, NAME = "开票软件", DOWNLOADURL = "http://127.0.0.1:8090/download/kprj/setup.exe" };
+
+            string file = AppDownload.DownLoadApp(app);
+
+            Assert.True(GlobalParameters.IsDownloadCompleted);
+            Assert.Equal("setup", File.ReadAllText(file));
+            File.Delete(file);
+            // A failed download (nothing answers) is logged and reported as null.
+            Assert.Null(AppDownload.DownLoadApp(new APP_BASEINFO { TYPE = 1, DOWNLOADURL = "http://127.0.0.1:8094/gone.exe" }));
+
+            // A download in the background (the download window's) that the server refuses leaves no file.
+            string saved = Path.Combine(_served, "saved", "none.exe");
+            using (ManualResetEventSlim failed = new ManualResetEventSlim())
             {
-                HttpListenerContext context = server.GetContext();
-                byte[] body = Encoding.ASCII.GetBytes("setup " + context.Request.Url.AbsolutePath);
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            }) { IsBackground = true }.Start();
+                // Started where no context is current, as the test runner's would take the download's end.
+                System.Threading.Tasks.Task.Run(() => DownLoadFile.Download("", "", "", "%e4%b8%80%2fnone.exe", saved, null, null, ex => failed.Set(), false)).Wait();
+                Assert.True(failed.Wait(30000));
+            }
+            Assert.False(File.Exists(saved));
+        }
+
+        [Fact]
+        public void AMissingPlugInIsDownloadedFromTheServerAndItsWindowOpens()
+        {
+            // The plug-in beside the program is moved onto the server.
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FiscalRepair.dll");
+            string plugins = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins");
+            Directory.CreateDirectory(Path.Combine(_served, "upgrade"));
+            File.Move(dll, Path.Combine(_served, "upgrade", "FiscalRepair.dll"));
+            GlobalParameters.TaxNo = "91330100REPAIR0001";
             try
             {
-                APP_BASEINFO app = new APP_BASEINFO { ID = "1001", TYPE = 1, NAME = "开票软件", DOWNLOADURL = "http://127.0.0.1:8093/kprj/setup.exe" };
-
-                string file = AppDownload.DownLoadApp(app);
-
-                Assert.True(GlobalParameters.IsDownloadCompleted);
-                Assert.Equal("setup /kprj/setup.exe", File.ReadAllText(file));
-                File.Delete(file);
-                // A failed download (nothing answers) is logged and reported as null.
-                Assert.Null(AppDownload.DownLoadApp(new APP_BASEINFO { TYPE = 1, DOWNLOADURL = "http://127.0.0.1:8094/gone.exe" }));
+                HomeTests.RunHomeWithApp("1004", home =>
+                {
+                    // The window's type is named, not used: the test must not load the moved DLL itself.
+                    home.Invoke((Action)(() => home.SubBtnItemClick("1004")));
+                    Func<Form> opened = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "Fiscal.Repair.Backup.Custom.frmGoodsBackup");
+                    HomeTests.WaitFor(() => opened() != null);
+                    Form window = opened();
+                    Assert.NotNull(window);
+                    Assert.Single(Directory.GetFiles(plugins, "*.dll"));
+                    window.Invoke((Action)(() => window.Close()));
+                });
             }
             finally
             {
-                server.Close();
+                File.Move(Path.Combine(_served, "upgrade", "FiscalRepair.dll"), dll);
+                if (Directory.Exists(plugins))
+                    Directory.Delete(plugins, true);
             }
         }
     }

@@ -27,6 +27,12 @@ namespace Stubs
         /// </summary>
         protected abstract string Answer(HttpListenerContext context, string body, out string contentType);
 
+        /// <summary> The answer's bytes: Answer's text in UTF-8, unless the stand-in serves files. </summary>
+        protected virtual byte[] AnswerBytes(HttpListenerContext context, string body, out string contentType)
+        {
+            return Encoding.UTF8.GetBytes(Answer(context, body, out contentType));
+        }
+
         private void Serve()
         {
             while (_listener.IsListening)
@@ -44,7 +50,7 @@ namespace Stubs
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     body = reader.ReadToEnd();
                 string contentType;
-                byte[] answer = Encoding.UTF8.GetBytes(Answer(context, body, out contentType));
+                byte[] answer = AnswerBytes(context, body, out contentType);
                 context.Response.ContentType = contentType;
                 context.Response.OutputStream.Write(answer, 0, answer.Length);
                 context.Response.Close();

@@ -72,9 +72,8 @@ namespace FiscalTax.Controls.DownLoad
                 {
                     executeFileName = result;
                 }
-                // MakeRelativeUri yields the upgrade root's path relative to APP_PATH, not the
-                // reverse; the result depends on how both URIs are laid out.
-                var customTarget = new Uri(app.APP_PATH).MakeRelativeUri(new Uri(SysDomain.UpgradeUri));
+                // The plug-in's path relative to the upgrade root.
+                var customTarget = new Uri(SysDomain.UpgradeUri).MakeRelativeUri(new Uri(app.APP_PATH));
                 // The server path is "/", the upgrade directory name, the platform separator, then
                 // the relative URI with "%2f" turned back into "/". Only lowercase "%2f" is
                 // replaced.

@@ -33,7 +33,7 @@ namespace FiscalTax.Controls.DownLoad
     public static class DownLoadFile
     {
         /// <summary>
-        /// 从下载服务器取 remotePath（完整地址时直接使用）保存为 localFile，结果记在 GlobalParameters.IsDownloadCompleted；
+        /// 从下载服务器取 remotePath（完整地址时直接使用）保存为 localFile（失败时不留下文件），结果记在 GlobalParameters.IsDownloadCompleted；
         /// wait 为 false 时在后台下载。
         /// </summary>
         public static void Download(string zipMotherName, string appName, string version, string remotePath, string localFile,
@@ -55,7 +55,12 @@ namespace FiscalTax.Controls.DownLoad
             client.DownloadFileCompleted += (s, e) =>
             {
                 GlobalParameters.IsDownloadCompleted = e.Error == null && !e.Cancelled;
-                if (e.Error != null) failed?.Invoke(e.Error); else completed?.Invoke();
+                if (e.Error != null)
+                {
+                    File.Delete(localFile);
+                    failed?.Invoke(e.Error);
+                }
+                else completed?.Invoke();
                 client.Dispose();
             };
             client.DownloadFileAsync(new Uri(url), localFile);

@@ -36,9 +36,9 @@ namespace FiscalTax.Application.Enties
         public string TAXNO { get; set; }
         public string APPTYPENAME { get; set; }
 
-        /// <summary> 下载时的名称：应用类型、应用名、下载地址（AppDownload 所用的名字） </summary>
+        /// <summary> 下载时的名称：应用类型（插件为 "101"）、应用名、下载地址（AppDownload 所用的名字） </summary>
         [SugarColumn(IsIgnore = true)]
-        public string APP_TYPE { get { return TYPE.ToString(); } }
+        public string APP_TYPE { get { return TYPE == 2 ? "101" : TYPE.ToString(); } }
         [SugarColumn(IsIgnore = true)]
         public string APP_NAME { get { return NAME; } }
         [SugarColumn(IsIgnore = true)]
