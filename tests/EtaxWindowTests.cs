@@ -15,7 +15,6 @@ using FiscalTax.Infrastructure.Conns;
 using FiscalTax.Infrastructure.EventBus;
 using FiscalTax.MyIndex;
 using FiscalTax.MyIndex.Utils;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -88,8 +87,7 @@ namespace Enterprise.Tests
         /// <summary> The platform stand-in with the customers it ships with. </summary>
         private static IDisposable StartPlatform()
         {
-            JArray customers = JArray.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "customers.json")));
-            return new global::PlatformService.PlatformService("http://127.0.0.1:8094/api/", new List<JObject>(), "YOUR_SIGN_KEY") { Customers = customers.Cast<JObject>().ToList() };
+            return global::PlatformService.PlatformService.Start("http://127.0.0.1:8094/api/");
         }
 
         [Fact]

@@ -14,8 +14,6 @@ using FiscalTax.Controls.Miniblink;
 using FiscalTax.Infrastructure.Conns;
 using FiscalTax.MyIndex;
 using Microsoft.Win32;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using Xunit;
 using static Enterprise.Tests.HomeTests;
 
@@ -42,8 +40,7 @@ namespace Enterprise.Tests
 
         private static IDisposable StartService()
         {
-            var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
-            return new global::PlatformService.PlatformService("http://127.0.0.1:8094/api/", notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT");
+            return global::PlatformService.PlatformService.Start("http://127.0.0.1:8094/api/");
         }
 
         /// <summary> The notice head shown in row n, from the top. </summary>

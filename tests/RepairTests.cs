@@ -16,8 +16,6 @@ using FiscalTax.Application.Repository;
 using FiscalTax.Framework;
 using FiscalTax.MyIndex;
 using Microsoft.Win32;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -53,7 +51,7 @@ namespace Enterprise.Tests
 
         private static IDisposable StartPlatform()
         {
-            return new global::PlatformService.PlatformService("http://127.0.0.1:8094/api/", new List<JObject>(), "SIGNING_KEY_PLACEHOLDER");
+            return global::PlatformService.PlatformService.Start("http://127.0.0.1:8094/api/");
         }
 
         [Fact]

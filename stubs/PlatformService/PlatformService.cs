@@ -93,12 +93,18 @@ namespace PlatformService
                 return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
         }
 
+        /// <summary> The stand-in on prefix with the notices and customers beside it, for the keys its callers sign with. </summary>
+        public static PlatformService Start(string prefix)
+        {
+            var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
+            var customers = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "customers.json")));
+            return new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT", "SIGNING_KEY_PLACEHOLDER", "YOUR_SIGN_KEY") { Customers = customers };
+        }
+
         public static void Main(string[] args)
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8094/api/";
-            var notices = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notices.json")));
-            var customers = JsonConvert.DeserializeObject<List<JObject>>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "customers.json")));
-            using (new PlatformService(prefix, notices, "YOUR_SIGN_SECRET", "YOUR_SIGN_SALT", "SIGNING_KEY_PLACEHOLDER", "YOUR_SIGN_KEY") { Customers = customers })
+            using (Start(prefix))
             {
                 Console.WriteLine("Platform service stand-in on " + prefix);
                 Thread.Sleep(Timeout.Infinite);
