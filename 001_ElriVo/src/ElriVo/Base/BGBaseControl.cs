@@ -109,15 +109,13 @@ namespace ElriVo.Base
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // base.OnPaint raises the Paint event before the fill below, so anything Paint
-            // handlers draw ends up under the background.
-            base.OnPaint(e);
             Rectangle rec = new Rectangle(0, 0, Width, Height);
 
             if (DrawDisplayArea) { rec = new Rectangle(DisplayRectangle.X, DisplayRectangle.Y, DisplayRectangle.Width, Height); }
 
             //背景色填充
-            e.Graphics.FillRectangle(new SolidBrush(BackColor), rec);
+            using (SolidBrush brush = new SolidBrush(BackColor))
+            { e.Graphics.FillRectangle(brush, rec); }
 
             if (_Radius != 0)
             {
@@ -126,6 +124,7 @@ namespace ElriVo.Base
                 // The Region clips the whole control, children included, to the rounded shape, and
                 // it is rebuilt from the full bounds on every paint.
                 Region = new Region(graphicsPath);
+                graphicsPath.Dispose();
 
                 if (BorderShow)
                 {
@@ -141,8 +140,8 @@ namespace ElriVo.Base
                     {
                         // For example, a 100×40 control with BorderWidth 1 gets an inset rectangle
                         // at (1,1) of size 97×37.
-                        GraphicsPath gp = ControlCommom.TransformCircular(new Rectangle(rec.Left + borderOffst, rec.Top + borderOffst, rec.Width - 1 - (2 * borderOffst), rec.Height - 1 - (2 * borderOffst)), Radius);
-                        e.Graphics.DrawPath(p, gp);
+                        using (GraphicsPath gp = ControlCommom.TransformCircular(new Rectangle(rec.Left + borderOffst, rec.Top + borderOffst, rec.Width - 1 - (2 * borderOffst), rec.Height - 1 - (2 * borderOffst)), Radius))
+                        { e.Graphics.DrawPath(p, gp); }
                     }
                     else
                     {
@@ -158,6 +157,7 @@ namespace ElriVo.Base
                         if (BorderLinePosition.Contains(LinePosition.Bottom))
                         { e.Graphics.DrawLine(p, 0, rec.Height - 1, rec.Width - 1, rec.Height - 1); }
                     }
+                    p.Dispose();
                 }
             }
             else
@@ -185,8 +185,12 @@ namespace ElriVo.Base
                         if (BorderLinePosition.Contains(LinePosition.Bottom))
                         { e.Graphics.DrawLine(p, 0, rec.Height - 1, rec.Width - 1, rec.Height - 1); }
                     }
+                    p.Dispose();
                 }
             }
+            // base.OnPaint raises the Paint event after the fill and border above, so anything
+            // Paint handlers draw ends up on top of the background.
+            base.OnPaint(e);
         }
     }
 }
