@@ -47,7 +47,8 @@ namespace ElriVo.Base
                 try
                 {
 
-                    FileStream fileStream = new FileStream(FilePath, FileMode.Open);//能去读的文件流
+                    using (FileStream fileStream = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))//能去读的文件流
+                    {
 
                     System.IO.StreamReader m_streamReader = new System.IO.StreamReader(fileStream, Encoding.GetEncoding("gb2312"));
 
@@ -55,6 +56,7 @@ namespace ElriVo.Base
                     infoContent = m_streamReader.ReadToEnd();  //读整个。
                     m_streamReader.Close();
                     fileStream.Close();
+                    }
                 }
                 catch (Exception e)
                 {
