@@ -102,7 +102,7 @@ namespace ElriVo.MimeVik
             set
             {
                 // Ensure that the cell used for the template is a DataGridViewOperationCell.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(DataGridViewOperationCell)))
+                if (value != null && !typeof(DataGridViewOperationCell).IsAssignableFrom(value.GetType()))
                     throw new InvalidCastException("Must be a DataGridViewOperationCell");
                 base.CellTemplate = value;
             }
@@ -165,6 +165,7 @@ namespace ElriVo.MimeVik
             }
             #endregion
 
+            sf.Dispose();
         }
 
         private void DrawBtn(ActionButtonSetting[] actionButtonSettings, Graphics graphics,Rectangle cellBounds, StringFormat sf)
@@ -179,7 +180,7 @@ namespace ElriVo.MimeVik
             {
                 SizeF sizeF = graphics.MeasureString(abs.ButtonName, abs.ButtonFont);
                 AllWidth += sizeF.Width;
-                SizeFDic.Add(abs.ButtonName, sizeF);
+                SizeFDic[abs.ButtonName] = sizeF;
             }
             int FirstLastWidth = 0;
             RectangleF rectLast = new RectangleF();
@@ -197,7 +198,8 @@ namespace ElriVo.MimeVik
                 {
                     rect = new RectangleF(rectLast.Right , cellBounds.Top, cellBounds.Width * f, cellBounds.Height);
                 }
-                graphics.DrawString(abs.ButtonName, abs.ButtonFont, new SolidBrush(abs.ButtonColor), rect, sf);
+                using (SolidBrush brush = new SolidBrush(abs.ButtonColor))
+                    graphics.DrawString(abs.ButtonName, abs.ButtonFont, brush, rect, sf);
                 FirstLastWidth += 1;
                 rectLast = rect;
             }
