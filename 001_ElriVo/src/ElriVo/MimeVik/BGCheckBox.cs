@@ -78,7 +78,8 @@ namespace ElriVo.MimeVik
                 base.Text = value;
                 if (AutoSize==true)
                 {
-                    SizeF titleSize = CreateGraphics().MeasureString(Text, Font);
+                    SizeF titleSize;
+                    using (Graphics tg = CreateGraphics()) titleSize = tg.MeasureString(Text, Font);
                     MinimumSize = new Size((int)titleSize.Width + 1+CheckBoxLeftSpan*2+16, Height);
                 }
                 else
@@ -107,14 +108,14 @@ namespace ElriVo.MimeVik
                 text_rect = new Rectangle(CheckBoxLeftSpan * 2 + 16, TextTopSpan, Width - CheckBoxLeftSpan * 2 - 16, Height);
             }
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            g.FillRectangle(new SolidBrush(BackColor), bground_rect);
+            using (SolidBrush bgBrush = new SolidBrush(BackColor)) g.FillRectangle(bgBrush, bground_rect);
             if (Checked) {
                 g.DrawImage(Enabled==true? Properties.Resources.复选框选中:Properties.Resources.复选框禁用, checkbox_rect);         
             }
             else {
                 g.DrawImage(Properties.Resources.复选框_默认, checkbox_rect);
             }
-            g.DrawString(Text, Font, new SolidBrush(Enabled==true?ForeColor:ColorTranslator.FromHtml("#999999")), text_rect);
+            using (SolidBrush textBrush = new SolidBrush(Enabled==true?ForeColor:ColorTranslator.FromHtml("#999999"))) g.DrawString(Text, Font, textBrush, text_rect);
         }
     }
 }
