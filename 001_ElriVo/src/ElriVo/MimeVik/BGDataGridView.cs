@@ -153,11 +153,13 @@ namespace ElriVo.MimeVik
 
             if (this.ColumnIndex == 0)
             {
-                graphics.DrawRectangle(new Pen(HeaderGridColor), cellBounds.Left, cellBounds.Top, cellBounds.Width - 1, cellBounds.Height - 1);
+                using (Pen pen = new Pen(HeaderGridColor))
+                    graphics.DrawRectangle(pen, cellBounds.Left, cellBounds.Top, cellBounds.Width - 1, cellBounds.Height - 1);
             }
             else
             {
-                graphics.DrawRectangle(new Pen(HeaderGridColor), cellBounds.Left - 1, cellBounds.Top, cellBounds.Width, cellBounds.Height - 1);
+                using (Pen pen = new Pen(HeaderGridColor))
+                    graphics.DrawRectangle(pen, cellBounds.Left - 1, cellBounds.Top, cellBounds.Width, cellBounds.Height - 1);
             }
 
             Point checkBoxLocation = new Point(); Size checkBoxSize = CheckBoxRenderer.GetGlyphSize(graphics, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
@@ -212,13 +214,13 @@ namespace ElriVo.MimeVik
                 DataGridViewCheckboxHeaderEventArgs ex = new DataGridViewCheckboxHeaderEventArgs();
                 ex.CheckedState = _checked;
 
-                object o = new object();
+                object o = this;
 
                 if (OnCheckBoxClicked != null)    //if any event handler is register
                 {
                     OnCheckBoxClicked(o, ex);    //raise the event
-                    DataGridView.InvalidateCell(this);
                 }
+                DataGridView.InvalidateCell(this);
             }
             base.OnMouseClick(e);
         }
@@ -242,7 +244,7 @@ namespace ElriVo.MimeVik
             set
             {
                 // Ensure that the cell used for the template is a BGDataGridViewCheckBoxCell.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(BGDataGridViewCheckBoxCell)))
+                if (value != null && !typeof(BGDataGridViewCheckBoxCell).IsAssignableFrom(value.GetType()))
                     throw new InvalidCastException("Must be a BGDataGridViewCheckBoxCell");
                 base.CellTemplate = value;
             }
@@ -350,8 +352,9 @@ namespace ElriVo.MimeVik
                 this.checkBoxLocation = checkBoxLocation;
                 this.checkBoxSize = checkBoxSize;
 
-                graphics.FillRectangle(new SolidBrush(this.Selected ? cellStyle.SelectionBackColor : cellStyle.BackColor), checkBoxLocation.X - 1, checkBoxLocation.Y - 1, checkBoxSize.Width + 2, checkBoxSize.Height + 2);
-                Image img = Properties.Resources.复选框_默认深色;
+                using (SolidBrush brush = new SolidBrush((elementState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionBackColor : cellStyle.BackColor))
+                    graphics.FillRectangle(brush, checkBoxLocation.X - 1, checkBoxLocation.Y - 1, checkBoxSize.Width + 2, checkBoxSize.Height + 2);
+                Image img = null;
 
                 if (_checked)
                 {
@@ -363,7 +366,8 @@ namespace ElriVo.MimeVik
                     _cbState = System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal;
                     img = this.ReadOnly ? Properties.Resources.复选框_默认 : Properties.Resources.复选框_默认深色;
                 }
-                graphics.DrawImage(img, new Rectangle(this.checkBoxLocation, checkBoxSize));
+                using (img)
+                    graphics.DrawImage(img, new Rectangle(this.checkBoxLocation, checkBoxSize));
             }
             catch { }
         }
