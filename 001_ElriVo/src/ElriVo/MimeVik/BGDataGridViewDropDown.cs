@@ -119,7 +119,7 @@ namespace ElriVo.MimeVik
             set
             {
                 // Ensure that the cell used for the template is a BGDataGridViewDropDownCell.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(BGDataGridViewDropDownCell)))
+                if (value != null && !typeof(BGDataGridViewDropDownCell).IsAssignableFrom(value.GetType()))
                     throw new InvalidCastException("Must be a BGDataGridViewDropDownCell");
                 base.CellTemplate = value;
             }
