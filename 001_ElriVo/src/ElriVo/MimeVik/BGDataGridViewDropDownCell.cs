@@ -96,9 +96,10 @@ namespace ElriVo.MimeVik
         {
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
 
-            Brush br = new SolidBrush(this.Selected ? cellStyle.SelectionBackColor : cellStyle.BackColor);
+            Brush br = new SolidBrush((cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionBackColor : cellStyle.BackColor);
 
             graphics.FillRectangle(br, new Rectangle(cellBounds.Left, cellBounds.Top, cellBounds.Width - 1, cellBounds.Height - 1));
+            br.Dispose();
 
             var image = Properties.Resources.下拉_blue;
 
@@ -109,7 +110,8 @@ namespace ElriVo.MimeVik
                 SizeF sizef = graphics.MeasureString("请选择", cellStyle.Font);
                 RectangleF rtf0 = new RectangleF(cellBounds.Left + 10, cellBounds.Top + (cellBounds.Height - sizef.Height) / 2, cellBounds.Width - image.Width - 20, sizef.Height);
 
-                graphics.DrawString("请选择", cellStyle.Font, new SolidBrush(cellStyle.ForeColor), rtf0, StringFormat.GenericDefault);
+                using (Brush fb = new SolidBrush(cellStyle.ForeColor))
+                    graphics.DrawString("请选择", cellStyle.Font, fb, rtf0, StringFormat.GenericDefault);
                 ToolTipText = "请选择";
                 return;
             }
@@ -133,7 +135,8 @@ namespace ElriVo.MimeVik
             {
                 SizeF sizef = graphics.MeasureString(text, cellStyle.Font);
                 RectangleF rtf = new RectangleF(cellBounds.Left + 10, cellBounds.Top + (cellBounds.Height - sizef.Height) / 2, cellBounds.Width - image.Width - 20, sizef.Height);
-                graphics.DrawString(text, cellStyle.Font, new SolidBrush(cellStyle.ForeColor), rtf, StringFormat.GenericDefault);
+                using (Brush fb = new SolidBrush(cellStyle.ForeColor))
+                    graphics.DrawString(text, cellStyle.Font, fb, rtf, StringFormat.GenericDefault);
                 ToolTipText = text;
             }
         }
