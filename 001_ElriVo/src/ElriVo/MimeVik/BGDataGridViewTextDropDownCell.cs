@@ -78,14 +78,14 @@ namespace ElriVo.MimeVik
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
-            graphics.FillRectangle(new SolidBrush(Selected ? cellStyle.SelectionBackColor : cellStyle.BackColor), new Rectangle(cellBounds.Left, cellBounds.Top, cellBounds.Width - 1, cellBounds.Height - 1));
+            using (var backBrush = new SolidBrush((cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionBackColor : cellStyle.BackColor)) graphics.FillRectangle(backBrush, new Rectangle(cellBounds.Left, cellBounds.Top, cellBounds.Width - 1, cellBounds.Height - 1));
             Image img = Resources.下拉_blue;
             graphics.DrawImage(img, cellBounds.Right - img.Width - 10, cellBounds.Top + (cellBounds.Height - img.Height) / 2, img.Width, img.Height);
             if (string.IsNullOrEmpty(value?.ToString()))
             {
                 SizeF sizeF = graphics.MeasureString("请选择", cellStyle.Font);
                 RectangleF textRectangle = new RectangleF(cellBounds.Left + 10, cellBounds.Top + (cellBounds.Height - sizeF.Height) / 2.0f, cellBounds.Width - img.Width - 20, sizeF.Height);
-                graphics.DrawString("请选择", cellStyle.Font, new SolidBrush(cellStyle.ForeColor), textRectangle, StringFormat.GenericDefault);
+                using (var textBrush = new SolidBrush(cellStyle.ForeColor)) graphics.DrawString("请选择", cellStyle.Font, textBrush, textRectangle, StringFormat.GenericDefault);
                 ToolTipText = "请选择";
             }
             else
@@ -107,7 +107,7 @@ namespace ElriVo.MimeVik
                 var str = dropDownList.Where(d => d.Key == value.ToString()).Select(d => d.Value).FirstOrDefault();
                 SizeF sizeF = graphics.MeasureString(str, cellStyle.Font);
                 RectangleF textRectangle = new RectangleF(cellBounds.Left + 10, cellBounds.Top + (cellBounds.Height - sizeF.Height) / 2.0f, cellBounds.Width - img.Width - 20, sizeF.Height);
-                graphics.DrawString(str, cellStyle.Font, new SolidBrush(cellStyle.ForeColor), textRectangle, StringFormat.GenericDefault);
+                using (var textBrush = new SolidBrush(cellStyle.ForeColor)) graphics.DrawString(str, cellStyle.Font, textBrush, textRectangle, StringFormat.GenericDefault);
                 ToolTipText = str;
             }
         }
@@ -149,7 +149,7 @@ namespace ElriVo.MimeVik
             get { return base.CellTemplate; }
             set
             {
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(BGDataGridViewTextBoxCell)))
+                if (value != null && !typeof(BGDataGridViewTextBoxCell).IsAssignableFrom(value.GetType()))
                 {
                     throw new InvalidCastException("Must be a BGDataGridViewTextBoxCell");
                 }
