@@ -121,7 +121,7 @@ namespace ElriVo.MimeVik
             set
             {
                 if (value != null &&
-                    !value.GetType().IsAssignableFrom(typeof(BGDataGridViewTextDropDownCell)))
+                    !typeof(BGDataGridViewTextDropDownCell).IsAssignableFrom(value.GetType()))
                 {
                     throw new InvalidCastException("Must be a BGDataGridViewDropDownCell");                        
                 }
