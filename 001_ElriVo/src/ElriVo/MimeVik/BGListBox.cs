@@ -10,7 +10,7 @@ namespace ElriVo.MimeVik
     {
         #region 属性
         private Color borderColor = Color.FromArgb(153, 153, 153);
-        [DefaultValue(typeof(Color), "192, 192, 192")]
+        [DefaultValue(typeof(Color), "153, 153, 153")]
         [Editor(typeof(ColorEditorExt), typeof(UITypeEditor))]
         [Description("边框颜色")]
         public Color BorderColor
@@ -51,6 +51,7 @@ namespace ElriVo.MimeVik
         {
             InitializeComponent();
             DrawMode = DrawMode.OwnerDrawFixed;
+            ItemHeight = 32;
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
