@@ -71,10 +71,10 @@ namespace ElriVo.MimeVik
             if (TextAlign == ContentAlignment.MiddleCenter)
             {
                 var g = e.Graphics;
-                g.FillRectangle(new SolidBrush(BackColor), e.ClipRectangle);
+                using (var backBrush = new SolidBrush(BackColor)) g.FillRectangle(backBrush, e.ClipRectangle);
                 if (string.IsNullOrEmpty(Text))
                     return;
-                var contentRect = e.ClipRectangle;
+                var contentRect = ClientRectangle;
                 contentRect.Inflate(-HSpan, -VSpan);
                 if (Image != null && ImgBeforeText)
                 {
@@ -99,11 +99,12 @@ namespace ElriVo.MimeVik
                     lineRect.Height = height;
                     if (contentRect.Contains(lineRect.X, lineRect.Y) && contentRect.Contains(lineRect.Right - 1, lineRect.Bottom - 1))
                     {
-                        g.DrawString(line, Font, new SolidBrush(ForeColor), lineRect, sf);
+                        using (var foreBrush = new SolidBrush(ForeColor)) g.DrawString(line, Font, foreBrush, lineRect, sf);
                         Console.Out.WriteLine("绘制行次" + (i + 1));
                     }
                     i++;
                 }
+                sf.Dispose();
                 //绘制图片
                 if (Image != null && ImgBeforeText)
                 {
@@ -138,6 +139,7 @@ namespace ElriVo.MimeVik
             var sizeText = g.MeasureString("宽", Font);
             var height = (int) sizeText.Height + LineHeightSpan;
             var lines = splitTxtToLines(contentRect, g);
+            g.Dispose();
             return new Size(Width, height*lines.Count + VSpan*2);
         }
 
