@@ -78,7 +78,11 @@ namespace ElriVo.MimeVik
                 base.Text = value;
                 if (AutoSize == true)
                 {
-                    SizeF titleSize = CreateGraphics().MeasureString(Text, Font);
+                    SizeF titleSize;
+                    using (Graphics graphics = CreateGraphics())
+                    {
+                        titleSize = graphics.MeasureString(Text, Font);
+                    }
                     MinimumSize = new Size((int)titleSize.Width + 1 + CheckBoxLeftSpan * 2 + 16, Height);
                 }
                 else
@@ -99,7 +103,7 @@ namespace ElriVo.MimeVik
             base.OnPaint(e);
             Graphics g = e.Graphics;
             Rectangle bground_rect = new Rectangle(-1, -1, Width, Height);
-            Rectangle checkbox_rect = new Rectangle((Height - 16) / 2, (Height - 16) / 2, 16, 16);
+            Rectangle checkbox_rect = new Rectangle(CheckBoxLeftSpan, (Height - 16) / 2, 16, 16);
             Rectangle text_rect = new Rectangle(CheckBoxLeftSpan * 2 + 16, (Height - 16) / 2 - 1, Width - CheckBoxLeftSpan * 2 - 16, Height);
             if (UseCheckBoxFixedTopSpan)//使用固定上边距
             {
@@ -107,14 +111,26 @@ namespace ElriVo.MimeVik
                 text_rect = new Rectangle(CheckBoxLeftSpan * 2 + 16, TextTopSpan, Width - CheckBoxLeftSpan * 2 - 16, Height);
             }
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            g.FillRectangle(new SolidBrush(BackColor), bground_rect);
+            using (SolidBrush backBrush = new SolidBrush(BackColor))
+            {
+                g.FillRectangle(backBrush, bground_rect);
+            }
             if (Checked) {
-                g.DrawImage(Enabled==true? Properties.Resources.单选框_选中: Properties.Resources.单选框_禁用, checkbox_rect);
+                using (Image checkImage = Enabled==true? Properties.Resources.单选框_选中: Properties.Resources.单选框_禁用)
+                {
+                    g.DrawImage(checkImage, checkbox_rect);
+                }
             }
             else {
-                g.DrawImage(Properties.Resources.单选框_默认, checkbox_rect);
+                using (Image defaultImage = Properties.Resources.单选框_默认)
+                {
+                    g.DrawImage(defaultImage, checkbox_rect);
+                }
             }
-            g.DrawString(Text, Font, new SolidBrush(Enabled==true? ForeColor:ColorTranslator.FromHtml("#999999")), text_rect);
+            using (SolidBrush textBrush = new SolidBrush(Enabled==true? ForeColor:ColorTranslator.FromHtml("#999999")))
+            {
+                g.DrawString(Text, Font, textBrush, text_rect);
+            }
         }
 
     }
