@@ -33,7 +33,7 @@ namespace ElriVo.MimeVik.Birth
         public string SelectedItem
         {
             get { return bgBirthItems1.SelectedItem; }
-            set { selectedItem = value; }
+            set { selectedItem = value; bgBirthItems1.SelectedItem = value; }
         }
         #endregion
 
