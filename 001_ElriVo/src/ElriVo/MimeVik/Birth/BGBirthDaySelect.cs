@@ -499,6 +499,10 @@ namespace ElriVo.MimeVik.Birth
                 this.DayText = string.Format("{0:d2}", this.DayView.Items.Count);
             }
             this.yeartsdd.Close();
+            if (this.yearClickEvent != null)
+            {
+                this.yearClickEvent(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -520,6 +524,10 @@ namespace ElriVo.MimeVik.Birth
                 this.DayText = string.Format("{0:d2}", this.DayView.Items.Count);
             }
             this.monthtsdd.Close();
+            if (this.monthClickEvent != null)
+            {
+                this.monthClickEvent(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -531,6 +539,10 @@ namespace ElriVo.MimeVik.Birth
         {
             this.DayText = this.DayView.SelectedItems[0].Text.Trim();
             this.daytsdd.Close();
+            if (this.dayClickEvent != null)
+            {
+                this.dayClickEvent(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -542,12 +554,12 @@ namespace ElriVo.MimeVik.Birth
             base.OnPaint(e);
             Graphics graphics = e.Graphics;
             //填充背景
-            graphics.FillRectangle(new SolidBrush(Color.White), rect);
+            graphics.FillRectangle(Brushes.White, rect);
             #region 绘制控件
             using (Pen pen = new Pen(BorderColor, 1f))
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))
+            using (Font font = new Font("微软雅黑", 13f, GraphicsUnit.Pixel))
             {
-                SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64));
-                Font font = new Font("微软雅黑", 13f, GraphicsUnit.Pixel);
 
                 #region 年
                 //获取一个表示椭圆和弧线段组成的矩形路径
@@ -564,13 +576,15 @@ namespace ElriVo.MimeVik.Birth
 
                 //绘制矩形路径
                 graphics.DrawPath(pen, yearPath);
+                yearPath.Dispose();
 
                 //绘制字符串
-                Rectangle yearTextRect = new Rectangle(10, (e.ClipRectangle.Height - font.Height) / 2, e.ClipRectangle.Width - 18, e.ClipRectangle.Height);
+                Rectangle yearTextRect = new Rectangle(10, (this.ClientRectangle.Height - font.Height) / 2, this.ClientRectangle.Width - 18, this.ClientRectangle.Height);
                 graphics.DrawString(yearText, font, brush, yearTextRect);
 
                 //绘制图片
-                graphics.DrawImage(Resources.出生日期_下拉, yearImgRect);
+                using (Image arrowImg = Resources.出生日期_下拉)
+                    graphics.DrawImage(arrowImg, yearImgRect);
                 #endregion
 
                 #region 月
@@ -586,13 +600,15 @@ namespace ElriVo.MimeVik.Birth
 
                 //绘制矩形路径
                 graphics.DrawPath(pen, monthPath);
+                monthPath.Dispose();
 
                 //绘制字符串
-                Rectangle monthTextRect = new Rectangle(90, (e.ClipRectangle.Height - font.Height) / 2, e.ClipRectangle.Width - 18, e.ClipRectangle.Height);
+                Rectangle monthTextRect = new Rectangle(90, (this.ClientRectangle.Height - font.Height) / 2, this.ClientRectangle.Width - 18, this.ClientRectangle.Height);
                 graphics.DrawString(monthText, font, brush, monthTextRect);
 
                 //绘制图片
-                graphics.DrawImage(Resources.出生日期_下拉, monthImgRect);
+                using (Image arrowImg = Resources.出生日期_下拉)
+                    graphics.DrawImage(arrowImg, monthImgRect);
                 #endregion
 
                 #region 日
@@ -608,13 +624,15 @@ namespace ElriVo.MimeVik.Birth
 
                 //绘制矩形路径
                 graphics.DrawPath(pen, dayPath);
+                dayPath.Dispose();
 
                 //绘制字符串
-                Rectangle dayTextRect = new Rectangle(170, (e.ClipRectangle.Height - font.Height) / 2, e.ClipRectangle.Width - 18, e.ClipRectangle.Height);
+                Rectangle dayTextRect = new Rectangle(170, (this.ClientRectangle.Height - font.Height) / 2, this.ClientRectangle.Width - 18, this.ClientRectangle.Height);
                 graphics.DrawString(dayText, font, brush, dayTextRect);
 
                 //绘制图片
-                graphics.DrawImage(Resources.出生日期_下拉, dayImgRect);
+                using (Image arrowImg = Resources.出生日期_下拉)
+                    graphics.DrawImage(arrowImg, dayImgRect);
                 #endregion
             }
             #endregion
@@ -646,6 +664,33 @@ namespace ElriVo.MimeVik.Birth
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+        }
+
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ImageList[] imgLists = { this.yearView.SmallImageList, this.monthView.SmallImageList, this.dayView.SmallImageList };
+                this.yeartsdd.Dispose();
+                this.monthtsdd.Dispose();
+                this.daytsdd.Dispose();
+                foreach (ImageList list in imgLists)
+                {
+                    if (list != null)
+                    {
+                        list.Dispose();
+                    }
+                }
+                if (this.components != null)
+                {
+                    this.components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
         }
         #endregion
 
