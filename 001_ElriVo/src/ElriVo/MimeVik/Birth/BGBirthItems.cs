@@ -102,24 +102,26 @@ namespace ElriVo.MimeVik.Birth
             base.OnPaint(e);
             Graphics graphics = e.Graphics;
 
-            SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64));//深灰色前景色
-            SolidBrush brush2 = new SolidBrush(Color.FromArgb(45, 134, 244));//蓝色背景色
-            Font font = new Font("微软雅黑", 13f, GraphicsUnit.Pixel);
-
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))//深灰色前景色
+            using (SolidBrush brush2 = new SolidBrush(Color.FromArgb(45, 134, 244)))//蓝色背景色
+            using (SolidBrush whiteBrush = new SolidBrush(Color.White))
+            using (Font font = new Font("微软雅黑", 13f, GraphicsUnit.Pixel))
+            {
             //填充矩形背景色
-            graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle(this.Location.X, this.Location.Y, this.Width, this.Height));
-            for (int i = 0; i < this.items.Count; i++)
+            graphics.FillRectangle(whiteBrush, new Rectangle(0, 0, this.Width, this.Height));
+            for (int i = 0; i < this.regions.Count; i++)
             {
                 if (this.regions[i].IsMouseMove)
                 {
-                    graphics.FillRectangle(new SolidBrush(Color.FromArgb(45, 134, 244)), this.regions[i].regionRect);//绘制矩形
-                    graphics.DrawString(regions[i].item, font, new SolidBrush(Color.White), regions[i].textRect);//绘制文本
+                    graphics.FillRectangle(brush2, this.regions[i].regionRect);//绘制矩形
+                    graphics.DrawString(regions[i].item, font, whiteBrush, regions[i].textRect);//绘制文本
                 }
                 else
                 {
-                    graphics.FillRectangle(new SolidBrush(Color.White), this.regions[i].regionRect);//绘制矩形
-                    graphics.DrawString(regions[i].item, font, new SolidBrush(Color.FromArgb(64, 64, 64)), regions[i].textRect);//绘制文本
+                    graphics.FillRectangle(whiteBrush, this.regions[i].regionRect);//绘制矩形
+                    graphics.DrawString(regions[i].item, font, brush, regions[i].textRect);//绘制文本
                 }
+            }
             }
         }
 
