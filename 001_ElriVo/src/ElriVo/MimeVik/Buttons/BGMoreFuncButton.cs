@@ -198,9 +198,9 @@ namespace ElriVo.MimeVik.Buttons
             // menu top is 46 pixels below the button. If that lands at screen y 900, five items of
             // 36 pixels add 180, and 1080 reaches a 1040-high work area, so Y becomes -10 - 180 -
             // 3 = -193.
-            if (xAndY.Y + Items.Count() * ItemHeight >= Screen.GetWorkingArea(this).Height)
+            if (xAndY.Y + dropDownStrip.Items.Count * ItemHeight >= Screen.GetWorkingArea(this).Height)
             {
-                point.Y = -seperateSpan - Items.Count() * ItemHeight - 3;
+                point.Y = -seperateSpan - dropDownStrip.Items.Count * ItemHeight - 3;
             }
             dropDownStrip.Show(PointToScreen(point));
         }
