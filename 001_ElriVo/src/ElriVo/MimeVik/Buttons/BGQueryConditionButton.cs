@@ -55,6 +55,11 @@ namespace ElriVo.MimeVik.Buttons
             {
                 // The value is configured immediately, so it must not be null, and each assignment
                 // adds the two handlers to the form it is given.
+                if (queryForm != null)
+                {
+                    queryForm.Deactivate -= queryForm_Deactivate;
+                    queryForm.VisibleChanged -= queryForm_VisibleChanged;
+                }
                 queryForm = value;
                 queryForm.IsDrowpDownFrm = true;
                 queryForm.StartPosition = FormStartPosition.Manual;
@@ -157,6 +162,7 @@ namespace ElriVo.MimeVik.Buttons
                 Point p = new Point(Width - img.Width - Padding.Right,
                     (Height - img.Height) / 2);
                 e.Graphics.DrawImageUnscaled(img, p);
+                img.Dispose();
             }
         }
 
