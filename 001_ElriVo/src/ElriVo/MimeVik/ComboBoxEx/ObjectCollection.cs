@@ -42,6 +42,8 @@ namespace ElriVo.MimeVik.ComboBoxEx
             set
             {
                 _list[index] = value;
+                GetRegion();
+                bgDropDownItems?.Invalidate();
 
             }
         }
@@ -85,7 +87,7 @@ namespace ElriVo.MimeVik.ComboBoxEx
             // The returned value is the index that ArrayList.Add gives the new item.
             int hashCode = _list.Add(value);
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
             return hashCode;
         }
 
@@ -93,7 +95,7 @@ namespace ElriVo.MimeVik.ComboBoxEx
         {
             _list.Clear();
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
         }
 
         public bool Contains(object value)
@@ -105,7 +107,7 @@ namespace ElriVo.MimeVik.ComboBoxEx
         {
             _list.CopyTo(array, index);
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
         }
 
         public IEnumerator GetEnumerator()
@@ -122,20 +124,20 @@ namespace ElriVo.MimeVik.ComboBoxEx
         {
             _list.Insert(index, value);
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
         }
         public void Remove(object value)
         {
             _list.Remove(value);
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
         }
 
         public void RemoveAt(int index)
         {
             _list.RemoveAt(index);
             GetRegion();
-            bgDropDownItems.Invalidate();
+            bgDropDownItems?.Invalidate();
         }
 
         /// <summary>
@@ -143,6 +145,10 @@ namespace ElriVo.MimeVik.ComboBoxEx
         /// </summary>
         private void GetRegion()
         {
+            if (bgDropDownItems == null)
+            {
+                return;
+            }
             // Starts from an empty region list so each pass rebuilds every row from index 0.
             bgDropDownItems.regions.Clear();
             for (int i = 0; i < bgDropDownItems.Items.Count; i++)
