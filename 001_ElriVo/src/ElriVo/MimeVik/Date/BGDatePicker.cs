@@ -72,7 +72,7 @@ namespace ElriVo.MimeVik.Date
         /// <summary>
         /// 边框颜色
         /// </summary>
-        [DefaultValue(typeof(Color), "192, 192, 192"), Description("边框颜色"), Editor(typeof(ColorEditorExt), typeof(UITypeEditor))]
+        [DefaultValue(typeof(Color), "153, 153, 153"), Description("边框颜色"), Editor(typeof(ColorEditorExt), typeof(UITypeEditor))]
         public Color BorderColor
         {
             get => this.borderColor;
@@ -195,7 +195,10 @@ namespace ElriVo.MimeVik.Date
             var rectangle_client = new Rectangle(0, 0, this.Width, this.Height);
             if (this.BorderShow)
             {
-                g.FillRectangle(new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5")), rectangle_client);
+                using (var backBrush = new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5")))
+                {
+                    g.FillRectangle(backBrush, rectangle_client);
+                }
                 if (this.Radius > 0)
                 {
                     using (var pen = new Pen(this.BorderColor, 1F))
@@ -209,6 +212,7 @@ namespace ElriVo.MimeVik.Date
                         path.CloseFigure();
 
                         g.DrawPath(pen, path);
+                        path.Dispose();
                     }
                 }
                 else
@@ -220,14 +224,16 @@ namespace ElriVo.MimeVik.Date
                 }
             }
             var DateFormat = this.BGMonthCalender.DateDisplayType == DateDisplayTypes.Year ? "yyyy" : this.BGMonthCalender.DateDisplayType == DateDisplayTypes.YearMonth ? "yyyy-MM" : "yyyy-MM-dd";
-            var imageWidth = Properties.Resources.日历.Width;
-            var imageHeigth = Properties.Resources.日历.Height;
+            var calendarImage = Properties.Resources.日历;
+            var imageWidth = calendarImage.Width;
+            var imageHeigth = calendarImage.Height;
             Rectangle imageRectangle = new Rectangle(this.Width - imageWidth - this.ImagePaddingRight, (this.Height - imageHeigth) / 2 - 1, 13, 14);
             Rectangle FontRectangle = new Rectangle(this.Padding.Left + 2, 0, this.Width - imageWidth - 12, this.Height);
             var text = new SolidBrush(this.ForeColor);
-            g.DrawImage(Properties.Resources.日历, imageRectangle);
+            g.DrawImage(calendarImage, imageRectangle);
             g.DrawString(this.BGMonthCalender.Value.ToString(DateFormat), this.Font, text, FontRectangle, this.date_sf);
             text.Dispose();
+            calendarImage.Dispose();
         }
 
         protected override void OnClick(EventArgs e)
@@ -243,6 +249,7 @@ namespace ElriVo.MimeVik.Date
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+                this.tsdd?.Dispose();
                 if (this.date_sf != null)
                 {
                     this.date_sf.Dispose();
