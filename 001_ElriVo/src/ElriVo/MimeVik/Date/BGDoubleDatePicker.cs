@@ -44,7 +44,7 @@ namespace ElriVo.MimeVik.Date
         /// <summary>
         /// 边框颜色
         /// </summary>
-        [DefaultValue(typeof(Color), "192, 192, 192")]
+        [DefaultValue(typeof(Color), "153, 153, 153")]
         [Description("边框颜色")]
         [Editor(typeof(ColorEditorExt), typeof(UITypeEditor))]
         public Color BorderColor
@@ -234,6 +234,9 @@ namespace ElriVo.MimeVik.Date
             {
                 StartDate = sourceStartTime;
                 EndDate = sourceEndTime;
+                BGDoubleMonthCalender.StartDate = startDate;
+                BGDoubleMonthCalender.EndDate = endDate;
+                Invalidate();
             }
             if (e.CloseReason == ToolStripDropDownCloseReason.AppClicked)
             {
@@ -257,7 +260,10 @@ namespace ElriVo.MimeVik.Date
             if (BorderShow)
             {
                 //绘制背景颜色
-                g.FillRectangle(new SolidBrush(this.Enabled ? BackColor : ColorTranslator.FromHtml("#e5e5e5")), rect);
+                using (SolidBrush backBrush = new SolidBrush(this.Enabled ? BackColor : ColorTranslator.FromHtml("#e5e5e5")))
+                {
+                    g.FillRectangle(backBrush, rect);
+                }
 
                 if (Radius > 0)
                 {
@@ -277,6 +283,7 @@ namespace ElriVo.MimeVik.Date
                         path.CloseFigure();
 
                         g.DrawPath(pen, path);
+                        path.Dispose();
                     }
                 }
                 else
@@ -312,6 +319,8 @@ namespace ElriVo.MimeVik.Date
             g.DrawString("至", mfont, mrush, rectMid, date_sf);
             g.DrawString(this.BGDoubleMonthCalender.EndDate.ToString(formatString), Font, brush, rectRight_PartStart, date_sf);
             brush.Dispose();
+            mrush.Dispose();
+            mfont.Dispose();
         }
 
         protected override void OnClick(EventArgs e)
@@ -330,6 +339,15 @@ namespace ElriVo.MimeVik.Date
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && tsdd != null)
+            {
+                this.BGDoubleMonthCalender.OnStartItemClick -= DoubleMonthCalender_StartDateItemClick;
+                this.BGDoubleMonthCalender.OnEndItemClick -= DoubleMonthCalender_EndDateItemClick;
+                this.BGDoubleMonthCalender.ConfirmClick -= DoubleMonthCalender_ConfirmClick;
+                tsdd.VisibleChanged -= tsdd_VisibleChanged;
+                tsdd.Closed -= Tsdd_Closed;
+                tsdd.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -370,12 +388,12 @@ namespace ElriVo.MimeVik.Date
 
         private void DoubleMonthCalender_ConfirmClick(object sender, EventArgs e)
         {
-            if (this.ConfirmClick != null)
-                this.ConfirmClick(sender, e);
-
             confirm = true;
             StartDate = this.BGDoubleMonthCalender.StartDate;
             EndDate = this.BGDoubleMonthCalender.EndDate;
+
+            if (this.ConfirmClick != null)
+                this.ConfirmClick(sender, e);
             tsdd.Close();
 
         }
