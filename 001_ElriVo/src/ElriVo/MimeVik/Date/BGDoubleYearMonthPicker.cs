@@ -62,13 +62,13 @@ namespace ElriVo.MimeVik.Date
 
         private void DoubleMonthCalender_ConfirmClick(object sender, EventArgs e)
         {
+            this.confirm = true;
+            this.StartMonth = this.BGDoubleMonthCalender.StartDate.ToString("yyyy-MM");
+            this.EndMonth = this.BGDoubleMonthCalender.EndDate.ToString("yyyy-MM");
             if (ConfirmClick != null)
             {
                 ConfirmClick(sender, e);
             }
-            this.confirm = true;
-            this.StartMonth = this.BGDoubleMonthCalender.StartDate.ToString("yyyy-MM");
-            this.EndMonth = this.BGDoubleMonthCalender.EndDate.ToString("yyyy-MM");
             this.tsdd.Close();
         }
 
@@ -133,7 +133,7 @@ namespace ElriVo.MimeVik.Date
 
             if (this.BorderShow)
             {
-                g.FillRectangle(new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5")), rect);
+                using (SolidBrush bgBrush = new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5"))) g.FillRectangle(bgBrush, rect);
                 if (this.Radius > 0)
                 {
                     using (Pen pen = new Pen(this.BorderColor, 1F))
@@ -146,6 +146,7 @@ namespace ElriVo.MimeVik.Date
                         path.AddArc(0, rect.Height - this.Radius * 2 - 1, this.Radius * 2, this.Radius * 2, 90, 90);
                         path.CloseFigure();
                         g.DrawPath(pen, path);
+                        path.Dispose();
                     }
                 }
                 else
@@ -185,6 +186,7 @@ namespace ElriVo.MimeVik.Date
 
             Rectangle rect2 = new Rectangle(169, (this.Height - image.Height) / 2 - 1, 13, 14);
             g.DrawImage(image, rect2);
+            image.Dispose();
         }
 
     }
