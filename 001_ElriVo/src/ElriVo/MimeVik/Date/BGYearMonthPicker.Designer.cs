@@ -45,7 +45,7 @@ namespace ElriVo.MimeVik.Date
         /// <summary>
         /// 边框颜色
         /// </summary>
-        [System.ComponentModel.DefaultValue(typeof(Color), "192, 192, 192"), System.ComponentModel.Description("边框颜色"), System.ComponentModel.Editor(typeof(System.ComponentModel.Design.ColorEditorExt), typeof(System.Drawing.Design.UITypeEditor))]
+        [System.ComponentModel.DefaultValue(typeof(Color), "153, 153, 153"), System.ComponentModel.Description("边框颜色"), System.ComponentModel.Editor(typeof(System.ComponentModel.Design.ColorEditorExt), typeof(System.Drawing.Design.UITypeEditor))]
         public Color BorderColor
         {
             get { return borderColor; }
