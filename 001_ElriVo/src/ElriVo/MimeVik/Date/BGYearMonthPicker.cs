@@ -65,8 +65,8 @@ namespace ElriVo.MimeVik.Date
                 this.drawBorder(e, rect);
 
                 int startPixel = e.ClipRectangle.X;
-                Image image = Resources.日历;
-                this.drawImage(e, image);
+                using (Image image = Resources.日历)
+                    this.drawImage(e, image);
 
                 string txt = this.BGMonthCalender.Value.ToString("yyyy-MM");
                 this.drawText(e, txt);
@@ -116,7 +116,8 @@ namespace ElriVo.MimeVik.Date
         private void drawBorder(PaintEventArgs e, Rectangle rect)
         {
             Graphics g = e.Graphics;
-            g.FillRectangle(new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5")), rect);
+            using (SolidBrush backBrush = new SolidBrush(this.Enabled ? this.BackColor : ColorTranslator.FromHtml("#e5e5e5")))
+                g.FillRectangle(backBrush, rect);
 
             if (this.BorderShow)
             {
@@ -132,6 +133,7 @@ namespace ElriVo.MimeVik.Date
                         path.AddArc(0, rect.Height - this.Radius * 2 - 1, this.Radius * 2, this.Radius * 2, 90, 90);
                         path.CloseFigure();
                         g.DrawPath(pen, path);
+                        path.Dispose();
                     }
                 }
                 else
@@ -151,7 +153,7 @@ namespace ElriVo.MimeVik.Date
             int width = image.Width;
             int height = image.Height;
             int space = 20;
-            Rectangle rect = new Rectangle(this.Width - space - width, (e.ClipRectangle.Height - height) / 2 - 1, width, height);
+            Rectangle rect = new Rectangle(this.Width - space - width, (this.Height - height) / 2 - 1, width, height);
             g.DrawImage(image, rect);
         }
 
@@ -274,6 +276,7 @@ namespace ElriVo.MimeVik.Date
                 int h = image.Height;
                 Rectangle rectTo = new Rectangle(rightRect.X - w - 12, (rightRect.Y + rightRect.Height - h) / 2 - 1, w, h);
                 g.DrawImage(image, rectTo);
+                image.Dispose();
             }
 
 
