@@ -16,7 +16,7 @@ namespace ElriVo.MimeVik.Date
         /// <summary>
         /// 边框颜色
         /// </summary>
-        [DefaultValue(typeof(Color), "192, 192, 192")]
+        [DefaultValue(typeof(Color), "153, 153, 153")]
         [Description("边框颜色")]
         [Editor(typeof(ColorEditorExt), typeof(UITypeEditor))]
         public Color BorderColor
@@ -51,7 +51,19 @@ namespace ElriVo.MimeVik.Date
         public BGMonthCalender BGMonthCalender
         {
             get { return bgMonthCalender; }
-            set { bgMonthCalender = value; }
+            set
+            {
+                bgMonthCalender.DateMainYearClick -= DatePicker_DateMainYearClick;
+                bgMonthCalender = value;
+                bgMonthCalender.DateMainYearClick += DatePicker_DateMainYearClick;
+                tsdd.Items.Remove(tsch);
+                tsch = new ToolStripControlHost(bgMonthCalender)
+                {
+                    Margin = Padding.Empty,
+                    Padding = Padding.Empty,
+                };
+                tsdd.Items.Add(tsch);
+            }
         }
 
         /// <summary>
@@ -341,7 +353,7 @@ namespace ElriVo.MimeVik.Date
 
             //左侧状态为不可点击时，绘制的背景
             bool canEnable = Year <= MinYear;
-            if (canEnable) g.FillRectangle(new SolidBrush(Color.FromArgb(230,230,230)),leftRect);
+            if (canEnable) using (SolidBrush brush = new SolidBrush(Color.FromArgb(230,230,230))) g.FillRectangle(brush,leftRect);
 
             if(Radius>0)
             {
@@ -362,6 +374,7 @@ namespace ElriVo.MimeVik.Date
                     path.CloseFigure();
 
                     g.DrawPath(pen, path);
+                    path.Dispose();
 
                 }
 
@@ -430,7 +443,7 @@ namespace ElriVo.MimeVik.Date
             //禁用状态下绘制背景
             bool canEanble = Year >= MaxYear;
             if (canEanble)
-                g.FillRectangle(new SolidBrush(Color.FromArgb(230, 230, 230)), rightRect);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(230, 230, 230))) g.FillRectangle(brush, rightRect);
 
             if(Radius >0)
             {
@@ -451,6 +464,7 @@ namespace ElriVo.MimeVik.Date
 
                     path.CloseFigure();
                     g.DrawPath(pen, path);
+                    path.Dispose();
                 }
 
                 //绘制箭头
