@@ -20,7 +20,8 @@ namespace ElriVo.MimeVik.DropDown
             set
             {
                 this._ItemCommonEffect = value;
-                setEffect();
+                if (this._ItemCommonEffect.Length > 0)
+                    setEffect();
             }
         }
         /// <summary>
