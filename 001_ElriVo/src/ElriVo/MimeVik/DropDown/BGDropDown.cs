@@ -233,9 +233,10 @@ namespace ElriVo.MimeVik.DropDown
                 for (int i = 0; i < cmsData.Items.Count; i++)
                 {
                     var item = cmsData.Items[i] as BGDropDownItem;
-                    if (item.Tag?.ToString() == _SelectedValue && _DisplayTextUseOptions)
+                    if (item.Tag?.ToString() == _SelectedValue)
                     {
-                        lbText.Text = item.Text;
+                        if (_DisplayTextUseOptions)
+                            lbText.Text = item.Text;
                         _SelectedIndex = item.Index;
                         _SelectedText = item.Text;
                         var evt = new DropDownEventArgs()
@@ -272,9 +273,10 @@ namespace ElriVo.MimeVik.DropDown
                 for (int i = 0; i < cmsData.Items.Count; i++)
                 {
                     var item = cmsData.Items[i] as BGDropDownItem;
-                    if (item.Index == _SelectedIndex && _DisplayTextUseOptions)
+                    if (item.Index == _SelectedIndex)
                     {
-                        lbText.Text = item.Text;
+                        if (_DisplayTextUseOptions)
+                            lbText.Text = item.Text;
                         _SelectedValue = item.Tag?.ToString();
                         _SelectedText = item.Text;
                         var evt = new DropDownEventArgs()
@@ -353,6 +355,13 @@ namespace ElriVo.MimeVik.DropDown
                     else
                         lbText.Text = _DisplayText;
                 }
+                else
+                {
+                    _SelectedIndex = -1;
+                    _SelectedText = "";
+                    _SelectedValue = "";
+                    lbText.Text = _DisplayText;
+                }
             }
         }
 
@@ -413,7 +422,7 @@ namespace ElriVo.MimeVik.DropDown
             {
                 Point p = new Point() { X = plMain.Left, Y = plMain.Top + plMain.Height + ItemMarginTop };
                 var ps = this.PointToScreen(p);
-                if (ps.Y + cmsData.Height >= Screen.GetWorkingArea(this).Height)
+                if (ps.Y + cmsData.Height >= Screen.GetWorkingArea(this).Bottom)
                 {
                     p.Y = plMain.Top - ItemMarginTop - cmsData.Height;
                 }
@@ -448,7 +457,7 @@ namespace ElriVo.MimeVik.DropDown
                     SelectedValue = e.ClickedItem.Tag?.ToString(),
                     SelectedIndex = (e.ClickedItem as BGDropDownItem).Index
                 };
-                OnSelectedValueChanged(sender, evt);
+                OnSelectedValueChanged(this, evt);
             }
             if (OnSelectedIndexChanged != null)
             {
@@ -458,7 +467,7 @@ namespace ElriVo.MimeVik.DropDown
                     SelectedValue = e.ClickedItem.Tag?.ToString(),
                     SelectedIndex = (e.ClickedItem as BGDropDownItem).Index
                 };
-                OnSelectedIndexChanged(sender, evt);
+                OnSelectedIndexChanged(this, evt);
             }
         }
         #endregion
