@@ -52,6 +52,7 @@ namespace ElriVo.MimeVik.DropDown
                 path.AddArc(0, r.Height - Radius * 2 - 1, Radius * 2, Radius * 2, 90, 90);
                 path.CloseFigure();
                 g.DrawPath(pen, path);
+                path.Dispose();
             }
             pen.Dispose();
         }
@@ -64,12 +65,14 @@ namespace ElriVo.MimeVik.DropDown
                 SizeF size = g.MeasureString(e.Text, ItemFont);
                 if (e.Item.Selected)
                 {
-                    g.DrawString(e.Text, ItemFont, new SolidBrush(e.Item.Enabled ? SelectedForeColor : disabledForeColor)
+                    using (var brush = new SolidBrush(e.Item.Enabled ? SelectedForeColor : disabledForeColor))
+                        g.DrawString(e.Text, ItemFont, brush
                          , Convert.ToInt32(ItemPaddingLeft), (e.Item.Height - size.Height) / 2);
                 }
                 else
                 {
-                    g.DrawString(e.Text, ItemFont, new SolidBrush(e.Item.Enabled ? e.TextColor : disabledForeColor)
+                    using (var brush = new SolidBrush(e.Item.Enabled ? e.TextColor : disabledForeColor))
+                        g.DrawString(e.Text, ItemFont, brush
                          , Convert.ToInt32(ItemPaddingLeft), (e.Item.Height - size.Height) / 2);
                 }
             }
