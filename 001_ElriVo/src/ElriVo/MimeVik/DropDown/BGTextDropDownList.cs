@@ -102,6 +102,10 @@ namespace ElriVo.MimeVik.DropDown
                         this.Text = this.SelectedText = dataGridView.Rows[_SelectedIndex].Cells[bgddl.Name]?.Value.ToString();
                         ShowDropDownWhenSearch = true;
                     }
+                    else
+                    {
+                        this.Text = this.SelectedText = dataGridView.Rows[_SelectedIndex].Cells[bgddl.Name]?.Value.ToString();
+                    }
                     _SelectedValue = dataGridView.Rows[_SelectedIndex].Cells[bgddl.Name]?.Tag.ToString();
                     dataGridView.Rows[_SelectedIndex].Cells[bgddl.Name].Selected = true;
                     Invalidate();
@@ -139,6 +143,10 @@ namespace ElriVo.MimeVik.DropDown
                             ShowDropDownWhenSearch = false;
                             this.Text = this.SelectedText = item.Cells[bgddl.Name]?.Value.ToString();
                             ShowDropDownWhenSearch = true;
+                        }
+                        else
+                        {
+                            this.Text = this.SelectedText = item.Cells[bgddl.Name]?.Value.ToString();
                         }
                         _SelectedIndex = item.Index;
                         item.Cells[bgddl.Name].Selected = true;
@@ -248,6 +256,7 @@ namespace ElriVo.MimeVik.DropDown
             set
             {
                 _SpecialButtonStyles = value;
+                _SpecialBtnValues = new List<string>();
                 if (_SpecialButtonStyles != null && _SpecialButtonStyles.Length > 0)
                 {
                     _SpecialBtnValues = _SpecialButtonStyles.Select(s => s.ButtonValue).ToList();
@@ -361,7 +370,7 @@ namespace ElriVo.MimeVik.DropDown
 
         private void InnerTextBox_Leave(object sender, EventArgs e)
         {
-            if (DataSource.ToList().Exists(d => d.Value.Equals(InnerTextBox.Text)))
+            if (DataSource != null && DataSource.ToList().Exists(d => d.Value.Equals(InnerTextBox.Text)))
             {
                 SelectedValue = DataSource.FirstOrDefault(d => d.Value.Equals(InnerTextBox.Text)).Key;
             }
@@ -410,7 +419,10 @@ namespace ElriVo.MimeVik.DropDown
             BGDropButtonStyle style = SpecialButtonStyles.FirstOrDefault(s => s.ButtonValue == btnValue);
             Graphics g = e.Graphics;
             Rectangle rect = new Rectangle(e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Width, e.CellBounds.Height);
-            g.FillRectangle(new SolidBrush(e.CellStyle.BackColor), rect);
+            using (SolidBrush backBrush = new SolidBrush(e.CellStyle.BackColor))
+            {
+                g.FillRectangle(backBrush, rect);
+            }
             Rectangle textRect = new Rectangle(rect.X + e.CellStyle.Padding.Left + 2, rect.Y, rect.Width, rect.Height);
             if (style.ButtonIcon != null)
             {
@@ -421,18 +433,22 @@ namespace ElriVo.MimeVik.DropDown
                 }
                 else
                 {
-                    imgRect = new Rectangle(rect.X + rect.Width - e.CellStyle.Padding.Left - style.ButtonIcon.Width, rect.Y + (rect.Height - style.IconSize.Height) / 2, style.IconSize.Width, style.IconSize.Height);
+                    imgRect = new Rectangle(rect.X + rect.Width - e.CellStyle.Padding.Left - style.IconSize.Width, rect.Y + (rect.Height - style.IconSize.Height) / 2, style.IconSize.Width, style.IconSize.Height);
                     textRect = new Rectangle(rect.X + e.CellStyle.Padding.Left + 2, rect.Y, rect.Width - style.IconSize.Width - e.CellStyle.Padding.Left * 2, rect.Height);
                 }
                 g.DrawImage(style.ButtonIcon, imgRect);
             }
             string text = e.Value?.ToString();
             SizeF textSize = g.MeasureString(text, e.CellStyle.Font);
-            g.DrawString(text, e.CellStyle.Font, new SolidBrush(e.CellStyle.ForeColor), textRect, new StringFormat
+            using (SolidBrush foreBrush = new SolidBrush(e.CellStyle.ForeColor))
+            using (StringFormat format = new StringFormat
             {
                 Alignment = StringAlignment.Near,
                 LineAlignment = StringAlignment.Center
-            });
+            })
+            {
+                g.DrawString(text, e.CellStyle.Font, foreBrush, textRect, format);
+            }
             e.Handled = true;
         }
         private void TbSearchText_TextChanged(object sender, EventArgs e)
@@ -466,7 +482,7 @@ namespace ElriVo.MimeVik.DropDown
                 string currentValue = dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex]?.Tag.ToString();
                 int currentIndex = e.RowIndex;
                 string currentText = dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex]?.Value.ToString();
-                if (SpecialButtonStyles.Where(s => s.ButtonValue == currentValue).Count() > 0)
+                if (SpecialButtonStyles != null && SpecialButtonStyles.Where(s => s.ButtonValue == currentValue).Count() > 0)
                 {
                     SpecialButtonClick?.Invoke(new BGDropDown.DropDownEventArgs { SelectedText = currentText, SelectedValue = currentValue, SelectedIndex = currentIndex });
                 }
@@ -483,7 +499,7 @@ namespace ElriVo.MimeVik.DropDown
                             SelectedValue = _SelectedValue,
                             SelectedIndex = _SelectedIndex
                         };
-                        this.OnSelectedValueChanged(sender, eventArgs);
+                        this.OnSelectedValueChanged(this, eventArgs);
                     }
                     if (this.OnSelectedIndexChanged != null)
                     {
@@ -493,7 +509,7 @@ namespace ElriVo.MimeVik.DropDown
                             SelectedValue = _SelectedValue,
                             SelectedIndex = _SelectedIndex
                         };
-                        this.OnSelectedIndexChanged(sender, eventArgs);
+                        this.OnSelectedIndexChanged(this, eventArgs);
                     }
                 }
                 m_frmAnchor?.Hide();
