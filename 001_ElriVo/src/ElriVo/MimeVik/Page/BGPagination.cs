@@ -98,7 +98,7 @@ namespace ElriVo.MimeVik.Page
                 int _width = 10;
                 foreach (Control item in this.plPage.Controls)
                 {
-                    if (item.Visible)
+                    if (isElementShown(item))
                     {
                         _width += item.Width + 10;
                     }
@@ -277,7 +277,7 @@ namespace ElriVo.MimeVik.Page
             int _width = 10;
             foreach (Control item in this.plPage.Controls)
             {
-                if (item.Visible)
+                if (isElementShown(item))
                 {
                     _width += item.Width + 10;
                 }
@@ -317,7 +317,21 @@ namespace ElriVo.MimeVik.Page
             }
             catch
             {
+                throw;
             }
+        }
+
+        /// <summary>
+        /// 按设置判断元素是否显示，不受父控件是否已显示的影响
+        /// </summary>
+        private bool isElementShown(Control control)
+        {
+            if (control == this.btnFirst) return _ShowElements.Contains(PaginationElementEnum.First);
+            if (control == this.btnPrev) return _ShowElements.Contains(PaginationElementEnum.Prev);
+            if (control == this.btnNext) return _ShowElements.Contains(PaginationElementEnum.Next);
+            if (control == this.btnLast) return _ShowElements.Contains(PaginationElementEnum.Last);
+            if (control == this.ddPageSize) return _ShowElements.Contains(PaginationElementEnum.PageSize);
+            return this.TotalPage > 5 || Convert.ToInt32(control.Name.Replace("btnPage", "")) <= this.TotalPage;
         }
         #endregion
 
