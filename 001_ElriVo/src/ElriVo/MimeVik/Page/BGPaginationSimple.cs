@@ -346,12 +346,26 @@ namespace ElriVo.MimeVik.Page
             {
                 Control ctl = sender as Control;
                 CurrentPage = Convert.ToInt32(ctl.Tag);
-                //为了直接触发控件即可直接获取最新数据
-                this.OnClick(e);
             }
             catch
             {
+                return;
             }
+            //为了直接触发控件即可直接获取最新数据
+            this.OnClick(e);
+        }
+
+        /// <summary>
+        /// 按设置判断元素是否显示，不受父控件是否已显示的影响
+        /// </summary>
+        private bool isElementShown(Control control)
+        {
+            if (control == btnFirst) return _ShowElements.Contains(PaginationElementEnum.First);
+            if (control == btnPrev) return _ShowElements.Contains(PaginationElementEnum.Prev);
+            if (control == btnNext) return _ShowElements.Contains(PaginationElementEnum.Next);
+            if (control == btnLast) return _ShowElements.Contains(PaginationElementEnum.Last);
+            if (control == ddPageSize) return _ShowElements.Contains(PaginationElementEnum.PageSize);
+            return TotalPage > 5 || Convert.ToInt32(control.Name.Replace("btnPage", "")) <= TotalPage;
         }
 
         /// <summary>
@@ -433,7 +447,7 @@ namespace ElriVo.MimeVik.Page
             int width = 10;
             foreach (Control control in plPage.Controls)
             {
-                if (control.Visible)
+                if (isElementShown(control))
                 {
                     width += (control.Width + 10);
                 }
