@@ -77,6 +77,7 @@ namespace ElriVo.MimeVik.ScrollBar
 
             this.ScrollBar.Height = (int)((double)boxPanelHeight
                                         / contentPanelHeight * Height);
+            this.MouseWheel -= new MouseEventHandler(ScrollBar_MouseWheel);
             this.MouseWheel += new MouseEventHandler(ScrollBar_MouseWheel);
         }
 
@@ -240,7 +241,7 @@ namespace ElriVo.MimeVik.ScrollBar
             {
                 this.ScrollBar.Top = ScrollBarValue;
             }
-            int contentPanelTop = ((int)((double)ScrollBar.Top
+            int contentPanelTop = (Height - ScrollBar.Height) == 0 ? 0 : ((int)((double)ScrollBar.Top
                 / (Height - ScrollBar.Height) * (ContentPanelHeight - BoxPanelHeight)));
             if (ScrollBarScroll != null)
             {
