@@ -88,7 +88,7 @@ namespace ElriVo.MimeVik.TabCtrl
         [Browsable(true)]
         [Description("选项卡标题边框颜色")]
         [Category("自定义-边框")]
-        [DefaultValue(typeof(Color), "Black")]
+        [DefaultValue(typeof(Color), "217, 217, 217")]
         public Color TitleBorderColor
         {
             get { return _TitleBorderColor; }
@@ -223,7 +223,7 @@ namespace ElriVo.MimeVik.TabCtrl
         [Browsable(true)]
         [Description("选项卡标题字体颜色")]
         [Category("自定义-标题")]
-        [DefaultValue(typeof(Color), "Black")]
+        [DefaultValue(typeof(Color), "64, 64, 64")]
         public Color TitleFontColor
         {
             get { return FontColor; }
@@ -437,7 +437,7 @@ namespace ElriVo.MimeVik.TabCtrl
                         break;
                     }
                 }
-                if(last != null)
+                if(last != null && !last.IsDisposed)
                 {
                     SelectedTab = last;
                 }
@@ -492,7 +492,10 @@ namespace ElriVo.MimeVik.TabCtrl
             Rectangle rect = this.ClientRectangle;
 
             //画背景
-            e.Graphics.FillRectangle(new SolidBrush(TabControlBackColor), rect);
+            using (SolidBrush backBrush = new SolidBrush(TabControlBackColor))
+            {
+                e.Graphics.FillRectangle(backBrush, rect);
+            }
 
             //绘制item高度
             if (this.ItemSize != this.TabControlItemSize) {
@@ -520,24 +523,34 @@ namespace ElriVo.MimeVik.TabCtrl
                         var width = titleRectangle.Width;
                         var height = titleRectangle.Height;
                         GraphicsPath myPath = new GraphicsPath();
-                        int _topRadius = 4;
-                        int _bottomRadius = 8;
+                        int _topRadius = _TopRadius;
+                        int _bottomRadius = _BottomRadius;
                         myPath.AddArc(left - _bottomRadius, height - 2 * _bottomRadius + 2, _bottomRadius * 2, _bottomRadius * 2, 90, -90);
                         myPath.AddArc(left + _bottomRadius, top, 2 * _topRadius, 2 * _topRadius, 180, 90);
                         myPath.AddArc(left + width - _bottomRadius - _topRadius * 2, top, _topRadius * 2, _topRadius * 2, 270, 90);
                         myPath.AddArc(left + width - _bottomRadius, top + height - _bottomRadius * 2, _bottomRadius * 2, _bottomRadius * 2, 180, -90);
                         myPath.CloseAllFigures();
 
-                        g.FillPath(new SolidBrush(MoveColor), myPath);
+                        using (SolidBrush moveBrush = new SolidBrush(MoveColor))
+                        {
+                            g.FillPath(moveBrush, myPath);
+                        }
+                        myPath.Dispose();
                     }
                     else
                     {
-                        g.FillRectangle(new SolidBrush(MoveColor), titleRectangle);
+                        using (SolidBrush moveBrush = new SolidBrush(MoveColor))
+                        {
+                            g.FillRectangle(moveBrush, titleRectangle);
+                        }
                     }
                 }
                 else
                 {
-                    g.FillRectangle(new SolidBrush(SelectedColor), titleRectangle);
+                    using (SolidBrush selBrush = new SolidBrush(SelectedColor))
+                    {
+                        g.FillRectangle(selBrush, titleRectangle);
+                    }
                 }
 
                 //绘制tab标题边框
@@ -585,18 +598,23 @@ namespace ElriVo.MimeVik.TabCtrl
                 if (_EnableClosed)
                 {
                     if (i == 0 && FixedFirstTab) {
+                        drawBrush.Dispose();
                         continue;
                     }
                     //绘制关闭按钮
                     using (Pen p = new Pen(Color.Black))
+                    using (Font closeFont = new Font("微软雅黑", 11))
                     {
                         int tileRecX = titleRectangle.X + (titleRectangle.Width - (IsTabArc ? 40 : 30));
                         titleRectangle.X = tileRecX + 2;
                         titleRectangle.Y -= 1;
-                        g.DrawString("×", new Font("微软雅黑", 11), drawBrush, titleRectangle, strFormat);
+                        g.DrawString("×", closeFont, drawBrush, titleRectangle, strFormat);
                     }
                 }
+                drawBrush.Dispose();
             }
+            pen.Dispose();
+            strFormat.Dispose();
         }
 
         public override Rectangle DisplayRectangle
@@ -612,7 +630,7 @@ namespace ElriVo.MimeVik.TabCtrl
         {
             try
             {
-                Graphics g = this.CreateGraphics();
+                using (Graphics g = this.CreateGraphics())
                 if (index != -1)
                 {
                     if (TabPages[index] != SelectedTab)
@@ -672,6 +690,7 @@ namespace ElriVo.MimeVik.TabCtrl
                 if (e.Clicks == 1)
                 {
                     rightButtonContextMenu.Show(this, e.X, e.Y);
+                    curRightClickTabIndex = -1;
                     for (int i = 0; i < TabPages.Count; i++)
                     {
                         if (GetTabRect(i).Contains(e.X, e.Y))
@@ -689,6 +708,10 @@ namespace ElriVo.MimeVik.TabCtrl
                 int btnSize = 20;
                 int mx = e.X;
                 int my = e.Y;
+                if (SelectedIndex < 0)
+                {
+                    return;
+                }
                 Rectangle rec = GetTabRect(SelectedIndex);
                 rec.Offset(rec.Width - (btnSize + 3), 4);
                 rec.Width = btnSize;
