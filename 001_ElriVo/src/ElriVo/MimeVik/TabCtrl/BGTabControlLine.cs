@@ -124,13 +124,13 @@ namespace ElriVo.MimeVik.TabCtrl
 
             // 大类背景
             Rectangle rect = this.ClientRectangle;
-            g.FillRectangle(new SolidBrush(this.TabControlBackColor),rect);
+            using (SolidBrush backBrush = new SolidBrush(this.TabControlBackColor)) g.FillRectangle(backBrush,rect);
 
             if(this.ItemSize != TabControlItemSize) this.ItemSize = TabControlItemSize;
 
             StringFormat sf = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center };
             //绘制整体下划线
-            if(FullTitleLine) g.DrawLine(new Pen(this.TitleLineNegativeColor, TitleLineWidth), rect.Left, rect.Top + this.ItemSize.Height + 1 , rect.Left + rect.Width, rect.Top + this.ItemSize.Height + 1);
+            if(FullTitleLine) using (Pen fullPen = new Pen(this.TitleLineNegativeColor, TitleLineWidth)) g.DrawLine(fullPen, rect.Left, rect.Top + this.ItemSize.Height + 1 , rect.Left + rect.Width, rect.Top + this.ItemSize.Height + 1);
 
             for (int i = 0; i < this.TabCount; i++)
             {
@@ -138,20 +138,21 @@ namespace ElriVo.MimeVik.TabCtrl
                 Rectangle myTabRect = this.GetTabRect(i);
                 if (this.SelectedIndex == i)
                 {
-                    g.DrawLine(new Pen(this.TitleLineActiveColor, TitleLineWidth), myTabRect.Left, myTabRect.Top + myTabRect.Height - 1, myTabRect.Left + myTabRect.Width, myTabRect.Top + myTabRect.Height - 1);
+                    using (Pen activePen = new Pen(this.TitleLineActiveColor, TitleLineWidth)) g.DrawLine(activePen, myTabRect.Left, myTabRect.Top + myTabRect.Height - 1, myTabRect.Left + myTabRect.Width, myTabRect.Top + myTabRect.Height - 1);
                 }
                 else
                 {
-                    g.DrawLine(new Pen(this.TitleLineNegativeColor, TitleLineWidth), myTabRect.Left, myTabRect.Top + myTabRect.Height - 1, myTabRect.Left + myTabRect.Width, myTabRect.Top + myTabRect.Height - 1);
+                    using (Pen negativePen = new Pen(this.TitleLineNegativeColor, TitleLineWidth)) g.DrawLine(negativePen, myTabRect.Left, myTabRect.Top + myTabRect.Height - 1, myTabRect.Left + myTabRect.Width, myTabRect.Top + myTabRect.Height - 1);
                 };
 
                 //绘制标题
                 TabPage tabPage = this.TabPages[i];
                 if (!String.IsNullOrEmpty(tabPage.Text))
                 {
-                    g.DrawString(tabPage.Text,this.TitleTextFont, new SolidBrush(this.TitleForeColor) , myTabRect , sf);
+                    using (SolidBrush textBrush = new SolidBrush(this.TitleForeColor)) g.DrawString(tabPage.Text,this.TitleTextFont, textBrush , myTabRect , sf);
                 }
             }
+            sf.Dispose();
         }
 
         private void TabMenu_DrawItem(object sender, DrawItemEventArgs e)
