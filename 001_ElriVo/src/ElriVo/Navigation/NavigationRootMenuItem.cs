@@ -62,8 +62,12 @@ namespace ElriVo.Navigation
                                 rect.Width = ((int)strSize.Width + 1);
                             // The clip area is cleared first so the image and text already painted
                             // by the base class do not show through.
-                            g.FillRectangle(new SolidBrush(BackColor), e.ClipRectangle);
-                            g.DrawString(this.Text, this.Font, new SolidBrush(ForeColor), rect, new StringFormat() { LineAlignment = StringAlignment.Center });
+                            using (SolidBrush backBrush = new SolidBrush(BackColor))
+                            using (SolidBrush foreBrush = new SolidBrush(ForeColor))
+                            {
+                                g.FillRectangle(backBrush, e.ClipRectangle);
+                                g.DrawString(this.Text, this.Font, foreBrush, rect, new StringFormat() { LineAlignment = StringAlignment.Center });
+                            }
                             //计算图片位置
                             int imgX = rect.X - Image.Width - imgTxtSpan;
                             int imgY = e.ClipRectangle.Y + (e.ClipRectangle.Height - Image.Height) / 2;
@@ -75,7 +79,10 @@ namespace ElriVo.Navigation
             if (IsExpanded)
             {
                 //选中时的左侧指示
-                e.Graphics.DrawLine(new Pen(selectedBorderColor, ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan), 0, ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan, 0, Height - ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan);
+                using (Pen borderPen = new Pen(selectedBorderColor, ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan))
+                {
+                    e.Graphics.DrawLine(borderPen, 0, ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan, 0, Height - ElriVo.Navigation.NavigationRootMenuItem.selectedBorderSpan);
+                }
             }
         }
         private void InitializeComponent()
