@@ -71,7 +71,7 @@ namespace ElriVo.RawFlatForm.BGShadowForm
 
                 if (this.Radius > 0)
                 {
-                    this.Region = Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, this.Radius, this.Radius));
+                    ApplyRoundRegion();
                 }
 
                 shadow.RefreshShadow(true);
@@ -80,7 +80,18 @@ namespace ElriVo.RawFlatForm.BGShadowForm
 
         private void ShadowForm_SizeChanged(object sender, EventArgs e)
         {
+            if (shadow != null && this.Radius > 0)
+            {
+                ApplyRoundRegion();
+            }
             shadow?.RefreshShadow(true);
+        }
+
+        private void ApplyRoundRegion()
+        {
+            IntPtr hrgn = Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, this.Radius, this.Radius);
+            this.Region = Region.FromHrgn(hrgn);
+            this.Region.ReleaseHrgn(hrgn);
         }
 
         protected override void Dispose(bool disposing)
