@@ -15,6 +15,7 @@ namespace ElriVo.Tree
         private bool showBorder = true;
         private Color borderColor = ColorTranslator.FromHtml("#dadcdd");
         private int radius = 10;
+        private Size regionSize = Size.Empty;
 
 
         public BGTreeView()
@@ -52,12 +53,28 @@ namespace ElriVo.Tree
         {
             base.OnPaint(e);
             //绘制圆角边框
-            Region = new Region(GraphicHelper.GetRoundedRect(ClientRectangle, radius));
+            if (Region == null || regionSize != ClientSize)
+            {
+                using (GraphicsPath regionPath = GraphicHelper.GetRoundedRect(ClientRectangle, radius))
+                {
+                    Region oldRegion = Region;
+                    Region = new Region(regionPath);
+                    regionSize = ClientSize;
+                    oldRegion?.Dispose();
+                }
+            }
             Rectangle rect = ClientRectangle;
             rect.Width -= 1;
             rect.Height -= 1;
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.DrawPath(new Pen(BorderColor), GraphicHelper.GetRoundedRect(rect, radius));
+            if (ShowBorder)
+            {
+                using (Pen borderPen = new Pen(BorderColor))
+                using (GraphicsPath borderPath = GraphicHelper.GetRoundedRect(rect, radius))
+                {
+                    e.Graphics.DrawPath(borderPen, borderPath);
+                }
+            }
         }
 
 
