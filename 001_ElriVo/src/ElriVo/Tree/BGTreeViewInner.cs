@@ -229,7 +229,11 @@ namespace ElriVo.Tree
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             // The row is filled with a rounded rectangle inset by 1 px, in the selection colour
             // when the node is selected.
-            e.Graphics.FillPath(new SolidBrush(backColor), GraphicHelper.GetRoundedRect(Rectangle.Inflate(rowRect, -1, -1), radius));
+            using (SolidBrush backBrush = new SolidBrush(backColor))
+            using (var backPath = GraphicHelper.GetRoundedRect(Rectangle.Inflate(rowRect, -1, -1), radius))
+            {
+                e.Graphics.FillPath(backBrush, backPath);
+            }
             int indentLeft = e.Node.Level * tabWidthPerLevel;
             int indentWidth = Indent;
             Rectangle indentRect = rowRect;
@@ -265,11 +269,15 @@ namespace ElriVo.Tree
 
             SizeF strFontSize = e.Graphics.MeasureString(e.Node.Text, fontStyle);
 
-            e.Graphics.DrawString(e.Node.Text
-                , fontStyle
-                , new SolidBrush(foreColor)
-                , new RectangleF(textLocation.Left, textLocation.Top + (textLocation.Height - strFontSize.Height) / 2, textLocation.Width, strFontSize.Height)
-                , new StringFormat() { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Near });
+            using (SolidBrush foreBrush = new SolidBrush(foreColor))
+            using (StringFormat textFormat = new StringFormat() { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Near })
+            {
+                e.Graphics.DrawString(e.Node.Text
+                    , fontStyle
+                    , foreBrush
+                    , new RectangleF(textLocation.Left, textLocation.Top + (textLocation.Height - strFontSize.Height) / 2, textLocation.Width, strFontSize.Height)
+                    , textFormat);
+            }
 
 
             if (images != null && images.Length > 0)//验证图片数量
