@@ -47,6 +47,7 @@ namespace Fiscal.Repair.Backup.Custom
                     {
                         this.Close();
                     }
+                    noData.Dispose();
 
                     break;
                 case DataBackupResult.失败:
@@ -57,6 +58,7 @@ namespace Fiscal.Repair.Backup.Custom
                     {
                         this.Close();
                     }
+                    frmFail.Dispose();
 
                     break;
                 case DataBackupResult.成功:
@@ -85,6 +87,7 @@ namespace Fiscal.Repair.Backup.Custom
                         }
                         this.Close();
                     }
+                    frmSuccess.Dispose();
                     break;
                 default:
                     break;
