@@ -221,11 +221,13 @@ namespace Fiscal.Repair.Backup.Custom
                 GoodsHelper helper = new GoodsHelper(KprjHelper.GetKprjDbPath(this.code, this.extno));
                 if (helper.RestoreGoodsCode(result.data))
                 {
-                    frmGoodsRestoreSuccess success = new frmGoodsRestoreSuccess(Convert.ToInt32(this.webBrowser1.Document.GetElementById($"datasize{num}").InnerText));
-                    base.Hide();
-                    if (success.ShowDialog() == DialogResult.OK)
+                    using (frmGoodsRestoreSuccess success = new frmGoodsRestoreSuccess(Convert.ToInt32(this.webBrowser1.Document.GetElementById($"datasize{num}").InnerText)))
                     {
-                        this.Close();
+                        base.Hide();
+                        if (success.ShowDialog() == DialogResult.OK)
+                        {
+                            this.Close();
+                        }
                     }
                 }
                 else
