@@ -15,7 +15,9 @@ namespace Fiscal.Repair.RepairKits
         {
             try
             {
-                string softPath = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\szzskey.exe")?.GetValue("")?.ToString();
+                string softPath;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\szzskey.exe"))
+                    softPath = key?.GetValue("")?.ToString();
                 if (string.IsNullOrEmpty(softPath) || !File.Exists(softPath))
                 {
                     string filename = AppDomain.CurrentDomain.BaseDirectory + "setup\\appdownload\\金报税盘税务数字证书驱动1.1.1.12.exe";
@@ -63,6 +65,7 @@ namespace Fiscal.Repair.RepairKits
             {
                 downLoadFrm.Close();
             }
+            downLoadFrm.Dispose();
         }
 
         private static void excuteInstall(string filename)
