@@ -50,11 +50,12 @@ namespace Fiscal.Repair.RepairKits
             {
                 Directory.CreateDirectory(filedir);
             }
-            DownLoadFrm downLoadFrm = new DownLoadFrm("https://downloads.example/update_KGCSPT/gjswzjReaderper-3.0.20.0830-setup.exe", "gjswzjReaderper-3.0.20.0830-setup.exe", "增值税电子发票版式文件阅读器已下载完成！", "正在下载增值税电子发票版式文件阅读器···", filedir);
-
-            if (downLoadFrm.ShowDialog() == DialogResult.OK)
+            using (DownLoadFrm downLoadFrm = new DownLoadFrm("https://downloads.example/update_KGCSPT/gjswzjReaderper-3.0.20.0830-setup.exe", "gjswzjReaderper-3.0.20.0830-setup.exe", "增值税电子发票版式文件阅读器已下载完成！", "正在下载增值税电子发票版式文件阅读器···", filedir))
             {
-                downLoadFrm.Close();
+                if (downLoadFrm.ShowDialog() == DialogResult.OK)
+                {
+                    downLoadFrm.Close();
+                }
             }
         }
 
