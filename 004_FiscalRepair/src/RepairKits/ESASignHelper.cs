@@ -92,7 +92,9 @@ namespace Fiscal.Repair.RepairKits
             if (localMachineSubKey == null)
                 localMachineSubKey = hklmKey.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\ESA2012电子印章系统");
 
-            return localMachineSubKey?.GetValue("UninstallString")?.ToString();
+            string uninstallPath = localMachineSubKey?.GetValue("UninstallString")?.ToString();
+            localMachineSubKey?.Close();
+            return uninstallPath;
         }
 
     }
