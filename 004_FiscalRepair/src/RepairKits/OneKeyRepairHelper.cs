@@ -243,6 +243,7 @@ namespace Fiscal.Repair.RepairKits
                     }
                 }
 
+                taxControlExe.Close();
             }
             else
             {
