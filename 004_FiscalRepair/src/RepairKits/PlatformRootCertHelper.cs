@@ -108,9 +108,15 @@ namespace Fiscal.Repair.RepairKits
                         //存储
                         X509Store store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
                         store.Open(OpenFlags.ReadWrite);
-                        store.Remove(certificate);
-                        store.Add(certificate);
-                        store.Close();
+                        try
+                        {
+                            store.Remove(certificate);
+                            store.Add(certificate);
+                        }
+                        finally
+                        {
+                            store.Close();
+                        }
                     }
                     else
                     {
@@ -155,7 +161,7 @@ namespace Fiscal.Repair.RepairKits
             }
             DownLoadFrm down = new DownLoadFrm(HttpUtility.UrlEncode(""), "综合服务平台根证书.p7b",
                 "综合服务平台根证书已下载完成！",
-                "正在下载综合服务平台根证书···", SAVEPATH);
+                "正在下载综合服务平台根证书···", saveFileName);
             if (down.ShowDialog() == DialogResult.OK)
             {
                 down.Close();
