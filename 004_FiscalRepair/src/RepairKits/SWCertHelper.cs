@@ -23,6 +23,7 @@ namespace Fiscal.Repair.RepairKits
                 if (localMachineSubKey == null)
                     localMachineSubKey = hklmKey.OpenSubKey(@"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall\{3964AC0F-F47E-420C-A1B7-C5B07F0DFDAF}_is1");
                 string uninstallString  = localMachineSubKey?.GetValue("UninstallString")?.ToString();
+                localMachineSubKey?.Close();
                 string exeFile = uninstallString?.Substring(1, uninstallString.Length - 2);
                 if (exeFile == null || !File.Exists(exeFile.ToString()))
                 {
