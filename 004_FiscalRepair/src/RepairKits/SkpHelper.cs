@@ -73,6 +73,7 @@ namespace Fiscal.Repair.RepairKits
             {
                 down.Close();
             }
+            down.Dispose();
         }
         /// <summary>
         /// 执行安装下载
