@@ -213,6 +213,7 @@ namespace Fiscal.Repair.Repairs
         {
             if (!flag)
                 return;
+            flag = false;
             try
             {
                 
@@ -223,7 +224,7 @@ namespace Fiscal.Repair.Repairs
                 repairThread.SetApartmentState(ApartmentState.STA);
                 repairThread.Start();
             }
-            catch { }
+            catch { flag = true; }
 
 
             
