@@ -170,7 +170,10 @@ namespace Fiscal.Repair.Repairs
 			{
 				Checked = true;
 			}
-			checkClickFun();
+			if (checkClickFun != null)
+			{
+				checkClickFun();
+			}
 		}
 
 		protected override void Dispose(bool disposing)
