@@ -25,7 +25,7 @@ namespace FiscalTax.Application
             {
                 bool isNeedRestart = false;
                 isNeedRestart= CheckMainProgramUpdate();
-                return true;
+                return isNeedRestart;
             }
             catch (Exception ex)
             {
@@ -152,15 +152,23 @@ namespace FiscalTax.Application
         /// <returns></returns>
         private static bool CompareVersion(string currentVer, List<PlatVersionResult> versionResults)
         {
-            var loadingList = versionResults.Where(w => w.loading_flag == "Y" && w.component != "YD_YY").OrderBy(w => new Version(w.version.Replace(".", ",") + ",0"));
+            var loadingList = versionResults.Where(w => w.loading_flag == "Y" && w.component != "YD_YY").OrderBy(w => w.version, Comparer<string>.Create(CompareVersionString));
             if (loadingList.Count() > 0)
             {
                 return true;
             }
-            loadingList = versionResults.Where(w => string.Compare(w.version, currentVer) > 0);
+            loadingList = versionResults.Where(w => CompareVersionString(w.version, currentVer) > 0);
             bool canUpdate = loadingList.Count() > 0;
 
             return canUpdate;
+        }
+
+        private static int CompareVersionString(string a, string b)
+        {
+            Version va, vb;
+            if (Version.TryParse(a?.Trim(), out va) && Version.TryParse(b?.Trim(), out vb))
+                return va.CompareTo(vb);
+            return string.Compare(a, b);
         }
 
 
