@@ -90,9 +90,14 @@ namespace FiscalTax.Application.Common
                 //pd是否含有此文件
             if (DoesFileExist(objectName))
             {
-                return objectName;
+                return fi.Name;
             }   
-            ossClient.PutObject(this.bucketName, objectName, fi.FullName);//所有工作实际上在这一步完成
+            using (FileStream fs = File.OpenRead(fi.FullName))
+            {
+                PutObjectRequest putObjectRequest = new PutObjectRequest(this.bucketName, objectName, fs);
+                putObjectRequest.StreamTransferProgress += uploadProgressCallback;
+                ossClient.PutObject(putObjectRequest);//所有工作实际上在这一步完成
+            }
             
             // The key is always "ut/" plus the file name, so the last segment is the local file
             // name.
@@ -121,9 +126,11 @@ namespace FiscalTax.Application.Common
             {
                 try
                 {
-                    OssObject obj = ossClient.GetObject(bucketName, sourceFileName);
+                    GetObjectRequest getObjectRequest = new GetObjectRequest(bucketName, sourceFileName);
+                    getObjectRequest.StreamTransferProgress += downloadFileProgressCallback;
                     // FileMode.Create truncates an existing file first. A failure during the copy
-                    // is swallowed below and can leave a partial file.
+                    // is rethrown below and can leave a partial file.
+                    using (OssObject obj = ossClient.GetObject(getObjectRequest))
                     using (FileStream fileStream = File.Open(destFileName, FileMode.Create))
                     {
                         obj.Content.CopyTo(fileStream);
@@ -132,7 +139,7 @@ namespace FiscalTax.Application.Common
                 catch(Exception)
                 {
                     // 阿里云服务器不能正常访问
-                    return;
+                    throw;
                 }
 
             }
@@ -167,7 +174,7 @@ namespace FiscalTax.Application.Common
         private void uploadProgressCallback(object sender, StreamTransferProgressArgs args)
         {
             // Example: 35 of 100 bytes gives progress 35, step 4 and Percent 40. The event is
-            // raised only when the step rises, and it needs at least one subscriber. percentDone
+            // raised only when the step rises, and is skipped when there is no subscriber. percentDone
             // only ever rises and is shared with the download callback, so a later transfer on the
             // same instance stays silent until it passes the earlier level.
             double progress = 100.0 * args.TransferredBytes / args.TotalBytes;
@@ -177,7 +184,7 @@ namespace FiscalTax.Application.Common
             {
                 percentDone = step;
                 // 将请求数据大小和已上传的数据作为参数进行回调，回调函数来处理更新进度条
-                this.ProcessCallbackEvent(sender, new ProcessEventArgs() { Percent = percentDone * 10 });
+                this.ProcessCallbackEvent?.Invoke(sender, new ProcessEventArgs() { Percent = percentDone * 10 });
             }
         }
         /// <summary>
@@ -192,7 +199,7 @@ namespace FiscalTax.Application.Common
             {
                 percentDone = step;
                 // 将请求大小和已经结束的文件传递给回调，回调并控制进度条更新
-                this.ProcessCallbackEvent(sender, new ProcessEventArgs() { Percent = percentDone * 10 });
+                this.ProcessCallbackEvent?.Invoke(sender, new ProcessEventArgs() { Percent = percentDone * 10 });
             }
         }
 
