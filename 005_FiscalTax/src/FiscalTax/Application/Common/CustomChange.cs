@@ -120,6 +120,7 @@ namespace FiscalTax.Application.Common
                 }
                 catch (Exception e)
                 {
+                    System.Diagnostics.Trace.TraceError(e.ToString());
 
                 }
             });
