@@ -14,7 +14,7 @@ namespace FiscalTax.Application.DTO
 
         public string taxcode { get; set; }
 
-        public string mac { get; }
+        public string mac { get; set; }
 
         public string status { get; set; }
 
