@@ -6,7 +6,7 @@ namespace FiscalTax.Application.DTO
 {
 	public class AppInfoRequest
 	{
-        public string ForwardData { get; }
+        public string ForwardData { get; set; }
 
         public string ProvinceValue { get; set; }
 
