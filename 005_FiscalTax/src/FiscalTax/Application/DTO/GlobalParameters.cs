@@ -121,9 +121,9 @@ namespace FiscalTax.Application.DTO
             get
             {
                 int _id = 0;
-                if (!string.IsNullOrEmpty(SZSFID))
+                if (!string.IsNullOrEmpty(SZQYID))
                 {
-                    _id = int.Parse(SZSFID);
+                    _id = int.Parse(SZQYID);
                     return _id;
                 }
                 else
