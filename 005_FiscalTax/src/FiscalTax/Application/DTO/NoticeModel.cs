@@ -52,9 +52,11 @@ namespace FiscalTax.Application.DTO
             get
             {
                 // Subtracting the Unix epoch's tick count and dividing by 10000 ticks per
-                // millisecond gives milliseconds since the epoch from the local clock. For
+                // millisecond gives milliseconds since the epoch from the UTC clock. For
                 // example, 10000 ticks past the epoch yields 1.
-                return (DateTime.Now.Ticks - 621355968000000000) / 10000;
+                if (_timestamp == 0)
+                    _timestamp = (DateTime.UtcNow.Ticks - 621355968000000000) / 10000;
+                return _timestamp;
             }
         }
         //_timestamp传参参数
