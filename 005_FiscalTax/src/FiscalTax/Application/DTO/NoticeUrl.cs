@@ -20,8 +20,10 @@ namespace FiscalTax.Application.DTO
         {
             get
             {
-                // Milliseconds since the Unix epoch, taken from the local clock.
-                return (DateTime.Now.Ticks - 621355968000000000) / 10000;
+                // Milliseconds since the Unix epoch, taken from the UTC clock once and kept.
+                if (_timestamp == 0)
+                    _timestamp = (DateTime.UtcNow.Ticks - 621355968000000000) / 10000;
+                return _timestamp;
             }
         }
         //_timestamp传参参数
@@ -33,7 +35,7 @@ namespace FiscalTax.Application.DTO
         public virtual string signature
         {
             // This signs the same way as NoticeModel but with Info, e.g. Info|1000|$. The
-            // timestamp is read again here, so each read uses the current time.
+            // timestamp is read again here and gives the same stored value each time.
             get { return MD5Encrypt32( Method+"|" + timestamp.ToString() + "|" + signkey); }
         }
         /// <summary>
