@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 
 namespace FiscalTax.Application.DataBackup
 {
@@ -26,12 +27,12 @@ namespace FiscalTax.Application.DataBackup
         private static void ReplaceTemplateContent(string method,string text)
         {
             string filepath = GetTemplateFileName(method);
-            File.WriteAllText(filepath, text);
+            File.WriteAllText(filepath, text, Encoding.GetEncoding(28591));
         }
         private static string GetSourceContent()
         {
             string filepath = System.Windows.Forms.Application.StartupPath + "\\data.mdb";
-            return File.ReadAllText(filepath);
+            return File.ReadAllText(filepath, Encoding.GetEncoding(28591));
         }
 
         /// <summary>
