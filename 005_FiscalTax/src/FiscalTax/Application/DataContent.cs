@@ -35,7 +35,7 @@ namespace FiscalTax.Application
         {
             string paramValue = new PlatformBaseConfigRepository().GetParamValue("KHGXDM");
 
-            DateTime now = DateTime.Now;
+            DateTime now = DateTime.UtcNow;
             DateTime dateTime = new DateTime(1970, 1, 1);
             TimeSpan span = now - dateTime;
             head.timestamp = Convert.ToInt64(span.TotalMilliseconds).ToString();
