@@ -118,7 +118,7 @@ namespace FiscalTax.Application
                 id = id
             };
 
-            string urlStr = _serviceUrl + "getTaxOfficeInfo";
+            string urlStr = _serviceUrl + "getTaxOfficeInfo/";
             string inputJson = JsonConvert.SerializeObject(inputParams);
 
             // Not wrapped in try/catch, so network and parse errors reach the caller.
