@@ -18,7 +18,7 @@ namespace FiscalTax.Application
         /// <param name="areaid"></param>
         public GovernmentAreaInfoParam(long areaid)
         {
-
+            this._pid = areaid;
         }
 
 
