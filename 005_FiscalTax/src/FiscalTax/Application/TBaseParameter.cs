@@ -98,11 +98,12 @@ namespace FiscalTax.Application
         /// </summary>
         public string ptverion
         {
-            // Read from the process-wide app settings on every access, so all instances and
-            // subclasses see the same value.
-            get { return System.Configuration.ConfigurationManager.AppSettings["ptverion"]; }
-            set { System.Configuration.ConfigurationManager.AppSettings["ptverion"] = value; }
+            // Read from the process-wide app settings on every access unless assigned in this
+            // process; the assigned value is static, so all instances and subclasses see the same value.
+            get { return _ptverion ?? System.Configuration.ConfigurationManager.AppSettings["ptverion"]; }
+            set { _ptverion = value; }
         }
+        private static string _ptverion;
 
         /// <summary>
         /// 指纹信息
