@@ -17,7 +17,11 @@ namespace FiscalTax.Application.WebInterface
             AppMarketContent content = new AppMarketContent();
             ReturnType<AppMarketContentResult> resultData = new ReturnType<AppMarketContentResult>();
             resultData = new HttpClient().post<ReturnType<AppMarketContentResult>>(WebInterface.AppMarketURL, content, Base64.Decode(""));
-            AppMarketContentResult result = resultData.obj;
+            AppMarketContentResult result = resultData?.obj;
+            if (result == null || result.dataList == null)
+            {
+                return;
+            }
             int dev = WebConfiInterface.RepairInterval;
             try
             {
@@ -27,7 +31,7 @@ namespace FiscalTax.Application.WebInterface
             {
             }
 
-            FrameworkConfiguration.connectionServer2.ProxyCurrentDb().Insertable(result.dataList.FindAll(p => p.isdelete == 1).ConvertAll(q =>
+            FrameworkConfiguration.connectionServer2.ProxyCurrentDb().Insertable(result.dataList.ConvertAll(q =>
 {
     REPAIR_APPMARKET repairContent = new REPAIR_APPMARKET();
     repairContent.CLASSIFICATION = q.classification;
