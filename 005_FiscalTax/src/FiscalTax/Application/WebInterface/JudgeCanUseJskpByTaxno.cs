@@ -4,6 +4,7 @@ namespace FiscalTax.Application.WebInterface
     {
         public JudgeCanUseJskpByTaxno(string user_id)
         {
+            UserId = user_id;
         }
         public string UserId { get; set; }
 
