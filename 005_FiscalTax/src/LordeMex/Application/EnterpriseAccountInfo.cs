@@ -248,9 +248,9 @@ namespace FiscalTax.Application
         }
 
         /// <summary>
-        /// It has no setter and no constructor assigns it, so it always reads null on this type.
+        /// Reads null on this type until a value is set.
         /// </summary>
-        public string loginname { get; }
+        public string loginname { get; set; }
 
         public override string Method
         {
