@@ -22,12 +22,12 @@ namespace FiscalTax.Application
             get { return _noncestr; }
         }
         /// <summary>
-        /// Get-only with no initializer and no constructor assignment, so custname and taxcode
-        /// always read null on this type.
+        /// No initializer and no constructor assignment, so custname and taxcode
+        /// read null until assigned.
         /// </summary>
-        public string custname { get; }
+        public string custname { get; set; }
 
-        public string taxcode { get; }
+        public string taxcode { get; set; }
 
         protected override string signkey
         {
