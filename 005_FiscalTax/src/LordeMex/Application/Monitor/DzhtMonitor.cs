@@ -86,12 +86,18 @@ namespace FiscalTax.Application.Monitor
         {
             try
             {
-                // Only the first process of each name is killed. If the first kill throws, the
-                // second name is skipped.
+                // Only the first process of each name is killed. A failed first kill does not
+                // keep the second name from being tried.
                 Process[] thisproc = Process.GetProcessesByName("skxt_client");
                 if (thisproc.Length > 0)
                 {
-                    thisproc[0].Kill();
+                    try
+                    {
+                        thisproc[0].Kill();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
                 thisproc=Process.GetProcessesByName("skxt_plugproc");
                 if (thisproc.Length > 0)
