@@ -68,6 +68,7 @@ namespace FiscalTax.Application.Monitor
 			// Waits at most 600,000 ms (10 minutes). After that, the uninstall continues even if
 			// the tool is still running.
 			ps.WaitForExit(10 * 60 * 1000);
+			ps.Dispose();
 
 		}
 		private void uninstallXSDclient()
@@ -81,6 +82,7 @@ namespace FiscalTax.Application.Monitor
 			ps.StartInfo = PsInfo;
 			// Not awaited, so unregistering may still run while XYRZSVC is being stopped.
 			ps.Start();
+			ps.Dispose();
 
 		}
 		private void uninstallXyrzsvc()
@@ -94,6 +96,7 @@ namespace FiscalTax.Application.Monitor
 			ps.StartInfo = PsInfo;
 			ps.Start();
 			ps.WaitForExit(10 * 60 * 1000);
+			ps.Dispose();
 
 		}
 		private void deleteFileInDir(string dir)
