@@ -109,16 +109,7 @@ namespace FiscalTax.Controls
                     out errMsg, true);
                 if (!string.IsNullOrWhiteSpace(errMsg))
                 {
-                    if (isHidenFrm)
-                    {
-                        Thread thd = new Thread(delegate ()
-                        {
-                            frmMyProgress.ShowDialog();
-                        });
-                        thd.IsBackground = true;
-                        thd.Start();
-                    }
-                    UIMessageBox.Show("调用远程服务器资源出现异常！", AppSetting.PopWndHeaderTxt);
+                    e.Result = "调用远程服务器资源出现异常！";
                     return;
                 }
 
@@ -177,19 +168,18 @@ namespace FiscalTax.Controls
 
             RunWorkerCompletedEventHandler runWorkerCompletedEventHandler = delegate (object sender, RunWorkerCompletedEventArgs e)
             {
-                if (e.Result != null && e.Result.ToString() == UpdateConts.MainSoftware)
+                if (e.Error == null && e.Result != null && e.Result.ToString() == UpdateConts.MainSoftware)
                 {
                     return;
                 }
 
                 if (isHidenFrm)
                 {
-                    Thread thd = new Thread(delegate ()
-                    {
-                        frmMyProgress.ShowDialog();
-                    });
-                    thd.IsBackground = true;
-                    thd.Start();
+                    frmMyProgress.Close();
+                }
+                if (e.Error == null && e.Result != null)
+                {
+                    UIMessageBox.Show(e.Result.ToString(), AppSetting.PopWndHeaderTxt);
                 }
             };
 
