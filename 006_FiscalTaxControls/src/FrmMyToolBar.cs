@@ -32,7 +32,8 @@ namespace FiscalTax.Controls
         /// 获取或设置布尔值指示，控件是否显示
         /// </summary>
         [DefaultValue(true)]
-        public bool Visible { get; set; }
+        public bool Visible { get { return _visible; } set { _visible = value; } }
+        private bool _visible = true;
 
         /// <summary>
         /// 工具栏项目的文本
