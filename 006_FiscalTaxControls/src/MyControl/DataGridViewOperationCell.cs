@@ -97,13 +97,13 @@ namespace FiscalTax.Controls.MyControl
                 {
                         // The slot width divides by the full array length, including entries that
                         // are not drawn. Example: a 160-wide cell with 3 entries gives (160 - 40)
-                        // / 3 = 40, so labels are placed in rectangles shifted 40, 80 and 120
+                        // / 3 = 40, so labels are placed in 40-wide slots starting 20, 60 and 100
                         // right.
                         var child = (cellBounds.Width - 40) / actionButtonSettings.Length;
                         var min = child > cellBounds.Width ? cellBounds.Width : child;
+                        graphics.DrawString(item.ContextMenuText, this.DataGridView.Font, linkBrush, new Rectangle(cellBounds.X + 20, cellBounds.Y, min, cellBounds.Height), sf);
                         // cellBounds is a struct copy, so these shifts do not reach the caller.
                         cellBounds.X += min;
-                        graphics.DrawString(item.ContextMenuText, this.DataGridView.Font, linkBrush, cellBounds, sf);
                 }
 
             }
