@@ -180,13 +180,14 @@ namespace FiscalTax.Controls
                     {
                         if (this.Radius > 0)
                         {
-                            int x_right = this.Width - this.Radius;
-                            int y_bottom = this.Height - this.Radius;
+                            int x_right = this.Width - 1 - this.Radius * 2;
+                            int y_bottom = this.Height - 1 - this.Radius * 2;
                             int x_left = 0;
                             int y_top = 0;
                             int diameter = this.Radius * 2; //直径
 
-                            GraphicsPath group_round_border = new GraphicsPath();
+                            using (GraphicsPath group_round_border = new GraphicsPath())
+                            {
                             //右上
                             group_round_border.AddArc(x_right, y_top, diameter, diameter, 270, 90);
                             //右下
@@ -200,6 +201,7 @@ namespace FiscalTax.Controls
                             g.SmoothingMode = SmoothingMode.AntiAlias;
                             g.DrawPath(pen, group_round_border);
                             g.SmoothingMode = old_mode;
+                            }
                         }
                         else
                         {
@@ -251,10 +253,12 @@ namespace FiscalTax.Controls
                     if (this.Enabled == true && string.IsNullOrEmpty(this.Text) && !this.Focused)
                     {
                         //准备画刷
-                        SolidBrush brush = new SolidBrush(this.PlaceHolderColor);
+                        using (SolidBrush brush = new SolidBrush(this.PlaceHolderColor))
+                        {
                         RectangleF rectf = new RectangleF(5, 4, this.Size.Width, this.Size.Height);
                         //绘制文本
                         g.DrawString(this.PlaceHolderStr, this.Font, brush, rectf);
+                        }
                     }
 
                     //释放当前图像缓冲
