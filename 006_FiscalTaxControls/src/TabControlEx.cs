@@ -30,6 +30,7 @@ namespace FiscalTax.Controls
                 Pen pen = new Pen(Color.FromArgb(217, 217, 217));
 
                 e.Graphics.DrawLine(pen, left, 2, left, 19);
+                pen.Dispose();
 
                 //判断tab是否选中？
                 if (i == this.SelectedIndex)
@@ -42,6 +43,7 @@ namespace FiscalTax.Controls
                     e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
                     e.Graphics.FillPath(brush, the_round_corner_rect);
+                    the_round_corner_rect.Dispose();
                     e.Graphics.SmoothingMode = old_mode;
                 }
                 else
@@ -51,7 +53,11 @@ namespace FiscalTax.Controls
                 }
 
                 //  封装字体框
-                e.Graphics.DrawString(this.TabPages[i].Text, this.Font, new SolidBrush(Color.FromArgb(85, 86, 85)), left + 8, 5);
+                using (SolidBrush text_brush = new SolidBrush(Color.FromArgb(85, 86, 85)))
+                {
+                    e.Graphics.DrawString(this.TabPages[i].Text, this.Font, text_brush, left + 8, 5);
+                }
+                brush.Dispose();
                 left += width;
             }
         }
@@ -99,7 +105,7 @@ namespace FiscalTax.Controls
                 {
                     tmp_selected = this.ShowIndex(0);
                 }
-                else if (this.SelectedTab.Equals(this.TabPages["tab_content_0"]))
+                else if (this.TabCount > 1 && this.SelectedTab.Equals(this.TabPages["tab_content_0"]))
                 {
                     tmp_selected = this.ShowIndex(1);
                 }
@@ -128,12 +134,13 @@ namespace FiscalTax.Controls
 
         public virtual void InitTab()
         {
-            this.TabPages["tab_content_2"].Name = "panelUploadRefoundApply";
             this.TabPages["tab_content_2"].Text = "申报任务";
+            this.TabPages["tab_content_2"].Name = "panelUploadRefoundApply";
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            base.OnSelectedIndexChanged(e);
 
             if (null != this.SelectedTab && DateTime.Now.ToBinary() - Convert.ToInt64(null != this.selected_time[this.SelectedTab.Name] ? this.selected_time[this.SelectedTab.Name] : 0) > 1 * 500)
             {
