@@ -13,6 +13,7 @@ namespace FiscalTax.MyIndex
 {
     public partial class DeviceDetailFrm : FiscalTax.Controls.BaseForm
     {
+        private FileSystemWatcher clearLogWatcher;
         public DeviceDetailFrm()
         {
             InitializeComponent();
@@ -84,7 +85,9 @@ namespace FiscalTax.MyIndex
                 string logPath = Path.Combine(path, "Log") + Path.DirectorySeparatorChar;
                 if (!string.IsNullOrEmpty(path) && Directory.Exists(logPath))
                 {
+                    if (clearLogWatcher != null) clearLogWatcher.Dispose();
                     FileSystemWatcher watcher = new FileSystemWatcher(logPath);
+                    clearLogWatcher = watcher;
                     watcher.Filter = "Log.log";//Mono 只在开始监控时采用筛选
                     watcher.EnableRaisingEvents = true;
                     watcher.Changed += new FileSystemEventHandler((s, e) => Watcher_Changed(s, e, path));//事件绑定
@@ -150,6 +153,7 @@ namespace FiscalTax.MyIndex
                         }
                         catch
                         {
+                            IsSuccess = false;
                             qkDes = "解析锁死期日期失败，读取的日期格式有误，日期为：" + dateStr;
                             Logger.Info("解析锁死期日期失败，读取的日期格式有误");
                             break;
@@ -169,7 +173,7 @@ namespace FiscalTax.MyIndex
                         Logger.Info("清卡成功：" + date);
                     }
                     //如果一般日志中未读取到锁死期的信息，则查找远程抄报日志中的锁死期
-                    if (IsSuccess == false)
+                    if (IsSuccess == false && dates.Count == 0)
                     {
                         dates.Clear();
                         qkDes = "";
@@ -194,6 +198,7 @@ namespace FiscalTax.MyIndex
                             }
                             catch
                             {
+                                IsSuccess = false;
                                 qkDes = "解析锁死期日期失败，读取的日期格式有误，日期为：" + dateStr;
                                 Logger.Info("解析锁死期日期失败，读取的日期格式有误");
                                 break;
@@ -222,7 +227,7 @@ namespace FiscalTax.MyIndex
                     else
                     {
                         dkqka = "未清卡";
-                        qkDes = "日志中未找到本月清卡判断条件";
+                        if (string.IsNullOrEmpty(qkDes)) qkDes = "日志中未找到本月清卡判断条件";
                     }
                 }
                 catch (Exception ex)
