@@ -210,7 +210,7 @@ namespace FiscalTax.MyIndex
                         JsonMapper<JsonData[]> mapper = JSONhelper.ConvertToObject<JsonMapper<JsonData[]>>(requestResult);
                         if (mapper.code == 0)
                         {
-                            labelHotInfo.Text = "财税资讯信息获取失败";
+                            Invoke(new MethodInvoker(() => labelHotInfo.Text = "财税资讯信息获取失败"));
                             return;
                         }
 
@@ -220,9 +220,9 @@ namespace FiscalTax.MyIndex
                             labelHotInfo.Tag = mapper.data[0].id;
                         }));
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Logger.Error("主窗口加载，获取热点资讯详情时出现错误" + ex);
                     }
                 });
             }
@@ -469,7 +469,7 @@ namespace FiscalTax.MyIndex
                             m_tempHxOpenPath = app.OPENPATH;
                             string pathTemp = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\fwkp.exe";
                             var keyInfo = Registry.LocalMachine.OpenSubKey(pathTemp);
-                            if (keyInfo.SubKeyCount > 0)
+                            if (keyInfo != null && keyInfo.SubKeyCount > 0)
                             {
                                 var keyName = keyInfo.GetSubKeyNames()[0];
                                 app.OPENPATH = pathTemp + "\\" + keyName;
@@ -1666,6 +1666,8 @@ namespace FiscalTax.MyIndex
 
         private void labelHotInfo_Click(object sender, EventArgs e)
         {
+            if (labelHotInfo.Tag == null)
+                return;
             if (labelHotInfo.Tag.ToString().Trim().Equals("cusInfo"))
             {
                 LoadHotMsg();
@@ -1755,6 +1757,7 @@ namespace FiscalTax.MyIndex
                     btnJson = JSONhelper.ToJson(btns);
                     mb.Url = AppDomain.CurrentDomain.BaseDirectory + "Modules\\MyIndex\\html\\index.html"; ;
                     mb.Focus();
+                    mb.DocumentReadyCallback -= Mb_DocumentReadyCallback;
                     mb.DocumentReadyCallback += Mb_DocumentReadyCallback;
                 }
             }
