@@ -88,6 +88,10 @@ namespace FiscalTax.MyIndex
                     try
                     {
                         var sdatas=getInfoFromWeb();
+                        if (sdatas == null)
+                        {
+                            return;
+                        }
                         List<PLATFORM_POLICYSTATE> policyStates = new List<PLATFORM_POLICYSTATE>();
                         for (int i = 0; i < 6; i++)
                         {
@@ -241,8 +245,9 @@ namespace FiscalTax.MyIndex
                 }
                 return mapper.data;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logger.Error("获取政策公告列表错误" + ex);
                 return null;
             }
         }
