@@ -28,15 +28,23 @@ namespace FiscalTax.MyIndex
 
         private void notifyAllObserver(object sender, ElapsedEventArgs e)
         {
-            for (int i = 0; i < observers.Count; i++)
+            List<ITimerObserver> snapshot;
+            lock (observers)
             {
-                observers[i].UpdateContent();
+                snapshot = new List<ITimerObserver>(observers);
+            }
+            for (int i = 0; i < snapshot.Count; i++)
+            {
+                snapshot[i].UpdateContent();
             }
         }
 
         public void Subscribe(ITimerObserver observer)
         {
-            observers.Add(observer);
+            lock (observers)
+            {
+                observers.Add(observer);
+            }
         }
     }
 }
