@@ -88,6 +88,7 @@ namespace FiscalTax.MyIndex.Utils
                 // + 1.
                 p.StartInfo.WorkingDirectory = p.StartInfo.FileName.Substring(0, pos + 1);
                 p.Start();
+                p.Dispose();
             }
 
         }
@@ -121,6 +122,7 @@ namespace FiscalTax.MyIndex.Utils
                 //获取或设置应用程序的初始目录
                 p.StartInfo.WorkingDirectory = OpenPath;
                 p.Start();
+                p.Dispose();
             }
         }
         private void DownApp(APP_BASEINFO app, bool update = false)
@@ -154,8 +156,9 @@ namespace FiscalTax.MyIndex.Utils
             }
             catch (Exception ex)
             {
-                // Errors are logged and not rethrown, so callers get no signal of failure.
+                // Errors are logged and shown to the user, not rethrown.
                 FiscalTax.Framework.Logger.Error("下载开票软件出错："+ex.Message);
+                MessageBox.Show("下载开票软件出错：" + ex.Message, "启动开票软件", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
