@@ -69,8 +69,12 @@ namespace FiscalTax.MyIndex
 
                 Invoke(new MethodInvoker(() =>
                 {
-                    this.Controls[1].Visible = false;
+                    Control removed = this.Controls[1];
+                    removed.Visible = false;
                     this.Controls.RemoveAt(1);
+                    PictureBox removedBox = removed as PictureBox;
+                    if (removedBox != null && removedBox.Image != null) removedBox.Image.Dispose();
+                    removed.Dispose();
                 }));
 
 
