@@ -106,7 +106,8 @@ namespace Invoice.Main
             }
             catch (Exception ex)
             {
-                ;
+                Logger.Info("模板下载异常：", new string[] { ex.ToString() });
+                MessageBox.Show("模板下载失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
             }
             finally
             {
@@ -457,7 +458,7 @@ namespace Invoice.Main
         private bool CheckSlvState(string taxRate)
         {
             bool state = true;
-            switch (Convert.ToDecimal(taxRate).ToString())
+            switch (Convert.ToDecimal(taxRate).ToString("0.00##########################"))
             {
                 case "0.16":
                 case "0.13":
@@ -670,7 +671,14 @@ namespace Invoice.Main
             }
             catch (Exception ex)
             {
-                return null;
+                throw;
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Close();
+                }
             }
         }
 
