@@ -90,7 +90,7 @@ namespace CommonUtils
             {
                 try
                 {
-                    FileStream fs = new FileStream(FilePath, FileMode.Open);
+                    FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     StreamReader reader = new StreamReader(fs, Encoding.GetEncoding("UTF-8"));
                     wareStrin = reader.ReadToEnd();
                     reader.Close();
