@@ -52,6 +52,7 @@ namespace core
             }
             finally
             {
+                connection.Dispose();
                 ReleaseLocks();
             }
         }
