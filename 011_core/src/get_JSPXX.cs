@@ -47,6 +47,7 @@ namespace core
             {
                 string KPJH = Regkey.GetValue("number").ToString();
                 sbpz[3] = KPJH;
+                Regkey.Close();
             }
             else
             {
