@@ -116,13 +116,15 @@ namespace SaleInvoiceComparison
 
             //金额范围
             decimal amountFrom, amountTo, taxAmountFrom, taxAmountTo;
+            long invoiceNumFrom = 0, invoiceNumTo = 0;
             if (!validateDecimalInput(amountFromTxtBox.Text, out amountFrom)) { errMsg = "非法起始金额！"; }
             else if (!validateDecimalInput(amountToTxtBox.Text, out amountTo)) { errMsg = "非法截止金额！"; }
             else if (!validateDecimalInput(taxAmountFromTxtBox.Text, out taxAmountFrom)) { errMsg = "非法起始税额！"; }
             else if (!validateDecimalInput(taxAmountToTxtBox.Text, out taxAmountTo)) { errMsg = "非法截止税额！"; }
             else if (!string.IsNullOrEmpty(amountFromTxtBox.Text) && !string.IsNullOrEmpty(amountToTxtBox.Text) && amountTo < amountFrom) { errMsg = "截止金额必须大于起始金额！"; }
             else if (!string.IsNullOrEmpty(taxAmountFromTxtBox.Text) && !string.IsNullOrEmpty(taxAmountToTxtBox.Text) && taxAmountTo < taxAmountFrom) { errMsg = "截止税额必须大于起始税额！"; }
-            else if (!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text) && int.Parse(invoiceNumToTxtBox.Text) < int.Parse(invoiceNumFromTxtBox.Text)) { errMsg = "截止发票号必须大于起始发票号！"; }
+            else if (!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text) && (!long.TryParse(invoiceNumFromTxtBox.Text, out invoiceNumFrom) || !long.TryParse(invoiceNumToTxtBox.Text, out invoiceNumTo))) { errMsg = "非法发票号！"; }
+            else if (!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text) && invoiceNumTo < invoiceNumFrom) { errMsg = "截止发票号必须大于起始发票号！"; }
             else return true;
 
             MessageBox.Show(errMsg, "提示");
@@ -272,7 +274,10 @@ namespace SaleInvoiceComparison
         private void commonDgView_Paint(object sender, PaintEventArgs e)
         {
             var dgView = sender as DataGridView;
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(101, 101, 101)), 0, 0, dgView.Width - 1, dgView.Height - 1);
+            using (Pen pen = new Pen(Color.FromArgb(101, 101, 101)))
+            {
+                e.Graphics.DrawRectangle(pen, 0, 0, dgView.Width - 1, dgView.Height - 1);
+            }
         }
 
         #region 快捷键、按钮区域控制
