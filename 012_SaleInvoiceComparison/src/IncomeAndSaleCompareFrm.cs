@@ -54,8 +54,8 @@ namespace SaleInvoiceComparison
 
             // 发票同步
             DataIO.AuthInvoiceDataSaveHelper saveHelper = new DataIO.AuthInvoiceDataSaveHelper(taxNumber);
-            SimpleProgressFrm progressFrm = new SimpleProgressFrm(new System.Threading.ParameterizedThreadStart(saveHelper.CheckAndSaveData), "发票同步");
-            progressFrm.ShowDialog(this);
+            using (SimpleProgressFrm progressFrm = new SimpleProgressFrm(new System.Threading.ParameterizedThreadStart(saveHelper.CheckAndSaveData), "发票同步"))
+                progressFrm.ShowDialog(this);
             // 解决TabOrder不生效问题（键盘模拟只在 Windows 上有）
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) { return; }
             SendKeys.Send("{TAB}");
@@ -137,7 +137,8 @@ namespace SaleInvoiceComparison
         {
             DataGridView dgView = sender as DataGridView;
 
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(101, 101, 101)), 0, 0, dgView.Width - 1, dgView.Height - 1);
+            using (Pen pen = new Pen(Color.FromArgb(101, 101, 101)))
+                e.Graphics.DrawRectangle(pen, 0, 0, dgView.Width - 1, dgView.Height - 1);
         }
 
         private void dateFromPicker_ValueChanged(object sender, EventArgs e)
@@ -184,8 +185,8 @@ namespace SaleInvoiceComparison
 
         private void ignoredGoodsBtn_Click(object sender, EventArgs e)
         {
-            IgnoreGoodsFrm frm = new IgnoreGoodsFrm();
-            frm.ShowDialog();
+            using (IgnoreGoodsFrm frm = new IgnoreGoodsFrm())
+                frm.ShowDialog();
             if (toPageNum >= 1)
                 navigateInvMainData();
         }
