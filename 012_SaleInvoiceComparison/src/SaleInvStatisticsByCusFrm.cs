@@ -84,7 +84,12 @@ namespace SaleInvoiceComparison
         private bool validateForm()
         {
             string errMsg = string.Empty;
-            if ((!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text)) && !(Int32.Parse(invoiceNumToTxtBox.Text) >= Int32.Parse(invoiceNumFromTxtBox.Text)))
+            int numFrom = 0, numTo = 0;
+            if ((!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text)) && !(Int32.TryParse(invoiceNumToTxtBox.Text, out numTo) && Int32.TryParse(invoiceNumFromTxtBox.Text, out numFrom)))
+            {
+                errMsg = "发票号必须为有效数字！";
+            }
+            else if ((!string.IsNullOrEmpty(invoiceNumFromTxtBox.Text) && !string.IsNullOrEmpty(invoiceNumToTxtBox.Text)) && !(numTo >= numFrom))
             {
                 errMsg = "截止发票号必须大于起始发票号！";
             }
@@ -204,7 +209,10 @@ namespace SaleInvoiceComparison
         private void commonDgView_Paint(object sender, PaintEventArgs e)
         {
             DataGridView dgView = sender as DataGridView;
-            e.Graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.FromArgb(101, 101, 101)), 0, 0, dgView.Width - 1, dgView.Height - 1);
+            using (var pen = new System.Drawing.Pen(System.Drawing.Color.FromArgb(101, 101, 101)))
+            {
+                e.Graphics.DrawRectangle(pen, 0, 0, dgView.Width - 1, dgView.Height - 1);
+            }
         }
 
         private void dateFromPicker_ValueChanged(object sender, EventArgs e)
