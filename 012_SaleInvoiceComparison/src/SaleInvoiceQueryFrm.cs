@@ -260,12 +260,19 @@ namespace SaleInvoiceComparison
                                 if (!result) { message = "截止合计税额必须大于起始合计税额！"; }
                                 else
                                 {
+                                    decimal invNumFromValue = 0, invNumToValue = 0;
+                                    result = validateDecimalInput(this.invoiceNumFromTxtBox.Text, out invNumFromValue)
+                                        && validateDecimalInput(this.invoiceNumToTxtBox.Text, out invNumToValue);
+                                    if (!result) { message = "非法发票号！"; }
+                                    else
+                                    {
                                     result = string.IsNullOrEmpty(this.invoiceNumFromTxtBox.Text)
                                         || string.IsNullOrEmpty(this.invoiceNumToTxtBox.Text)
-                                        || !(int.Parse(this.invoiceNumToTxtBox.Text) < int.Parse(this.invoiceNumFromTxtBox.Text));
+                                        || !(invNumToValue < invNumFromValue);
                                     if (!result) { message = "截止发票号必须大于起始发票号！"; }
                                     else
                                         return true;
+                                    }
                                 }
 
                             }
@@ -410,7 +417,10 @@ namespace SaleInvoiceComparison
         private void commonDgView_Paint(object sender, PaintEventArgs e)
         {
             DataGridView dgv = sender as DataGridView;
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(101, 101, 101)), 0, 0, dgv.Width - 1, dgv.Height - 1);
+            using (Pen borderPen = new Pen(Color.FromArgb(101, 101, 101)))
+            {
+                e.Graphics.DrawRectangle(borderPen, 0, 0, dgv.Width - 1, dgv.Height - 1);
+            }
         }
 
         private void dateFromPicker_ValueChanged(object sender, EventArgs e)
