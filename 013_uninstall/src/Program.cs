@@ -18,8 +18,8 @@ namespace uninstall
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void Main(string[] args)
         {
-            // Any exception during startup or the form's lifetime is caught and dropped, so the
-            // process exits without an error dialog.
+            // Any exception during startup or the form's lifetime is caught and shown in an
+            // error dialog before the process exits.
             try
             {
                 Application.EnableVisualStyles();
@@ -35,8 +35,9 @@ namespace uninstall
                 else
                     Application.Run(new uninstFrm());//正常卸载
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Uninstall", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
