@@ -245,7 +245,7 @@ namespace uninstall
                         }
                     }
                 }
-                else if (File.Exists(path))
+                else if (File.Exists(APP_PATH + "\\" + element.Parent.Element("UninsDir").Value + name))
                 {
                     path = APP_PATH + "\\" + element.Parent.Element("UninsDir").Value + name;
                     if (File.Exists(path))
@@ -344,7 +344,7 @@ namespace uninstall
                         {
                             str = element.Value.Substring(0, element.Value.LastIndexOf(@"\") + 1);
                         }
-                        if ((Directory.EnumerateFileSystemEntries(str).Count<string>() < 2) && (str != APP_PATH))
+                        if ((Directory.EnumerateFileSystemEntries(str).Count<string>() < 1) && !string.Equals(str.TrimEnd('\\'), APP_PATH.TrimEnd('\\'), StringComparison.OrdinalIgnoreCase))
                         {
                             Directory.Delete(str, true);
                         }
@@ -381,7 +381,11 @@ namespace uninstall
             else
             {
                 string _persent = "正在删除 " + name;
-                SizeF sizeOfSrc = lblDes.CreateGraphics().MeasureString(name, lblDes.Font);
+                SizeF sizeOfSrc;
+                using (Graphics g = lblDes.CreateGraphics())
+                {
+                    sizeOfSrc = g.MeasureString(name, lblDes.Font);
+                }
                 // A name wider than one and a half times PerWith is shortened to its first
                 // character plus " \\.. " plus its last five characters. "abcdefgh.dll" becomes "a
                 // \\.. h.dll". The name must have at least five characters.
