@@ -158,11 +158,17 @@ namespace uninstall
             ManagementClass cimOBJ;
             // When a drive exists, the first drive's Model plus Signature is returned here. The
             // code below runs only when the query returns no drives.
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive");
-            foreach (ManagementObject wmi_HD in searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive"))
+            using (ManagementObjectCollection drives = searcher.Get())
             {
-                strHardDiskID = wmi_HD.Properties["Model"].Value.ToString().Trim() + Convert.ToString(wmi_HD.Properties["Signature"].Value).Trim();
-                return strHardDiskID;
+                foreach (ManagementObject wmi_HD in drives)
+                {
+                    using (wmi_HD)
+                    {
+                        strHardDiskID = wmi_HD.Properties["Model"].Value.ToString().Trim() + Convert.ToString(wmi_HD.Properties["Signature"].Value).Trim();
+                        return strHardDiskID;
+                    }
+                }
             }
 
             cimOBJ = new ManagementClass("Win32_DiskDrive");
@@ -312,7 +318,6 @@ namespace uninstall
                 if (processName == (strProess + ".exe"))
                 {
                     process.Kill();
-                    break;
                 }
             }
         }
