@@ -219,7 +219,10 @@ namespace DRALEMEX.Bszs
 
                     // 增加对接收到的数据的验证，未通过的，尝试重发三次，如还未通过，写日志
                     if (!Business.Common.CIValidator.Validate(ref response, out result))
+                    {
                         result.Rtcode = "-1000";
+                        return InternetDataHelper.GetReturnData(result);
+                    }
 
                     string sbxxwlbenD = Business.Common.CIEncryptor.Decrypt(secretKey, seed, response.Sbxxwlben);
                     if (string.IsNullOrEmpty(sbxxwlbenD))
