@@ -376,7 +376,7 @@ namespace DRALEMEX.Bszs
 
             #region 外网中登录验证和网线验证方法
             Result voResult = Request.CheckService(nsinfo);
-            if (voResult == null)
+            if (voResult == null || !"0000".Equals(voResult.Rtcode))
             {
                 return voResult;
             }
