@@ -11,11 +11,14 @@ namespace DRALEMEX.Bszs
         {
             Result result = new Result();
 
-            AgentFppkService service = new AgentFppkService();
-            service.Url ="http://tax-service.example/ListenServerSb/fppk/services/AgentFppk"; 
+            string returnInfo;
+            using (AgentFppkService service = new AgentFppkService())
+            {
+                service.Url ="http://tax-service.example/ListenServerSb/fppk/services/AgentFppk"; 
 
-            string collect_info = XmlSerialize.SerializeXml(infoSend);
-            string returnInfo = service.getInvoices(collect_info);
+                string collect_info = XmlSerialize.SerializeXml(infoSend);
+                returnInfo = service.getInvoices(collect_info);
+            }
             Result rs = XmlSerialize.DeSerializeXml<Result>(returnInfo);
             if (rs.Rtcode == "0000")
             {
