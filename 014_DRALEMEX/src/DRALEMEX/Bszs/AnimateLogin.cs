@@ -19,6 +19,8 @@ namespace DRALEMEX.Bszs
          }
         public string GetCookie()
         {
+            if (cookie == null)
+                cookie = getCookieMain(taxNum, psw, callType, out _);
             return   cookie;
         }
 
