@@ -101,13 +101,13 @@ namespace DRALEMEX.Bszs
         #region 6年内任一是对较为严重的质量安全事故（扣5分）的处罚。
         
         public string Section13Item1 { get; set; }
-        public string Section13Item2 { get; }
-        public string Section13Item3 { get; }
-        public string Section13Item7 { get; }
+        public string Section13Item2 { get; set; }
+        public string Section13Item3 { get; set; }
+        public string Section13Item7 { get; set; }
 
-        public string Section13Item4 { get; }
-        public string Section13Item5 { get; }
-        public string Section13Item6 { get; }
+        public string Section13Item4 { get { return Section13Item1 == "是" ? "checked" : ""; } }
+        public string Section13Item5 { get; set; }
+        public string Section13Item6 { get { return Section13Item5 == "是" ? "checked" : ""; } }
         #endregion
     }
 }
