@@ -200,6 +200,7 @@ namespace DRALEMEX.Bszs
 		{
 		
 			get;
+			set;
 		}
 		
 		public string FormCell31_3
@@ -255,6 +256,7 @@ namespace DRALEMEX.Bszs
 		{
 		
 			get;
+			set;
 		}
 	}
 	/// <summary>
