@@ -51,13 +51,13 @@ namespace DRALEMEX.Bszs
                         xml += "<" + name + ">";
                         foreach (string key in ht.Keys)
                         {
-                            xml += "<" + key + ">" + ht[key].ToString() + "</" + key + ">";
+                            xml += "<" + key + ">" + System.Security.SecurityElement.Escape(Convert.ToString(ht[key])) + "</" + key + ">";
                         }
                         xml += "</" + name + ">";
                     }
                 }
                 else
-                    xml += "<" + name + ">" + val + "</" + name + ">";
+                    xml += "<" + name + ">" + System.Security.SecurityElement.Escape(val) + "</" + name + ">";
             }
             xml += "</body>";
             Hashtable headxml = new Hashtable();
@@ -121,6 +121,8 @@ namespace DRALEMEX.Bszs
             string str = result.Html;
             int start = str.IndexOf("<data_value>");
             int end = str.IndexOf("</data_value>");
+            if (start < 0 || end < start)
+                return str;
             string xml = str.Substring(start, end - start).Replace("<data_value>", "").Replace("</data_value>", "");
             xml = System.Web.HttpUtility.HtmlDecode(xml);
             return xml;
@@ -144,7 +146,7 @@ namespace DRALEMEX.Bszs
                 nsrInfo = UserIdentityManager.Instance().LoginParam.TaxPayerInf.DjTaxmlInfo;
                 foreach (KeyValuePair<string, TaxpayerResponse> item in nsrInfo.swjgMLS)
                 {
-                    nsrdjinfo.Add(nsrInfo.swsxFormValue.nsrsbh, item.Value);
+                    nsrdjinfo.Add(nsrInfo.swsxFormValue.nsrsbh, nsrInfo);
                     break;
                 }
             }
@@ -182,9 +184,9 @@ namespace DRALEMEX.Bszs
                 foreach (KeyValuePair<string, TaxpayerResponse> item in nsrInfo.swjgMLS)
                 {
                     if (nsrdjinfo.ContainsKey(nsrInfo.swsxFormValue.nsrsbh))
-                        nsrdjinfo[nsrInfo.swsxFormValue.nsrsbh] = item.Value;
+                        nsrdjinfo[nsrInfo.swsxFormValue.nsrsbh] = nsrInfo;
                     else
-                        nsrdjinfo.Add(nsrInfo.swsxFormValue.nsrsbh, item.Value);
+                        nsrdjinfo.Add(nsrInfo.swsxFormValue.nsrsbh, nsrInfo);
 
                     break;
                 }
@@ -257,8 +259,8 @@ namespace DRALEMEX.Bszs
         {
             AgentChannelResult result = new AgentChannelResult() { rtnCode = ConstCode.ExecFailCode };
             string bssblx = "";
-            if (ConstCode.Code_Client == ConstCode.version911Client) bssblx = ",bssblx:" + ConstCode.bssblx911;
-            string saveXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><data><data-row nsrsbh=\"" + senddata.nsrsbh + "\" nsrmc=\"" + senddata.nsrmc + "\" skufs=\"1\" sfqsck=\"N\" skssqq=\"" + senddata.skssqq + "\" skssqz=\"" + senddata.skssqz + "\" djxh=\"" + senddata.djxh + "\" zjhm=\"" + senddata.zjhm + "\" yzpzzl=\"" + ConstCode.yzpzzl + "" + senddata.yzpzzldm + "\" kkfs=\"1\"" + bssblx + "></data-row></data>";
+            if (ConstCode.Code_Client == ConstCode.version911Client) bssblx = " bssblx=\"" + System.Security.SecurityElement.Escape(Convert.ToString(ConstCode.bssblx911)) + "\"";
+            string saveXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><data><data-row nsrsbh=\"" + System.Security.SecurityElement.Escape(senddata.nsrsbh) + "\" nsrmc=\"" + System.Security.SecurityElement.Escape(senddata.nsrmc) + "\" skufs=\"1\" sfqsck=\"N\" skssqq=\"" + System.Security.SecurityElement.Escape(senddata.skssqq) + "\" skssqz=\"" + System.Security.SecurityElement.Escape(senddata.skssqz) + "\" djxh=\"" + System.Security.SecurityElement.Escape(senddata.djxh) + "\" zjhm=\"" + System.Security.SecurityElement.Escape(senddata.zjhm) + "\" yzpzzl=\"" + System.Security.SecurityElement.Escape(ConstCode.yzpzzl + "" + senddata.yzpzzldm) + "\" kkfs=\"1\"" + bssblx + "></data-row></data>";
             string bodydataContent = @"<request_time>" + baseDto.tran_time + @"</request_time>
                         <nsrsbh>" + baseDto.nsrsbh + @"</nsrsbh>
                         <dllx>" + ConstCode.dllx + @"</dllx>
@@ -269,7 +271,14 @@ namespace DRALEMEX.Bszs
             //验证成功
             if (xml.Contains("<tx_result>SUCCESS</tx_result>"))
             {
-                AgentChannelResult2 result2 = JsonConvert.DeserializeObject<AgentChannelResult2>(xml);
+                AgentChannelResult2 result2 = null;
+                try
+                {
+                    result2 = JsonConvert.DeserializeObject<AgentChannelResult2>(xml);
+                }
+                catch (JsonException)
+                {
+                }
                 if (result2 == null) //申报成功的返回结果和其他的不一样
                 {
                     result2 = new AgentChannelResult2()
@@ -301,7 +310,7 @@ namespace DRALEMEX.Bszs
             {
                 result = new AgentChannelResult()
                 {
-                    rtnCode = ConstCode.ImgValidateError,
+                    rtnCode = ConstCode.ExecFailCode,
                     msg = "批量申报接口出错！(" + xml + ")"
                 };
             }
@@ -315,9 +324,16 @@ namespace DRALEMEX.Bszs
             }
             else
             {
-                AgentChannelResult2 result2 = JsonConvert.DeserializeObject<AgentChannelResult2>(xml);
+                AgentChannelResult2 result2 = null;
+                try
+                {
+                    result2 = JsonConvert.DeserializeObject<AgentChannelResult2>(xml);
+                }
+                catch (JsonException)
+                {
+                }
                 //申报成功
-                if (result2.rtnCode.Equals("0000000000"))
+                if (result2 != null && "0000000000".Equals(result2.rtnCode))
                 {
                     result = result2;
                 }
@@ -326,7 +342,7 @@ namespace DRALEMEX.Bszs
                     result = new AgentChannelResult()
                     {
                         rtnCode = ConstCode.ExecFailCode,
-                        msg = result2.msg
+                        msg = (result2 != null && result2.msg != null) ? result2.msg : xml
                     };
                 }
             }
