@@ -25,17 +25,18 @@ namespace DRALEMEX.Bszs
         {
             var isSuccess = LoadingHelper.Loading(() =>
              {
-                 BrowserHelper.Instance.SetCookies("https://hsip.guangxi.chinatax.gov.cn:9743/etax-system/", "strnsrsbh=" + UserHelper.UserInfo.Nsrsbh);
-                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "strnsrsbh=" + UserHelper.UserInfo.Nsrsbh);
-                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "Identity=" + "02");
-                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "pwd=" + UserHelper.UserInfo.LoginPassword);
+                 BrowserHelper.Instance.SetCookies("https://hsip.guangxi.chinatax.gov.cn:9743/etax-system/", "strnsrsbh=" + strnsrsbh);
+                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "strnsrsbh=" + strnsrsbh);
+                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "Identity=" + strIdentity);
+                 BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "pwd=" + strloginpwd);
                  BrowserHelper.Instance.SetCookies("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/", "Authorization=" + UserHelper.UserInfo.Authorization);
                  return true;
              });
 
-            var frmBrowser = new FrmWebBrowser("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/yhzx_sbzx_bgsq/index.html#/sbbgsq", "金税三期税务申报", 1280, 720);
-
-            frmBrowser.ShowDialog();
+            using (var frmBrowser = new FrmWebBrowser("https://etax.guangxi.chinatax.gov.cn:9743/etax-system/yhzx_sbzx_bgsq/index.html#/sbbgsq", "金税三期税务申报", 1280, 720))
+            {
+                frmBrowser.ShowDialog();
+            }
         }
 
         public void OpenBrwoser()
