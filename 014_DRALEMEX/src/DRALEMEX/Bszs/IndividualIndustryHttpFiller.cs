@@ -105,22 +105,22 @@ namespace DRALEMEX.Bszs
                 dt26 = 0, dt27 = 0, dt28 = 0, dt29 = 0, dt30 = 0, dt31 = 0, dt32 = 0;
             try
             {
-                dt17 = decimal.Parse(dataRes.jv7);
-                dt18 = decimal.Parse(dataRes.jv8);
-                dt19 = decimal.Parse(dataRes.jv9);
-                dt20 = decimal.Parse(dataRes.jv10);
-                dt21 = decimal.Parse(dataRes.jv11);
-                dt22 = decimal.Parse(dataRes.jv12);
-                dt23 = decimal.Parse(dataRes.jv13);
-                dt24 = decimal.Parse(dataRes.jv14);
-                dt25 = decimal.Parse(dataRes.jv15);
-                dt26 = decimal.Parse(dataRes.jv16);
-                dt27 = decimal.Parse(dataRes.jv17);
-                dt28 = decimal.Parse(dataRes.jv18);
-                dt29 = decimal.Parse(dataRes.jv19);
-                dt30 = decimal.Parse(dataRes.jv20);
-                dt31 = decimal.Parse(dataRes.jv21);
-                dt32 = decimal.Parse(dataRes.jv22);
+                try { dt17 = decimal.Parse(dataRes.jv7); } catch { }
+                try { dt18 = decimal.Parse(dataRes.jv8); } catch { }
+                try { dt19 = decimal.Parse(dataRes.jv9); } catch { }
+                try { dt20 = decimal.Parse(dataRes.jv10); } catch { }
+                try { dt21 = decimal.Parse(dataRes.jv11); } catch { }
+                try { dt22 = decimal.Parse(dataRes.jv12); } catch { }
+                try { dt23 = decimal.Parse(dataRes.jv13); } catch { }
+                try { dt24 = decimal.Parse(dataRes.jv14); } catch { }
+                try { dt25 = decimal.Parse(dataRes.jv15); } catch { }
+                try { dt26 = decimal.Parse(dataRes.jv16); } catch { }
+                try { dt27 = decimal.Parse(dataRes.jv17); } catch { }
+                try { dt28 = decimal.Parse(dataRes.jv18); } catch { }
+                try { dt29 = decimal.Parse(dataRes.jv19); } catch { }
+                try { dt30 = decimal.Parse(dataRes.jv20); } catch { }
+                try { dt31 = decimal.Parse(dataRes.jv21); } catch { }
+                try { dt32 = decimal.Parse(dataRes.jv22); } catch { }
 
             }
             catch
@@ -138,7 +138,7 @@ namespace DRALEMEX.Bszs
             this.C16_6 = dataRes.skq1.Trim();
             this.C17_6 = dataRes.skr1.Trim();
             this.C18_6 = dataRes.sks1.Trim();
-            this.C19_6 = dataRes.skt2.Trim();
+            this.C19_6 = dataRes.skt1.Trim();
             this.C20_6 = dataRes.sku1.Trim();
             this.C21_6 = dataRes.skv1.Trim();
             this.C22_6 = dt12.ToString().Trim();
