@@ -30,6 +30,7 @@ namespace DRALEMEX.Bszs
                 while (true)
                 {
                     _mre.WaitOne();
+                    _mre.Reset();
                     while (_queue.TryPeek(out var msg))
                     {
                         _lock.EnterWriteLock();
@@ -40,10 +41,8 @@ namespace DRALEMEX.Bszs
                         }
                         catch (Exception ex) { }
                         _lock.ExitWriteLock();
-                        _queue.TryDequeue(out var tmp);
                         Thread.Sleep(1 * 2000);
                     }
-                    _mre.Reset();
                 }
             }, TaskCreationOptions.LongRunning);
         }
