@@ -30,10 +30,11 @@ namespace DRALEMEX.Bszs
         }
         public static AnimateLogin GetLoginInfo(string taxNum, string psw, string callType)
         {
-        
+            lock (addLockObj)
+            {
                 var tmp = loginList.Where(x => x.taxNum == taxNum && x.psw == psw && x.callType == callType).OrderBy(s => s.activeTime).FirstOrDefault();
                 return tmp;
-           
+            }
         }
     }
 }
