@@ -27,7 +27,9 @@ namespace DRALEMEX.Bszs
 
                 doc.Save(xmlPath);
             }
-            return null;
+            XmlDocument xmlDoc = new XmlDocument();
+            xmlDoc.Load(xmlPath);
+            return xmlDoc;
         }
 
         public static void addElementOfXml(XmlDocument doc, String parent, string name, string value)
