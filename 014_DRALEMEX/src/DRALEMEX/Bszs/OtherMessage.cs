@@ -215,6 +215,7 @@ namespace DRALEMEX.Bszs
         public string TotalShareRate
         {
             get { return _jyfjzsbl; }
+            set { _jyfjzsbl = value; }
         }
         public string TotalTaxPreferenceCode
         {
