@@ -849,7 +849,11 @@ namespace DRALEMEX.Bszs
         /// <summary>
         /// 46.办税人手机
         /// </summary>
-        public string Item58Part3 => Item57Part3;
+        public string Item58Part3
+        {
+            get;
+            set;
+        }
 
         /// <summary>
         /// 47.办税人E-mail
@@ -1155,6 +1159,7 @@ namespace DRALEMEX.Bszs
         public string Item58Part4
         {
             get;
+            set;
         }
 
         /// <summary>
