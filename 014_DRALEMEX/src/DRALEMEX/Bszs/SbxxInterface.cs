@@ -267,7 +267,7 @@ namespace DRALEMEX.Bszs
                        TaxStateItem m_sbxx = new TaxStateItem();
                        HtmlNode taxNameNodes = node.SelectSingleNode("h2 [@class='title']");
                        HtmlNode sbzt = node.SelectSingleNode("p");
-                       HtmlNode jyzt = node.SelectSingleNode("h2 [@class='title' ] [@class='dik']");
+                       HtmlNode jyzt = node.SelectSingleNode(".//*[@class='dik']");
 
                        m_sbxx.TaxName = taxNameNodes.InnerText;
                        m_sbxx.DeclareState = sbzt == null ? "申报" : "已申报";
@@ -376,11 +376,11 @@ namespace DRALEMEX.Bszs
                     XmlNodeList nodelist = root.SelectNodes(t_szlx);
                     foreach (XmlNode node in nodelist)
                     {
-                        if (node.SelectSingleNode("//" + t_szlxdm + "/" + t_dm).InnerText == zsxmdm)
+                        if (node.SelectSingleNode(t_szlxdm + "/" + t_dm).InnerText == zsxmdm)
                         {
                             TaxCategory category = new TaxCategory();
-                            category.code = node.SelectSingleNode("//" + t_szlxdm + "/" + t_dm).InnerText;
-                            category.name = node.SelectSingleNode("//" + t_mc).InnerText;
+                            category.code = node.SelectSingleNode(t_szlxdm + "/" + t_dm).InnerText;
+                            category.name = node.SelectSingleNode(t_mc).InnerText;
                             category.periodtype = companyNature.periodtypeList[0].id;
                             category.custype = companyNature.id;
                             return category;
