@@ -12,14 +12,14 @@ namespace DRALEMEX.Bszs.Utils
             int bw, reold_bw, re_bw;
             bw = re_bw = reold_bw = IEVersionHelper.ieVersion();
             re_bw = IEVersionHelper.ieVersionEmulation(bw);
-            if (re_bw != bw)
+            if (re_bw != bw * 1000)
             {
                 RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION");
 
                 String url = new Uri(HttpHelper.tempUrl).Host;
-                key.SetValue(url, re_bw, RegistryValueKind.DWord);
-                key.SetValue("bsfw.sxgs.chinatax.gov.cn:8088", re_bw, RegistryValueKind.DWord);
-                key.SetValue("bsfw.wanghai.chinatax.gov.cn:8099", re_bw, RegistryValueKind.DWord);
+                key.SetValue(url, bw * 1000, RegistryValueKind.DWord);
+                key.SetValue("bsfw.sxgs.chinatax.gov.cn:8088", bw * 1000, RegistryValueKind.DWord);
+                key.SetValue("bsfw.wanghai.chinatax.gov.cn:8099", bw * 1000, RegistryValueKind.DWord);
                 key.Close();
             }
         }
@@ -45,6 +45,7 @@ namespace DRALEMEX.Bszs.Utils
             {
                 version = rk.GetValue("Version") as string;
             }
+            rk.Close();
 
             //版本判断
             if (version.StartsWith("11"))
@@ -77,7 +78,7 @@ namespace DRALEMEX.Bszs.Utils
         /// <returns>0 表示失败，大于0表示成功</returns>
         private static int ieVersionEmulation(int ieVersion)
         {
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION", true);
+            RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION", false);
             int re = 0;
 
             if (rk == null)
@@ -101,6 +102,10 @@ namespace DRALEMEX.Bszs.Utils
                 String url = new Uri(HttpHelper.tempUrl).Host;
                 re = Convert.ToInt32(rk.GetValue(url));
 
+            }
+            if (rk != null)
+            {
+                rk.Close();
             }
             return re;
         }
