@@ -48,11 +48,14 @@ namespace DRALEMEX.Bszs
                 classname = GetWsClassName(url);
             }
 
-            WebClient Client = new WebClient();
-            System.IO.Stream stream = Client.OpenRead(url + "?WSDL");
-
-            //获取WSDL
-            ServiceDescription sd = ServiceDescription.Read(stream);
+            ServiceDescription sd;
+            System.IO.Stream stream;
+            using (WebClient Client = new WebClient())
+            using (stream = Client.OpenRead(url + "?WSDL"))
+            {
+                //获取WSDL
+                sd = ServiceDescription.Read(stream);
+            }
             string classname2 = sd.Services[0].Name;
 
             ServiceDescriptionImporter sdi = new ServiceDescriptionImporter();
@@ -102,7 +105,7 @@ namespace DRALEMEX.Bszs
             if (soapHeader != null)
             {
                 FieldInfo fieldInfo = t.GetField(soapHeader.ClassName + "Value");
-                foreach (KeyValuePair<string, object> kvp in soapHeader.Properties)
+                foreach (KeyValuePair<string, object> kvp in soapHeader.Properties ?? new Dictionary<string, object>())
                 {
                     fieldInfo?.FieldType.GetProperty(kvp.Key)?.SetValue(fieldInfo.GetValue(obj), kvp.Value, null);
                 }
