@@ -95,10 +95,10 @@ namespace DRALEMEX.Bszs
                     LoggerEx.Info("增值税申报-申报初始化-获取申报信息（ZXYY）->" + "loginName->" + this.token.Token_Key + "-PostUrl->" + postURL + ",PostData->" + postData);
 
                     var htmlzzsset = http.PostHtml(postURL, postData);
-                    postsucces = true;
 
                     if (htmlzzsset.TrimStart().StartsWith("<A>") && htmlzzsset.TrimEnd().EndsWith("</A>"))
                     {
+                        postsucces = true;
                         dynamic HZZZS_TB_ZSSBXXZX = json.Deserializer<dynamic>(htmlzzsset);
 
                         //14 
@@ -228,7 +228,7 @@ namespace DRALEMEX.Bszs
                 {
                     var time2 = time.AddMonths(-3);
                     dic.Add("skssqsrqq", time2.ToString("yyyyMM") + "01");
-                    dic.Add("skssqsksrqz", time2.ToString("yyyyMM") + DateTime.DaysInMonth(time2.Year, time2.Month));
+                    dic["skssqsksrqz"] = time2.ToString("yyyyMM") + DateTime.DaysInMonth(time2.Year, time2.Month);
                     dic.Add("skssqsrqz", time.ToString("yyyyMM") + DateTime.DaysInMonth(time.Year, time.Month));
                 }
             }
@@ -318,8 +318,8 @@ namespace DRALEMEX.Bszs
                 },
             };
 
-            dic.Add("skssqsrqq", declareType.Skssqq.Value);
-            dic.Add("skssqsrqz", declareType.Skssqz.Value);
+            dic["skssqsrqq"] = declareType.Skssqq.Value;
+            dic["skssqsrqz"] = declareType.Skssqz.Value;
 
 
             string sbData = json.Serializer(result);
@@ -373,10 +373,10 @@ namespace DRALEMEX.Bszs
                        declareType.Skssqz.Value + "&sbrqq=" + declareType.Sbrqq.Value + "&sbrqz=" + declareType.Sbrqz.Value + "&jkqx=" + declareType.Jkrq.Value +
                        "&ysk=" + declareType.JsyzsType.Value +
                        "&swjgzzjgdm=" + declareType.Swjgzzjgdm.Value + "&zgswjgzzjgdm=" + declareType.Zgswjgzzjgdm.Value +
-                      "&ssdjzclxdm=" + declareType.Djzclxdm.Value + "&jydz=" + declareType.Jydz.Value +
+                      "&ssdjzclxdm=" + declareType.Djzclxdm.Value + "&jydz=" + declareType.Jydz.Value.UrlEncoder("GBK") +
                       "&scjyqx=" + declareType.Scjyqx.Value + "&zzjgdm=" + declareType.Zzjgdm.Value +
                       "&bzjclxdm=" + declareType.Kjzddm.Value + "&ssjjlxdm=" + declareType.Djzclzxdm.Value +
-                        "&nsrztdm=" + declareType.Nsrztdm.Value +  "&nsrmc=" + declareType.Nsrmc.Value;
+                        "&nsrztdm=" + declareType.Nsrztdm.Value +  "&nsrmc=" + declareType.Nsrmc.Value.UrlEncoder("GBK");
                 LoggerEx.Info("增值税申报-获取申报信息-Url：" + url);
                 html = http.HttpGetM(url);
 
@@ -479,7 +479,7 @@ namespace DRALEMEX.Bszs
                     // 返回消息
                     var dlmsg = document.DocumentNode.SelectNodes("//dlmsg")[0].InnerText;
                     LoggerEx.Info("增值税申报-申报初始化：确认状态返回消息：" + dlmsg);
-                    return 0 <= returnObj.resultCode.ToString().CompareTo("000001");
+                    return returnObj.resultCode.ToString().CompareTo("000001") < 0;
                 }
             }
             else
@@ -751,8 +751,8 @@ namespace DRALEMEX.Bszs
             }
             else
             {
-                DateTime scrq = nsrxx.ExtractionStartTime.AddDays(1 - nsrxx.ExtractionStartTime.Day);
-                DateTime sccq = nsrxx.ExtractionStartTime.AddMonths(1).AddDays(-1);
+                DateTime scrq = nsrxx.ExtractionStartTime;
+                DateTime sccq = scrq.AddDays(1 - scrq.Day).AddMonths(1).AddDays(-1);
                 TimeSpan ts = sccq - scrq;
                 if (ts.Days < 7 && (nsrxx.nsrIsBatchDeclare == "Y" || this.nsrxx.Nsrztdm == "03"))
                 {
