@@ -189,6 +189,8 @@ namespace DRALEMEX.Bszs.ZzsXgm_References
 
                     catch (Exception E)
                     {
+                        frm_loading.showmsg("");
+                        MessageBox.Show(E.Message, "错误提示");
 
                     }
                 }
