@@ -325,6 +325,7 @@ namespace DRALEMEX.Bszs
             // DocumentCompleted fires once for each frame as well as for the top document, so this
             // can run several times per navigation in any browser.
             this.panel2.Controls.Add(tabControl1);
+            tabControl1.Visible = true;
         }
 
 
