@@ -204,7 +204,7 @@ namespace DRALEMEX.Bszs
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "     附表一 ";
             this.lblTitle.TextAlign = ContentAlignment.MiddleLeft;
-            this.lblTitle.Click += new EventHandler(this.panelHead_DoubleClick);
+            this.lblTitle.DoubleClick += new EventHandler(this.panelHead_DoubleClick);
             this.lblTitle.MouseDown += new MouseEventHandler(this.panelHead_MouseDown);
             this.lblTitle.MouseMove += new MouseEventHandler(this.panelHead_MouseMove);
             this.lblTitle.MouseUp += new MouseEventHandler(this.panelHead_MouseUp);
@@ -377,7 +377,7 @@ namespace DRALEMEX.Bszs
                 {
                     num = ((base.Left + num) < 0) ? -base.Left : num;
                     num2 = ((base.Top + num2) < 0) ? -base.Top : num2;
-                    num = ((base.Left + num) > (Screen.PrimaryScreen.Bounds.Width - base.Width)) ? (Screen.PrimaryScreen.Bounds.Width - base.Width) : num;
+                    num = ((base.Left + num) > (Screen.PrimaryScreen.Bounds.Width - base.Width)) ? ((Screen.PrimaryScreen.Bounds.Width - base.Width) - base.Left) : num;
                     num2 = ((base.Top + num2) > (Screen.PrimaryScreen.Bounds.Height - this.panelHead.Height)) ? (Screen.PrimaryScreen.Bounds.Height - this.panelHead.Height) : num2;
                     // Resetting the reference here makes each move measured from the previous
                     // move, not from the press point.
@@ -408,6 +408,7 @@ namespace DRALEMEX.Bszs
             string localPath = @"File\Resource\29004272\test.html";
             localPath = AppDomain.CurrentDomain.BaseDirectory + localPath;
             browser.LoadUrl(localPath, model.ToJsonString());
+            browser.DocumentReady -= new EventHandler<DocumentReadyEventArgs>(this.Miniblink_DocumentReady);
             browser.DocumentReady += new EventHandler<DocumentReadyEventArgs>(this.Miniblink_DocumentReady);
         }
     }
