@@ -34,6 +34,7 @@ namespace DRALEMEX.Bszs
                 form1.Height = 600;
                 Cancel = true;
                 form1.ShowDialog();//经过try-catch捕获异常后，客户端不再崩溃 
+                form1.Dispose();
 
             }
             catch (Exception)
@@ -85,6 +86,8 @@ namespace DRALEMEX.Bszs
             //
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.webBrowser1);
+            this.webBrowser1.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.webBrowser1_DocumentCompleted);
+            this.Load += new EventHandler(this.frm_Bspt_NewWindow_Load);
             this.MaximizeBox = false;
             this.Name = "frm_Bspt_NewWindow";
             this.Text = "办税事宜";
