@@ -117,13 +117,13 @@ namespace TaxDeclaration
                 {
                     XmlDocument xmlDocument = new XmlDocument();
                     xmlDocument.LoadXml(text);
-                    if (xmlDocument.ChildNodes.Count < 2)
+                    if (xmlDocument.DocumentElement == null)
                     {
                         result = null;
                     }
                     else
                     {
-                        foreach (XmlNode xmlNode in xmlDocument.ChildNodes[1].ChildNodes)
+                        foreach (XmlNode xmlNode in xmlDocument.DocumentElement.ChildNodes)
                         {
                             if (xmlNode.ChildNodes != null && xmlNode.ChildNodes.Count > 0)
                             {
@@ -136,7 +136,7 @@ namespace TaxDeclaration
                                 }
                             }
                         }
-                        result = xmlDocument.ChildNodes[1].OuterXml;
+                        result = xmlDocument.DocumentElement.OuterXml;
                     }
                 }
             }
@@ -153,9 +153,9 @@ namespace TaxDeclaration
                 {
                     StringWriter stream = new StringWriter();
                     new XmlTextWriter(new StringWriter()).WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
-                    xmlDataDocument.DocumentElement.RemoveAttribute("xmlns", "http://www.w3.org/2000/xmlns/");
+                    xmlDataDocument.DocumentElement?.RemoveAttribute("xmlns", "http://www.w3.org/2000/xmlns/");
                     xmlSerializer.Serialize(new XmlTextWriter(stream), data);
-                    result = stream.ToString().Substring(xmlDataDocument.DocumentElement.OuterXml.Length);
+                    result = stream.ToString();
                 }
             }
             return result;
