@@ -27,7 +27,7 @@ namespace ElriVo.MimeVik
             get { return base.CellTemplate; }
             set
             {
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(BGDataGridViewProgressBarCell)))
+                if (value != null && !typeof(BGDataGridViewProgressBarCell).IsAssignableFrom(value.GetType()))
                 {
                     throw new InvalidCastException("Must be a BGDataGridViewProgressBarCell");
                 }
