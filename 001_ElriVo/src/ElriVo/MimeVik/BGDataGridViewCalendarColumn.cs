@@ -18,7 +18,7 @@ namespace ElriVo.MimeVik
             get { return base.CellTemplate; }
             set
             {
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(BGDataGridViewCalendarCell)))
+                if (value != null && !typeof(BGDataGridViewCalendarCell).IsAssignableFrom(value.GetType()))
                 {
                     throw new InvalidCastException("Must be a BGDataGridViewCalendarCell");
                 }
