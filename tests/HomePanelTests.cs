@@ -104,7 +104,10 @@ namespace Enterprise.Tests
             {
                 WaitFor(() => Item(home, 1) != "");
                 Assert.Equal("存储的公告6", Item(home, 1));
-                Assert.Equal("--", home.Controls.Find("labelHotInfo", true).Single().Text);
+                Control hotInfo = home.Controls.Find("labelHotInfo", true).Single();
+                Assert.Equal("--", hotInfo.Text);
+                // Clicking the headline before any hot news has come does nothing.
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(hotInfo, new object[] { EventArgs.Empty });
             });
             Assert.Equal(6, repository.GetAll().Count);
         }
@@ -133,6 +136,14 @@ namespace Enterprise.Tests
                     Assert.Equal("3.0.1", text("versionValue"));
                     Assert.Equal("抄报成功", text("label_sbvalue"));
                     Assert.Equal("已清卡", text("label_qingkavalue"));
+                });
+                // A lock date in this month means the card was not cleared, and the panel says why.
+                File.WriteAllText(log, month + "-02 09:01:00 清卡判断条件：普票锁死期】：" + month + "-15\r\n", Encoding.GetEncoding("gb2312"));
+                RunHome(home =>
+                {
+                    Func<string, string> text = name => home.Controls.Find(name, true).Single().Text;
+                    Assert.Equal("未清卡", text("label_qingkavalue"));
+                    Assert.Equal("清卡失败：普票 锁死期为" + month + "-15", text("label_qingkaDesvalue"));
                 });
             }
             finally

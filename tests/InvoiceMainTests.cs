@@ -148,9 +148,12 @@ namespace Enterprise.Tests
         [Fact]
         public void ImportRefusesBadRowsAndAMissingInvoiceWindow()
         {
-            string file = Sheet(new[] { "", "未知商品", "", "", "", "0", "1.234", "价外", "0.07", "" });
+            string file = Sheet(new[] { "", "未知商品", "", "", "", "0", "1.234", "价外", "0.07", "" },
+                                new[] { "甲公司", "打印纸", "", "A4", "箱", "10", "113", "含税", "0", "" });
             List<string> dialogs = Run("TemplateImport", file);
             string errors = Assert.Single(dialogs);
+            // A zero rate written as a plain 0 is a valid rate.
+            Assert.DoesNotContain("第2行", errors);
             foreach (string expected in new[] { "单位名称 不能为空", "数量 不能为零", "是否含税 只能输入含税或者不含税", "金额 只能输入两位小数", "0.07 的税率不能导入", "未查询到<未知商品>的税收分类编码" })
             {
                 Assert.Contains(expected, errors);
