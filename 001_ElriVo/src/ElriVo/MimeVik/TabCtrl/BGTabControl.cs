@@ -523,12 +523,10 @@ namespace ElriVo.MimeVik.TabCtrl
                         var width = titleRectangle.Width;
                         var height = titleRectangle.Height;
                         GraphicsPath myPath = new GraphicsPath();
-                        int _topRadius = _TopRadius;
-                        int _bottomRadius = _BottomRadius;
-                        myPath.AddArc(left - _bottomRadius, height - 2 * _bottomRadius + 2, _bottomRadius * 2, _bottomRadius * 2, 90, -90);
-                        myPath.AddArc(left + _bottomRadius, top, 2 * _topRadius, 2 * _topRadius, 180, 90);
-                        myPath.AddArc(left + width - _bottomRadius - _topRadius * 2, top, _topRadius * 2, _topRadius * 2, 270, 90);
-                        myPath.AddArc(left + width - _bottomRadius, top + height - _bottomRadius * 2, _bottomRadius * 2, _bottomRadius * 2, 180, -90);
+                        myPath.AddArc(left - _BottomRadius, height - 2 * _BottomRadius + 2, _BottomRadius * 2, _BottomRadius * 2, 90, -90);
+                        myPath.AddArc(left + _BottomRadius, top, 2 * _TopRadius, 2 * _TopRadius, 180, 90);
+                        myPath.AddArc(left + width - _BottomRadius - _TopRadius * 2, top, _TopRadius * 2, _TopRadius * 2, 270, 90);
+                        myPath.AddArc(left + width - _BottomRadius, top + height - _BottomRadius * 2, _BottomRadius * 2, _BottomRadius * 2, 180, -90);
                         myPath.CloseAllFigures();
 
                         using (SolidBrush moveBrush = new SolidBrush(MoveColor))
