@@ -93,24 +93,24 @@ namespace DRALEMEX.Bszs
     }
     public class CjsQcSingleData
     {
-        private string csk;
-        private string csl;
-        private string csm;
-        private string csn;
-        private string cso;
-        private string csp;
-        private string csq;
-        private string csr;
+        private string itemCode;
+        private string itemName;
+        private string categoryCode;
+        private string taxRate;
+        private string taxPayable;
+        private string recordId;
+        private string taxableAmount;
+        private string vatAmount;
 
         public string ItemCode
         {
             get
             {
-                return csk;
+                return itemCode;
             }
             set
             {
-                csk = value;
+                itemCode = value;
             }
         }
 
@@ -118,22 +118,22 @@ namespace DRALEMEX.Bszs
         {
             get
             {
-                return csl;
+                return itemName;
             }
             set
             {
-                csl = value;
+                itemName = value;
             }
         }
         public string CategoryCode
         {
             get
             {
-                return csm;
+                return categoryCode;
             }
             set
             {
-                csm = value;
+                categoryCode = value;
             }
         }
         public string TaxRate
@@ -141,11 +141,11 @@ namespace DRALEMEX.Bszs
             get
             {
 
-                return csn;
+                return taxRate;
             }
             set
             {
-                csn = value;
+                taxRate = value;
             }
         }
         public string TaxPayable
@@ -153,11 +153,11 @@ namespace DRALEMEX.Bszs
             get
             {
 
-                return cso;
+                return taxPayable;
             }
             set
             {
-                cso = value;
+                taxPayable = value;
             }
         }
 
@@ -166,11 +166,11 @@ namespace DRALEMEX.Bszs
             get
             {
 
-                return csp;
+                return recordId;
             }
             set
             {
-                csp = value;
+                recordId = value;
             }
         }
 
@@ -178,22 +178,22 @@ namespace DRALEMEX.Bszs
         {
             get
             {
-                return csq;
+                return taxableAmount;
             }
             set
             {
-                csq = value;
+                taxableAmount = value;
             }
         }
         public string VatAmount
         {
             get
             {
-                return csr;
+                return vatAmount;
             }
             set
             {
-                csr = value;
+                vatAmount = value;
             }
         }
     }

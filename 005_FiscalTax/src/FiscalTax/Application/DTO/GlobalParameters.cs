@@ -130,28 +130,28 @@ namespace FiscalTax.Application.DTO
                     return 0;
             }
         }
-        private static string aev = string.Empty;
+        private static string agentId = string.Empty;
         private static string aew = string.Empty;//绑定企业采用的机构编码
-        private static string aex = string.Empty;//绑定的登陆类型
+        private static string quickLoginType = string.Empty;//绑定的登陆类型
         public static string AGENTID
         {
             get
             {
-                return aev;
+                return agentId;
             }
         }
         private static APP_AREA aey;
         /// <summary>
         /// Stays PERIODTYPE.NONE until PeriodType is set.
         /// </summary>
-        private static PERIODTYPE aez = PERIODTYPE.NONE;
+        private static PERIODTYPE periodType = PERIODTYPE.NONE;
         public static PERIODTYPE PeriodType
         {
             get
             {
-                return aez;
+                return periodType;
             }
-            set { aez = value; }
+            set { periodType = value; }
         }
         /// <summary>
         /// Defaults to 1 until a caller assigns another value.
@@ -163,56 +163,56 @@ namespace FiscalTax.Application.DTO
         /// one throws, every later access to any member of this class fails with
         /// TypeInitializationException.
         /// </summary>
-        private static string afb = PlatformSetup.ol99ukmDA(14502);
-        public static string UpdateTempRelativePath { get { return afb; } set { afb = value; } }
+        private static string updateTempRelativePath = PlatformSetup.ol99ukmDA(14502);
+        public static string UpdateTempRelativePath { get { return updateTempRelativePath; } set { updateTempRelativePath = value; } }
         public static string KPRJProcessName = PlatformSetup.ol99ukmDA(14526);
         /// <summary>
         /// Both notice lists start as null, not empty, so readers must check for null before
         /// iterating.
         /// </summary>
-        private static List<NoticeResult> afc = null;
-        private static List<NoticeResult> afd = null;
+        private static List<NoticeResult> noticeGG = null;
+        private static List<NoticeResult> noticeZX = null;
 
         public static List<NoticeResult> NoticeZX
         {
-            get { return afd; }
-            set { afd = value; }
+            get { return noticeZX; }
+            set { noticeZX = value; }
         }
         public static List<NoticeResult> NoticeGG
         {
-            get { return afc; }
-            set { afc = value; }
+            get { return noticeGG; }
+            set { noticeGG = value; }
         }
         /// <summary>
         /// IntPtr.Zero means no window handle has been assigned yet.
         /// </summary>
-        private static IntPtr afe = IntPtr.Zero;
+        private static IntPtr superWinHandle = IntPtr.Zero;
         public static IntPtr SuperWinHandle
         {
             get
             {
-                return afe;
+                return superWinHandle;
             }
             set
             {
-                afe = value;
+                superWinHandle = value;
             }
         }
         /// <summary>
         /// A Form is constructed during type initialization, so CoverForm is not null unless a
         /// caller assigns null.
         /// </summary>
-        private static Form aff = new Form();
+        private static Form coverForm = new Form();
 
         public static Form CoverForm
         {
             get
             {
-                return aff;
+                return coverForm;
             }
             set
             {
-                aff = value;
+                coverForm = value;
             }
         }
         private static string afg = PlatformSetup.ol99ukmDA(14578);
@@ -237,10 +237,9 @@ namespace FiscalTax.Application.DTO
         //当前集中升级文件是否下载完成
         public static bool IsDownloadCompleted
         {
-            // Backed by afr, which starts false, so a download counts as incomplete until a caller
-            // sets this.
-            get { return afr; }
-            set { afr = value; }
+            // Starts false, so a download counts as incomplete until a caller sets this.
+            get { return isDownloadCompleted; }
+            set { isDownloadCompleted = value; }
         }
         public static int UpdateStyle
         {
@@ -267,21 +266,21 @@ namespace FiscalTax.Application.DTO
         private static string afo = PlatformSetup.ol99ukmDA(14876);
         private static string afp = "";
         private static string afq = "";
-        private static bool afr = false;
+        private static bool isDownloadCompleted = false;
         private static int afs = 0;
         /// <summary>
         /// Starts as an empty list. The setter replaces the instance, so references taken earlier
         /// keep pointing at the old list.
         /// </summary>
-        private static List<GetSpinfoBack> aft = new List<GetSpinfoBack>();
+        private static List<GetSpinfoBack> spinfoList = new List<GetSpinfoBack>();
 
         public static List<GetSpinfoBack> splist
         {
             get
             {
-                return aft;
+                return spinfoList;
             }
-            set { aft = value; }
+            set { spinfoList = value; }
         }
         //当前更新信息载入升级包信息
         public static bool IsLoadPackage
@@ -302,11 +301,11 @@ namespace FiscalTax.Application.DTO
         /// Starts as an empty list. Assigning swaps in the new instance; nothing is copied into the
         /// old one.
         /// </summary>
-        private static List<CusInfoItem> afw = new List<CusInfoItem>();
+        private static List<CusInfoItem> currentInfo = new List<CusInfoItem>();
         public static List<CusInfoItem> CurrentInfo
         {
-            get { return afw; }
-            set { afw = value; }
+            get { return currentInfo; }
+            set { currentInfo = value; }
         }
         //当前企业的税务地区
         private static string afx = string.Empty;
@@ -330,7 +329,7 @@ namespace FiscalTax.Application.DTO
         //当前登录的登录名称
         private static string agj = string.Empty;
         //当前登录的密码名称
-        private static string agk = string.Empty;
+        private static string quickLoginPwd = string.Empty;
         //报税人身份证号码(对应数据库KP.CSET这个表里面的CFG_XWERSFZH字段)
         private static string agl = string.Empty;
         //访问旧的的纳税人识别号
@@ -344,7 +343,7 @@ namespace FiscalTax.Application.DTO
         private static string agr = string.Empty;
         //毕博系统的URL的XY
         private static string ags = string.Empty;
-        private static string agt = string.Empty;
+        private static string torrovexPath = string.Empty;
         //--记录用户是否做了TOKEN的提取
         private static int agu = 0;
         private static string agv = string.Empty;
@@ -376,8 +375,8 @@ namespace FiscalTax.Application.DTO
         public static string JBRSFZH { get; set; }
         public static string OldTaxNo { get; set; }
        
-        public static string QuickLoginType { get { return aex; } }
-        public static string QuickLoginPwd { get { return agk; } }
+        public static string QuickLoginType { get { return quickLoginType; } }
+        public static string QuickLoginPwd { get { return quickLoginPwd; } }
 
         public static string CusName
         {
@@ -552,7 +551,7 @@ namespace FiscalTax.Application.DTO
         {
             get
             {
-                return agt;
+                return torrovexPath;
             }
         }
     }
