@@ -61,5 +61,18 @@ namespace Enterprise.Tests
             source.GetFromAgentChannelObj(page, 0, "InputRow1Col2");
             Assert.Equal("7.25", source.InputRow1Col2);
         }
+
+        [Fact]
+        public void DeductionAndExemptionReportWritesTheFilledRowsCellsAndAnEmptyFormHasItsSkeleton()
+        {
+            Assert.StartsWith("<htmlreport><mbbb><jsxmb><mbbbk>", new DeduceOrFreeTbPostMainData().ToString());
+
+            DeduceOrFreeTbPostMainData form = new DeduceOrFreeTbPostMainData
+            {
+                JsxmList = new List<JsxmModel> { new JsxmModel { DmForXml = "A" } },
+                MsxmList = new List<MsxmModel> { new MsxmModel { ReliefCode = "B", ReliefLevel = "项目", ReliefColumn2 = "12.00" } }
+            };
+            Assert.Contains("<msxmb><mbbbk><cw xh=\"1\"><![CDATA[项目]]></cw><cw xh=\"2\"><![CDATA[12.00]]></cw>", form.ToString());
+        }
     }
 }

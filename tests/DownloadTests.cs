@@ -74,6 +74,10 @@ namespace Enterprise.Tests
                     Form window = opened();
                     Assert.NotNull(window);
                     Assert.Single(Directory.GetFiles(plugins, "*.dll"));
+                    // An update is written where the returned path says, as the window is opened from it.
+                    APP_BASEINFO app = new APP_BASEINFO { TYPE = 2, NAME = "商品编码备份", DOWNLOADURL = "http://127.0.0.1:8090/download/FiscalRepair.dll" };
+                    Assert.True(File.Exists(AppDownload.DownLoadApp(app, true)));
+                    Assert.Equal("/upgrade" + Path.DirectorySeparatorChar + "FiscalRepair.dll", AppDownload.DwonLoadServiceEvaluatePlugin(app));
                     window.Invoke((Action)(() => window.Close()));
                 });
             }

@@ -72,6 +72,9 @@ namespace Enterprise.Tests
                 Assert.Equal("123456", login.LoginPwd);
                 Assert.Equal("1", login.LoginType);
                 Assert.Equal("", SaleInvoiceTests.Field<string>(window, "loginUrl"));
+                // The browser mode is set for this user, which needs no administrator rights.
+                using (Microsoft.Win32.RegistryKey emulation = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION"))
+                    Assert.Equal(11001, emulation.GetValue(Application.ExecutablePath.Substring(Application.ExecutablePath.LastIndexOf('\\') + 1)));
             });
 
             Thread ui = new Thread(() => CheckUpPwd.OpenDzswjNew("示例", Nsrsbh, "http://127.0.0.1:8097/loginIndex"));

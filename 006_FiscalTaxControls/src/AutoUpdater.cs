@@ -76,7 +76,7 @@ namespace FiscalTax.Controls
                     }
                 }
                 //比较版本大小
-                if (Version.Parse(cacheFolder) != Version.Parse(result))
+                if (Version.Parse(new DirectoryInfo(cacheFolder).Name) != Version.Parse(result))
                 {
                     DownloadMainSoftwareUpdate(result);
                     return;

@@ -60,28 +60,28 @@ namespace FiscalTax.Controls.DownLoad
             string result;
             try
             {
-                // The returned path is always the ".dll" name, even when the file itself is
-                // written under a separate ".exe" name.
+                // The returned path is the ".dll" file that is written, also when an update is
+                // downloaded under a fresh name.
                 result = string.Format("{0}{1}{2}", SysDomain.DLLFilePath, Guid.NewGuid(), ".dll");
                 string executeFileName;
                 if (down)
                 {
-                    executeFileName = string.Format("{0}{1}{2}", SysDomain.DLLFilePath, Guid.NewGuid(), ".exe");
+                    executeFileName = string.Format("{0}{1}{2}", SysDomain.DLLFilePath, Guid.NewGuid(), ".dll");
                 }
                 else
                 {
                     executeFileName = result;
                 }
+                result = executeFileName;
                 // The plug-in's path relative to the upgrade root.
                 var customTarget = new Uri(SysDomain.UpgradeUri).MakeRelativeUri(new Uri(app.APP_PATH));
                 // The server path is "/", the upgrade directory name, the platform separator, then
-                // the relative URI with "%2f" turned back into "/". Only lowercase "%2f" is
-                // replaced.
+                // the relative URI with "%2f" or "%2F" turned back into "/".
                 DownLoadFile.Download(SysDomain.ZipMotherName, app.APP_NAME, "", string.Concat(new string[]
                 {
                     "/",
                     SysDomain.UpgradeDirectoryName, System.IO.Path.DirectorySeparatorChar.ToString(),
-                    customTarget.ToString().Replace("%2f", "/")
+                    customTarget.ToString().Replace("%2f", "/").Replace("%2F", "/")
                 }), executeFileName,
                     delegate { }, null, null, true);
             }
@@ -101,12 +101,12 @@ namespace FiscalTax.Controls.DownLoad
             {
                 // Builds the same server-relative path as the plugin download, but only returns it
                 // without fetching anything.
-                var customTarget = new Uri(plugin.APP_PATH).MakeRelativeUri(new Uri(SysDomain.UpgradeUri));
+                var customTarget = new Uri(SysDomain.UpgradeUri).MakeRelativeUri(new Uri(plugin.APP_PATH));
                 result = string.Concat(new string[]
                         {
                             "/",
                             SysDomain.UpgradeDirectoryName, System.IO.Path.DirectorySeparatorChar.ToString(),
-                            customTarget.ToString().Replace("%2f", "/")
+                            customTarget.ToString().Replace("%2f", "/").Replace("%2F", "/")
                         });
             }
             catch (Exception ex)

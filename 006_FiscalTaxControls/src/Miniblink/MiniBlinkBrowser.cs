@@ -177,7 +177,6 @@ namespace FiscalTax.Controls.Miniblink
                 var oldDstIntpr = Win32.SelectObject(dstCompatIntPtr, dstBitmapIntPtr);
                 Win32.BitBlt(dstCompatIntPtr, 0, 0, cx, cy, srcIntPtr, x, y, ((uint)TernaryRasterOperations.SRCCOPY));
                 Win32.SelectObject(dstCompatIntPtr, oldDstIntpr);
-                Win32.SelectObject(srcIntPtr, dstBitmapIntPtr);
 
                 Win32.DeleteDC(dstCompatIntPtr);
                 Win32.DeleteObject(dstBitmapIntPtr);
@@ -192,9 +191,9 @@ namespace FiscalTax.Controls.Miniblink
             {
                 // Nothing is drawn until the engine has reported a first paint.
                 if (bits == IntPtr.Zero) return;
-                // Evaluates to 640 bytes per row (160 pixels × 4 bytes), whatever the client
-                // width. 640 is already a multiple of 4, so the next line leaves it unchanged.
-                var widthBytes = ((160 * 32 + 31) & ~31) / 8;
+                // Bytes per row of the client width at 4 bytes a pixel, already a multiple of 4,
+                // so the next line leaves it unchanged.
+                var widthBytes = ((this.ClientRectangle.Width * 32 + 31) & ~31) / 8;
                 if (widthBytes % 4 != 0) widthBytes += 4 - widthBytes % 4;
                 var container = new BITMAP
                 {

@@ -150,16 +150,16 @@ namespace ElriVo.MimeVik
 
 
 
-                    myScreenGraphics.FillRectangle(new SolidBrush(Color.White), rect);
+                    using (SolidBrush back = new SolidBrush(Color.White)) myScreenGraphics.FillRectangle(back, rect);
                     if (!string.IsNullOrEmpty(this.Text))
                     {
                         SizeF TextSize = myScreenGraphics.MeasureString(this.Text, this.Font);
                         //绘制文本
-                        myScreenGraphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), textleft, (this.Height - TextSize.Height) / 2);
+                        using (SolidBrush fore = new SolidBrush(this.ForeColor)) myScreenGraphics.DrawString(this.Text, this.Font, fore, textleft, (this.Height - TextSize.Height) / 2);
 
                     }
 
-                    myScreenGraphics.DrawImage(Properties.Resources.下拉框下拉, Width - imgright - 13, (Height - 8) / 2);
+                    using (Image arrow = Properties.Resources.下拉框下拉) myScreenGraphics.DrawImage(arrow, Width - imgright - 13, (Height - 8) / 2);
 
                     Rectangle outer_rect =new Rectangle(0,0, Width-1, Height-2);
                     if (Radius == 0)
@@ -180,10 +180,13 @@ namespace ElriVo.MimeVik
                         gp.CloseFigure();
                         //绘制边框
                         myScreenGraphics.DrawPath(curPen, gp);
+                        gp.Dispose();
                     }
                     curPen.Dispose();
+                    if (native) myScreenGraphics.Dispose();
                 }
                 m.Result = IntPtr.Zero;
+                g.Dispose();
                 if (native) { ReleaseDC(m.HWnd, hdc); }
             }
         }

@@ -48,11 +48,10 @@ namespace DRALEMEX.Bszs
 
     public static class HttpUtils
     {
-        /// <summary> 以 JSON 提交并返回应答，不校验服务器证书；地址按电子税务局设置改写 </summary>
+        /// <summary> 以 JSON 提交并返回应答；地址按电子税务局设置改写 </summary>
         public static string PostReqIgnoreCert(string url, string data)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(HttpHelper.PortalUrl(url));
-            request.ServerCertificateValidationCallback = (sender, cert, chain, errors) => true;
             request.Method = "POST";
             request.ContentType = "application/json";
             byte[] body = Encoding.UTF8.GetBytes(data);

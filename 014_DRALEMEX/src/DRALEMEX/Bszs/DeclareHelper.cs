@@ -318,7 +318,7 @@ namespace DRALEMEX.Bszs
             {
                 result = new AgentChannelResult2()
                 {
-                    rtnCode = ConstCode.SuccessCode,
+                    rtnCode = ConstCode.ExecFailCode,
                     msg = "当前为收款期前，不允许提前申报！(" + xml + ")"
                 };
             }

@@ -19,7 +19,7 @@ namespace DRALEMEX.Bszs
         public override string ToString()
         {
             if (jsxmList == null || jsxmList.Count() == 0)
-                jsxmList = new List<JsxmModel> { new JsxmModel() };
+                jsxmList = new List<JsxmModel> { new JsxmModel { DmForXml = "" } };
             if (msxmList == null || msxmList.Count() == 0)
                 msxmList = new List<MsxmModel> { new MsxmModel(), new MsxmModel(), new MsxmModel(), new MsxmModel(), new MsxmModel() };
             return $@"<htmlreport><mbbb><jsxmb><mbbbk>{string.Join("", from g in JsxmList group g by g.DmForXml into g where !g.Key.Contains("合计") && !g.Key.Contains("本月合计") && !g.Key.Contains("本年累计合计") && !g.Key.Contains("合计") select 各税货物劳务服务项目及加计扣除和优惠政策项目(g.FirstOrDefault())) + string.Join("", from g in JsxmList.Where(v => v.DmForXml.Contains("合计")) select 各税货物劳务服务项目本月累计合计(g))}</mbbbk></jsxmb><msxmb><mbbbk>" + string.Join("", MsxmList.Where(v => !v.IsEmptyRow()).Select((v, i) => v.ToString(i + 1))) + "</mbbbk></msxmb></mbbb></htmlreport>";

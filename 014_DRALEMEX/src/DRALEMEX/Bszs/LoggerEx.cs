@@ -59,7 +59,7 @@ namespace DRALEMEX.Bszs
 
             if (args != null && args.Length > 0) message = string.Format(message, args);
             var sf = new StackFrame(1, true);
-            if (!string.IsNullOrEmpty(sf.GetFileName()))
+            if (sf.GetMethod() != null)
             {
                 var logMsg = new LogMessage()
                 {

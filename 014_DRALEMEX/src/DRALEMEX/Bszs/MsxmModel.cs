@@ -57,12 +57,13 @@ namespace DRALEMEX.Bszs
         { get; set; }
         public string ToString(int xh)
         {
-            //排除掉时情空行后，输出所有json格式的字符串
+            //排除掉时情空行后，输出本行的单元格，xh 为首个单元格序号
             if (IsEmptyRow())
                 return "";
             else
             {
-                return base.ToString();
+                return string.Concat(new[] { ReliefLevel, ReliefColumn2, ReliefColumn3, ReliefColumn4, ReliefColumn5, ReliefColumn6, DmForXml }
+                    .Select((v, i) => $"<cw xh=\"{xh + i}\"><![CDATA[{v}]]></cw>"));
             }
         }
         public bool IsEmptyRow()//无需输入行：除了序号，其他字段均需要为空

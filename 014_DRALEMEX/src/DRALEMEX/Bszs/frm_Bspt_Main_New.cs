@@ -184,8 +184,8 @@ namespace DRALEMEX.Bszs
         /// <param name="key"></param>
         private void SetRegistryKeyInUse(string key)
         {
-            Microsoft.Win32.RegistryKey Regkey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
-            Microsoft.Win32.RegistryKey Regkey64 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
+            Microsoft.Win32.RegistryKey Regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
+            Microsoft.Win32.RegistryKey Regkey64 = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\WOW6432Node\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
             if (Regkey != null)
             {
                 Regkey.SetValue(key, 11001, Microsoft.Win32.RegistryValueKind.DWord);
@@ -235,17 +235,17 @@ namespace DRALEMEX.Bszs
         {
             if (webBrowser1.ReadyState == WebBrowserReadyState.Uninitialized)
             {
-                MessageBox.Show("uninitialized");
+                System.Diagnostics.Debug.WriteLine("uninitialized");
 
             }
             if (webBrowser1.ReadyState == WebBrowserReadyState.Loading)
             {
-                MessageBox.Show("Loading");
+                System.Diagnostics.Debug.WriteLine("Loading");
 
             }
             if (webBrowser1.ReadyState == WebBrowserReadyState.Interactive)
             {
-                MessageBox.Show("Interactive");
+                System.Diagnostics.Debug.WriteLine("Interactive");
 
             }
         }

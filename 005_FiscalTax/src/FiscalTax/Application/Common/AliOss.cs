@@ -152,8 +152,8 @@ namespace FiscalTax.Application.Common
         /// <returns></returns>
         private bool DoesFileExist( string objectName)
         {
-            // ossClient is only created in OssInit, so DeleteFile and this check need OssInit to
-            // have run on this instance.
+            // ossClient is only created in OssInit, so this check needs OssInit to have run on
+            // this instance.
             return ossClient.DoesObjectExist(bucketName, objectName);
         }
 
@@ -163,6 +163,7 @@ namespace FiscalTax.Application.Common
         /// <param name="objectName"></param>
         public void DeleteFile(string objectName)
         {
+            OssInit();
             ossClient.DeleteObject(bucketName, objectName);
         }
 

@@ -100,15 +100,14 @@ namespace FiscalTax.Application.Common
         /// <param name="e"></param>
         private void USBEventHandler(object sender, EventArrivedEventArgs e)
         {
-            // Dispatches on the runtime type name of the event args; any other type name is
-            // ignored.
-            switch (e.GetType().Name)
+            // Dispatches on the WMI event class that arrived; any other class is ignored.
+            switch (e.NewEvent.ClassPath.ClassName)
             {
-                case "ezUSBInserted":
+                case "__InstanceCreationEvent":
                     {
                         Console.WriteLine("Insert"); break;
                     }
-                case "ezUSBRemoved":
+                case "__InstanceDeletionEvent":
                     {
                         // Removing a device sets the flag back to true; CallBack is where it is
                         // cleared.
