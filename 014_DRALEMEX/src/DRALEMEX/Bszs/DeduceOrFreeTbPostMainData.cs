@@ -27,8 +27,13 @@ namespace DRALEMEX.Bszs
         /// <summary> 减税项目一行的单元格 </summary>
         private static string 各税货物劳务服务项目及加计扣除和优惠政策项目(JsxmModel item)
         {
-            return string.Concat(new[] { item.TaxTypeLevel, item.TaxTypeColumn2, item.TaxTypeColumn3, item.TaxTypeColumn4, item.TaxTypeColumn5, item.TaxTypeColumn6, item.DmForXml }
-                .Select((v, i) => $"<cw xh=\"{i + 1}\"><![CDATA[{v}]]></cw>"));
+            return Cells(1, item.TaxTypeLevel, item.TaxTypeColumn2, item.TaxTypeColumn3, item.TaxTypeColumn4, item.TaxTypeColumn5, item.TaxTypeColumn6, item.DmForXml);
+        }
+
+        /// <summary> 一行的单元格，序号自 xh 起 </summary>
+        internal static string Cells(int xh, params string[] values)
+        {
+            return string.Concat(values.Select((v, i) => $"<cw xh=\"{xh + i}\"><![CDATA[{v}]]></cw>"));
         }
 
         /// <summary> 减税项目的合计行 </summary>

@@ -62,8 +62,7 @@ namespace DRALEMEX.Bszs
                 return "";
             else
             {
-                return string.Concat(new[] { ReliefLevel, ReliefColumn2, ReliefColumn3, ReliefColumn4, ReliefColumn5, ReliefColumn6, DmForXml }
-                    .Select((v, i) => $"<cw xh=\"{xh + i}\"><![CDATA[{v}]]></cw>"));
+                return DeduceOrFreeTbPostMainData.Cells(xh, ReliefLevel, ReliefColumn2, ReliefColumn3, ReliefColumn4, ReliefColumn5, ReliefColumn6, DmForXml);
             }
         }
         public bool IsEmptyRow()//无需输入行：除了序号，其他字段均需要为空
